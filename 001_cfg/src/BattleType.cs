@@ -1,0 +1,14 @@
+/// <summary>
+/// Zero is nil, the default for an unset field.
+/// </summary>
+[System.Serializable][ProtoBuf.ProtoContract()]
+public enum BattleType
+{
+	  nil = 0,
+	  pve = 1,
+	  pvp = 2,
+	  pvb = 3,
+	  eve = 4,
+	  rtpvp = 5,
+	  lpev = 6,
+}

@@ -1,0 +1,13 @@
+namespace HotUpdateScripts
+{
+    /// <summary>
+    /// Reuses the OnPreDamage parameters and checker.
+    /// </summary>
+    public class OnLostHold : OnPreDamage
+
+    {
+        public OnLostHold()
+        {
+        }
+    }
+}

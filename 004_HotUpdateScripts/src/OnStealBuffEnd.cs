@@ -1,0 +1,9 @@
+namespace HotUpdateScripts
+{
+    /// <summary>
+    /// Same payload as the remove-buff end event.
+    /// </summary>
+    public class OnStealBuffEnd:OnRemoveBuffEnd
+    {
+    }
+}

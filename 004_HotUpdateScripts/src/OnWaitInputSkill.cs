@@ -1,0 +1,10 @@
+namespace HotUpdateScripts
+{
+    /// <summary>
+    /// 等时战斗开始之前
+    /// </summary>
+    public class OnWaitInputSkill : OnFightStart
+    {
+        
+    }
+}
