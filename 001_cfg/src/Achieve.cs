@@ -22,7 +22,7 @@ public class DBAchieveData
 	/// <summary>
 	/// 领取
 	/// </summary>
-	[ProtoMember(3, TypeName = "DBAchieveData.ReceiveEntry")]
+	[ProtoMember(3)]
 	[ProtoMap]
 	public Dictionary<int,bool> receive = new Dictionary<int,bool>();
 }
@@ -76,6 +76,6 @@ public class AchieveAwardResp
 	/// <summary>
 	/// The initializer means a reply with no rewards deserializes to an empty list, never null.
 	/// </summary>
-	[ProtoMember(2, TypeName = "UserAtno")]
+	[ProtoMember(2)]
 	public List<UserAtno> award = new List<UserAtno>();
 }

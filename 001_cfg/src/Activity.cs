@@ -12,7 +12,7 @@ public class Arr
 	/// <summary>
 	/// 奖励
 	/// </summary>
-	[ProtoMember(1, TypeName = "UserAssets")]
+	[ProtoMember(1)]
 	public List<UserAssets> prize = new List<UserAssets>();
 	/// <summary>
 	/// 要求
@@ -30,7 +30,7 @@ public class ActivityInfo
 	/// <summary>
 	/// 奖励
 	/// </summary>
-	[ProtoMember(1, TypeName = "Arr")]
+	[ProtoMember(1)]
 	public List<Arr> prize = new List<Arr>();
 }
 
@@ -104,7 +104,7 @@ public class DBActivityData
 	/// <summary>
 	/// 领取记录
 	/// </summary>
-	[ProtoMember(4, TypeName = "DBActivityData.GotarrEntry")]
+	[ProtoMember(4)]
 	[ProtoMap]
 	public Dictionary<int,int> gotarr = new Dictionary<int,int>();
 	/// <summary>
@@ -136,12 +136,12 @@ public class ActivityGetListResp
 	/// <summary>
 	/// 所有在开放的活动
 	/// </summary>
-	[ProtoMember(1, TypeName = "DBHuodong")]
+	[ProtoMember(1)]
 	public List<DBHuodong> hddata = new List<DBHuodong>();
 	/// <summary>
 	/// 所有在开放的活动数据
 	/// </summary>
-	[ProtoMember(2, TypeName = "DBActivityData")]
+	[ProtoMember(2)]
 	public List<DBActivityData> actdata = new List<DBActivityData>();
 }
 
@@ -167,7 +167,7 @@ public class ActivityGetHdDataResp
 	/// <summary>
 	/// 活动数据
 	/// </summary>
-	[ProtoMember(1, TypeName = "DBActivityData")]
+	[ProtoMember(1)]
 	public List<DBActivityData> data = new List<DBActivityData>();
 }
 
@@ -203,7 +203,7 @@ public class ActivityGetRewardResp
 	/// <summary>
 	/// 奖励
 	/// </summary>
-	[ProtoMember(2, TypeName = "UserAtno")]
+	[ProtoMember(2)]
 	public List<UserAtno> atno = new List<UserAtno>();
 }
 
@@ -234,7 +234,7 @@ public class ActivityTurntableRewardResp
 	/// <summary>
 	/// 奖励
 	/// </summary>
-	[ProtoMember(2, TypeName = "UserAtno")]
+	[ProtoMember(2)]
 	public List<UserAtno> atno = new List<UserAtno>();
 	/// <summary>
 	/// 转盘ID(抽到奖励的ID)
@@ -252,6 +252,6 @@ public class ActivityDataChangePush
 	/// <summary>
 	/// 更新
 	/// </summary>
-	[ProtoMember(1, TypeName = "DBActivityData")]
+	[ProtoMember(1)]
 	public List<DBActivityData> data = new List<DBActivityData>();
 }

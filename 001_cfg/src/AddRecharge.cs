@@ -33,7 +33,7 @@ public class DBAddRecharge
 	/// <summary>
 	/// 领取记录     0->未领取过    1->已领取过
 	/// </summary>
-	[ProtoMember(5, TypeName = "DBAddRecharge.RecordEntry")]
+	[ProtoMember(5)]
 	[ProtoMap]
 	public Dictionary<int,bool> record = new Dictionary<int,bool>();
 }
@@ -61,7 +61,7 @@ public class AddRechargeInfoResp
 	/// <summary>
 	/// 领取记录     0->未领取过    1->已领取过
 	/// </summary>
-	[ProtoMember(2, TypeName = "AddRechargeInfoResp.RecordEntry")]
+	[ProtoMember(2)]
 	[ProtoMap]
 	public Dictionary<int,bool> record = new Dictionary<int,bool>();
 }
@@ -93,7 +93,7 @@ public class AddRechargeReceiveResp
 	/// <summary>
 	/// 奖励
 	/// </summary>
-	[ProtoMember(2, TypeName = "UserAssets")]
+	[ProtoMember(2)]
 	public List<UserAssets> award = new List<UserAssets>();
 }
 
@@ -114,12 +114,12 @@ public class AddRechargeReceiveAllResp
 	/// <summary>
 	/// 领取记录     0->未领取过    1->已领取过
 	/// </summary>
-	[ProtoMember(1, TypeName = "AddRechargeReceiveAllResp.RecordEntry")]
+	[ProtoMember(1)]
 	[ProtoMap]
 	public Dictionary<int,bool> record = new Dictionary<int,bool>();
 	/// <summary>
 	/// 领取的积分奖励
 	/// </summary>
-	[ProtoMember(2, TypeName = "UserAssets")]
+	[ProtoMember(2)]
 	public List<UserAssets> award = new List<UserAssets>();
 }

@@ -80,43 +80,43 @@ public class DBHeroBase
 	/// <summary>
 	/// 属性
 	/// </summary>
-	[ProtoMember(5, TypeName = "DBHeroBase.PropertyEntry")]
+	[ProtoMember(5)]
 	[ProtoMap]
 	public Dictionary<int,int> property = new Dictionary<int,int>();
 	/// <summary>
 	/// 附加属性
 	/// </summary>
-	[ProtoMember(6, TypeName = "DBHeroBase.AddPropertyEntry")]
+	[ProtoMember(6)]
 	[ProtoMap]
 	public Dictionary<int,int> addProperty = new Dictionary<int,int>();
 	/// <summary>
 	/// 觉醒属性
 	/// </summary>
-	[ProtoMember(7, TypeName = "DBHeroBase.JuexPropertyEntry")]
+	[ProtoMember(7)]
 	[ProtoMap]
 	public Dictionary<int,int> juexProperty = new Dictionary<int,int>();
 	/// <summary>
 	/// 天赋属性
 	/// </summary>
-	[ProtoMember(8, TypeName = "DBHeroBase.TalentPropertyEntry")]
+	[ProtoMember(8)]
 	[ProtoMap]
 	public Dictionary<int,int> talentProperty = new Dictionary<int,int>();
 	/// <summary>
 	/// 星命属性
 	/// </summary>
-	[ProtoMember(9, TypeName = "DBHeroBase.HoroscopePropertyEntry")]
+	[ProtoMember(9)]
 	[ProtoMap]
 	public Dictionary<int,int> horoscopeProperty = new Dictionary<int,int>();
 	/// <summary>
 	/// key：羁绊csv表中的IndexID value：羁绊等级
 	/// </summary>
-	[ProtoMember(10, TypeName = "DBHeroBase.FettersEntry")]
+	[ProtoMember(10)]
 	[ProtoMap]
 	public Dictionary<int,int> fetters = new Dictionary<int,int>();
 	/// <summary>
 	/// 被动,主动技能等
 	/// </summary>
-	[ProtoMember(11, TypeName = "SkillData")]
+	[ProtoMember(11)]
 	public List<SkillData> normalSkill = new List<SkillData>();
 }
 
@@ -172,7 +172,7 @@ public class DBArenaBattleRecord
 	/// <summary>
 	/// The initializer keeps an empty formation as an empty list after deserializing, never null.
 	/// </summary>
-	[ProtoMember(8, TypeName = "DBHeroBase")]
+	[ProtoMember(8)]
 	public List<DBHeroBase> formt = new List<DBHeroBase>();
 }
 
@@ -281,12 +281,12 @@ public class DBArenaUser
 	/// <summary>
 	/// 战斗历史
 	/// </summary>
-	[ProtoMember(16, TypeName = "DBArenaBattleRecord")]
+	[ProtoMember(16)]
 	public List<DBArenaBattleRecord> record = new List<DBArenaBattleRecord>();
 	/// <summary>
 	/// Npc完成情况
 	/// </summary>
-	[ProtoMember(24, TypeName = "DBArenaUser.NpcEntry")]
+	[ProtoMember(24)]
 	[ProtoMap]
 	public Dictionary<int,DBNpc> npc = new Dictionary<int,DBNpc>();
 	/// <summary>
@@ -302,13 +302,13 @@ public class DBArenaUser
 	/// <summary>
 	/// 任务列表
 	/// </summary>
-	[ProtoMember(30, TypeName = "DBArenaUser.TasksEntry")]
+	[ProtoMember(30)]
 	[ProtoMap]
 	public Dictionary<int,int> tasks = new Dictionary<int,int>();
 	/// <summary>
 	/// 晋升段位后未领取段位奖励列表
 	/// </summary>
-	[ProtoMember(31, TypeName = "DBArenaUser.DanawardEntry")]
+	[ProtoMember(31)]
 	[ProtoMap]
 	public Dictionary<int,int> danaward = new Dictionary<int,int>();
 	/// <summary>
@@ -319,7 +319,7 @@ public class DBArenaUser
 	/// <summary>
 	/// 周结算奖励
 	/// </summary>
-	[ProtoMember(33, TypeName = "DBWeekAward")]
+	[ProtoMember(33)]
 	public List<DBWeekAward> weekaward = new List<DBWeekAward>();
 }
 
@@ -342,7 +342,7 @@ public class DBWeekAward
 	/// <summary>
 	/// 根据段位决定的奖励类型
 	/// </summary>
-	[ProtoMember(3, TypeName = "UserAtno")]
+	[ProtoMember(3)]
 	public List<UserAtno> award = new List<UserAtno>();
 }
 
@@ -514,7 +514,7 @@ public class ArenaMatcheResp
 	/// <summary>
 	/// 对手列表
 	/// </summary>
-	[ProtoMember(1, TypeName = "ArenaPlayer")]
+	[ProtoMember(1)]
 	public List<ArenaPlayer> players = new List<ArenaPlayer>();
 }
 
@@ -631,7 +631,7 @@ public class ArenaChallengeRewardResp
 	/// <summary>
 	/// 挑战奖励
 	/// </summary>
-	[ProtoMember(4, TypeName = "UserAtno")]
+	[ProtoMember(4)]
 	public List<UserAtno> award = new List<UserAtno>();
 }
 
@@ -652,7 +652,7 @@ public class ArenaRankResp
 	/// <summary>
 	/// 玩家
 	/// </summary>
-	[ProtoMember(1, TypeName = "ArenaPlayer")]
+	[ProtoMember(1)]
 	public List<ArenaPlayer> players = new List<ArenaPlayer>();
 	/// <summary>
 	/// 竞技场玩家信息
@@ -797,7 +797,7 @@ public class ArenaPlotRewardResp
 	/// <summary>
 	/// Npc信息
 	/// </summary>
-	[ProtoMember(2, TypeName = "ArenaPlotRewardResp.NpcEntry")]
+	[ProtoMember(2)]
 	[ProtoMap]
 	public Dictionary<int,DBNpc> npc = new Dictionary<int,DBNpc>();
 }
@@ -829,7 +829,7 @@ public class ArenaTaskReceiveResp
 	/// <summary>
 	/// 奖励
 	/// </summary>
-	[ProtoMember(2, TypeName = "UserAtno")]
+	[ProtoMember(2)]
 	public List<UserAtno> award = new List<UserAtno>();
 }
 
@@ -861,7 +861,7 @@ public class ArenaDanReceiveResp
 	/// Rewards for the tier named in dan. DBArenaUser.danaward is the int-keyed list of promotion
 	/// rewards still unclaimed. An empty award list reads back as empty, not null.
 	/// </summary>
-	[ProtoMember(2, TypeName = "UserAtno")]
+	[ProtoMember(2)]
 	public List<UserAtno> award = new List<UserAtno>();
 }
 
@@ -879,6 +879,6 @@ public class ArenaSettlementRewardPush
 	/// <summary>
 	/// 段位对应的奖励
 	/// </summary>
-	[ProtoMember(2, TypeName = "UserAtno")]
+	[ProtoMember(2)]
 	public List<UserAtno> award = new List<UserAtno>();
 }

@@ -95,7 +95,7 @@
     /// <summary>
     /// A list of asset entries; an empty list means none were sent.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, Name = @"asset", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(1, Name = @"asset", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::UserAtno> asset = new global::System.Collections.Generic.List<global::UserAtno>();
   
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"info", DataFormat = global::ProtoBuf.DataFormat.Default)]

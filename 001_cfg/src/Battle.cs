@@ -9,12 +9,12 @@
     public string plevel = "";
     [global::ProtoBuf.ProtoMember(9), global::System.ComponentModel.DefaultValue("")]
     public string redCompId = "";
-    [global::ProtoBuf.ProtoMember(10, Name = @"redflist", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBBattleFormt")]
+    [global::ProtoBuf.ProtoMember(10, Name = @"redflist", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::DBBattleFormt> redflist = new global::System.Collections.Generic.List<global::DBBattleFormt>();
   
     [global::ProtoBuf.ProtoMember(11), global::System.ComponentModel.DefaultValue("")]
     public string blueCompId = "";
-    [global::ProtoBuf.ProtoMember(12, Name = @"buleflist", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBBattleFormt")]
+    [global::ProtoBuf.ProtoMember(12, Name = @"buleflist", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::DBBattleFormt> buleflist = new global::System.Collections.Generic.List<global::DBBattleFormt>();
   
     /// <summary>
@@ -58,7 +58,7 @@
     /// <summary>
     /// Declared before leadpos but with tag 2; order in the file does not change encoding.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, Name = @"line", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "LineUp")]
+    [global::ProtoBuf.ProtoMember(2, Name = @"line", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::LineUp> line = new global::System.Collections.Generic.List<global::LineUp>();
 
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"leadpos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -168,7 +168,7 @@
     [global::ProtoBuf.ProtoMember(1), global::System.ComponentModel.DefaultValue("")]
     public string uid = "";
   
-    [global::ProtoBuf.ProtoMember(3, Name = @"format", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero")]
+    [global::ProtoBuf.ProtoMember(3, Name = @"format", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::DBHero> format = new global::System.Collections.Generic.List<global::DBHero>();
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"leadpos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -204,12 +204,12 @@
     /// <summary>
     /// One formation per entry, in list order.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(7, Name = @"redformat", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleFormation")]
+    [global::ProtoBuf.ProtoMember(7, Name = @"redformat", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleFormation> redformat = new global::System.Collections.Generic.List<global::BattleFormation>();
   
     [global::ProtoBuf.ProtoMember(8), global::System.ComponentModel.DefaultValue("")]
     public string blueCompId = "";
-    [global::ProtoBuf.ProtoMember(9, Name = @"bulefformat", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleFormation")]
+    [global::ProtoBuf.ProtoMember(9, Name = @"bulefformat", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleFormation> bulefformat = new global::System.Collections.Generic.List<global::BattleFormation>();
   
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"ptype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -226,7 +226,7 @@
     public string title = "";
     [global::ProtoBuf.ProtoMember(4), global::System.ComponentModel.DefaultValue("")]
     public string scene = "";
-    [global::ProtoBuf.ProtoMember(7, Name = @"monsters", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleRole")]
+    [global::ProtoBuf.ProtoMember(7, Name = @"monsters", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleRole> monsters = new global::System.Collections.Generic.List<global::BattleRole>();
   
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"ptype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -250,7 +250,7 @@
   {
     [global::ProtoBuf.ProtoMember(2), global::System.ComponentModel.DefaultValue("")]
     public string title = "";
-    [global::ProtoBuf.ProtoMember(4, Name = @"format", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleFormation")]
+    [global::ProtoBuf.ProtoMember(4, Name = @"format", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleFormation> format = new global::System.Collections.Generic.List<global::BattleFormation>();
   
     [global::ProtoBuf.ProtoMember(5, Name = @"mformat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
@@ -272,12 +272,12 @@
     public string title = "";
     [global::ProtoBuf.ProtoMember(7), global::System.ComponentModel.DefaultValue("")]
     public string redCompId = "";
-    [global::ProtoBuf.ProtoMember(8, Name = @"redflist", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBBattleFormt")]
+    [global::ProtoBuf.ProtoMember(8, Name = @"redflist", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::DBBattleFormt> redflist = new global::System.Collections.Generic.List<global::DBBattleFormt>();
   
     [global::ProtoBuf.ProtoMember(9), global::System.ComponentModel.DefaultValue("")]
     public string blueCompId = "";
-    [global::ProtoBuf.ProtoMember(10, Name = @"buleflist", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBBattleFormt")]
+    [global::ProtoBuf.ProtoMember(10, Name = @"buleflist", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::DBBattleFormt> buleflist = new global::System.Collections.Generic.List<global::DBBattleFormt>();
   
     [global::ProtoBuf.ProtoMember(11, Name = @"tasks", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
@@ -309,16 +309,16 @@
   [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class BattleReport
   {
-    [global::ProtoBuf.ProtoMember(4, Name = @"incmd", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleCmd")]
+    [global::ProtoBuf.ProtoMember(4, Name = @"incmd", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleCmd> incmd = new global::System.Collections.Generic.List<global::BattleCmd>();
   
-    [global::ProtoBuf.ProtoMember(5, Name = @"outcmd", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleCmd")]
+    [global::ProtoBuf.ProtoMember(5, Name = @"outcmd", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleCmd> outcmd = new global::System.Collections.Generic.List<global::BattleCmd>();
   
     [global::ProtoBuf.ProtoMember(6, Name = @"completetask", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public int[] completetask;
   
-    [global::ProtoBuf.ProtoMember(12, Name = @"alive", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleRole")]
+    [global::ProtoBuf.ProtoMember(12, Name = @"alive", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleRole> alive = new global::System.Collections.Generic.List<global::BattleRole>();
   
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -383,14 +383,14 @@
     /// <summary>
     /// Several battles can be sent in one request; reports come back as a list in BattleRunResp.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, Name = @"info", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleInfo")]
+    [global::ProtoBuf.ProtoMember(1, Name = @"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleInfo> info = new global::System.Collections.Generic.List<global::BattleInfo>();
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class BattleRunResp
   {
-    [global::ProtoBuf.ProtoMember(1, Name = @"reports", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleReport")]
+    [global::ProtoBuf.ProtoMember(1, Name = @"reports", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleReport> reports = new global::System.Collections.Generic.List<global::BattleReport>();
   }
 
@@ -459,7 +459,7 @@
     /// <summary>
     /// Several commands can arrive in one push; they are kept in list order.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, Name = @"cmd", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleCmd")]
+    [global::ProtoBuf.ProtoMember(2, Name = @"cmd", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleCmd> cmd = new global::System.Collections.Generic.List<global::BattleCmd>();
   }
 
@@ -493,10 +493,10 @@
     [global::System.Serializable, global::ProtoBuf.ProtoContract()]
     public class BattleStateInfo
     {
-        [global::ProtoBuf.ProtoMember(2, Name = @"outCmds", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleCmd")]
+        [global::ProtoBuf.ProtoMember(2, Name = @"outCmds", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::BattleCmd> outCmds = new global::System.Collections.Generic.List<global::BattleCmd>();
 
-        [global::ProtoBuf.ProtoMember(3, Name = @"inputCmds", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleCmd")]
+        [global::ProtoBuf.ProtoMember(3, Name = @"inputCmds", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::BattleCmd> inputCmds = new global::System.Collections.Generic.List<global::BattleCmd>();
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -508,13 +508,13 @@
     [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class StroneBattleReq
   {
-    [global::ProtoBuf.ProtoMember(1, Name = @"diBuff", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DySkillData")]
+    [global::ProtoBuf.ProtoMember(1, Name = @"diBuff", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::DySkillData> diBuff = new global::System.Collections.Generic.List<global::DySkillData>();
 
     [global::ProtoBuf.ProtoMember(2, Name = @"format", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
     public int[] format;
 
-    [global::ProtoBuf.ProtoMember(3, Name = @"role", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleRole")]
+    [global::ProtoBuf.ProtoMember(3, Name = @"role", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleRole> role = new global::System.Collections.Generic.List<global::BattleRole>();
 
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"leadpos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -558,7 +558,7 @@
   [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class DBPlayerBattleFormt
   {
-    [global::ProtoBuf.ProtoMember(2, Name = @"formt", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero")]
+    [global::ProtoBuf.ProtoMember(2, Name = @"formt", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::DBHero> formt = new global::System.Collections.Generic.List<global::DBHero>();
 
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"leadpos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -24,7 +24,7 @@
   [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class ComInitFight
   {
-    [global::ProtoBuf.ProtoMember(5, Name = @"roles", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleRole")]
+    [global::ProtoBuf.ProtoMember(5, Name = @"roles", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleRole> roles = new global::System.Collections.Generic.List<global::BattleRole>();
   
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"curWave", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -22,19 +22,19 @@
     public string oid = "";
     [global::ProtoBuf.ProtoMember(4), global::System.ComponentModel.DefaultValue("")]
     public string heroID = "";
-    [global::ProtoBuf.ProtoMember(10, Name = @"normalSkill", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "SkillData")]
+    [global::ProtoBuf.ProtoMember(10, Name = @"normalSkill", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::SkillData> normalSkill = new global::System.Collections.Generic.List<global::SkillData>();
   
-    [global::ProtoBuf.ProtoMember(11, Name = @"equipSkill", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "SkillData")]
+    [global::ProtoBuf.ProtoMember(11, Name = @"equipSkill", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::SkillData> equipSkill = new global::System.Collections.Generic.List<global::SkillData>();
   
-    [global::ProtoBuf.ProtoMember(12, Name = @"battleBeforeSkill", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DySkillData")]
+    [global::ProtoBuf.ProtoMember(12, Name = @"battleBeforeSkill", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::DySkillData> battleBeforeSkill = new global::System.Collections.Generic.List<global::DySkillData>();
   
     /// <summary>
     /// Int-to-int map; a repeated key keeps the last value read.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(13, Name = @"property", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleRole.PropertyEntry")]
+    [global::ProtoBuf.ProtoMember(13, Name = @"property", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> property = new global::System.Collections.Generic.Dictionary<int, int>();
   
@@ -78,13 +78,13 @@
   [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class DBBattleFormt
   {
-    [global::ProtoBuf.ProtoMember(2, Name = @"team", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleRole")]
+    [global::ProtoBuf.ProtoMember(2, Name = @"team", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleRole> team = new global::System.Collections.Generic.List<global::BattleRole>();
   
-    [global::ProtoBuf.ProtoMember(3, Name = @"systeam", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleRole")]
+    [global::ProtoBuf.ProtoMember(3, Name = @"systeam", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleRole> systeam = new global::System.Collections.Generic.List<global::BattleRole>();
   
-    [global::ProtoBuf.ProtoMember(4, Name = @"backupteam", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "BattleRole")]
+    [global::ProtoBuf.ProtoMember(4, Name = @"backupteam", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::BattleRole> backupteam = new global::System.Collections.Generic.List<global::BattleRole>();
   
     /// <summary>

@@ -17,13 +17,13 @@ public class DBAcademy
 	/// <summary>
 	/// 试炼堂关卡
 	/// </summary>
-	[ProtoMember(2, TypeName = "DBAcademy.LevelEntry")]
+	[ProtoMember(2)]
 	[ProtoMap]
 	public Dictionary<int,bool> level = new Dictionary<int,bool>();
 	/// <summary>
 	/// 试炼堂英雄
 	/// </summary>
-	[ProtoMember(3, TypeName = "DBAcademy.HeroEntry")]
+	[ProtoMember(3)]
 	[ProtoMap]
 	public Dictionary<string,bool> hero = new Dictionary<string,bool>();
 }

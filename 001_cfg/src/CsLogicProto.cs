@@ -1,4 +1,5 @@
 using ProtoBuf;
+using GameProto;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
@@ -42,7 +43,7 @@ public class DBMatchPlayer
     /// Sent as a protobuf map of repeated key/value entries; a duplicate key arriving on the wire
     /// overwrites the earlier value instead of failing.
     /// </summary>
-    [ProtoMember(7, TypeName = "DBMatchPlayer.PropertyEntry")]
+    [ProtoMember(7)]
     [ProtoMap]
     public Dictionary<string, int> property = new Dictionary<string, int>();
 
@@ -395,7 +396,7 @@ public class ParkourRaceOverPush
     /// <summary>
     /// Tag 3 is unused here; the reward list is carried on tag 4.
     /// </summary>
-    [ProtoMember(4, TypeName = "UserAtno")]
+    [ProtoMember(4)]
     public List<UserAtno> award = new List<UserAtno>();
 
 }
@@ -414,7 +415,7 @@ public class ParkourWeekRewardResp
     [ProtoMember(1)]
     public int id = 0;
 
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> award = new List<UserAtno>();
 
 }
@@ -431,11 +432,11 @@ public class ParkourAllWeekRewardResp
     /// Map of id to a claimed flag; ids absent from the map are indistinguishable from ones mapped
     /// to false.
     /// </summary>
-    [ProtoMember(1, TypeName = "ParkourAllWeekRewardResp.WeekrewardEntry")]
+    [ProtoMember(1)]
     [ProtoMap]
     public Dictionary<int, bool> weekreward = new Dictionary<int, bool>();
 
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> award = new List<UserAtno>();
 
 }
@@ -483,7 +484,7 @@ public class ParkourSginOverResp
     [ProtoMember(4)]
     public int rating = 0;
 
-    [ProtoMember(5, TypeName = "UserAtno")]
+    [ProtoMember(5)]
     public List<UserAtno> award = new List<UserAtno>();
 
 }
@@ -499,10 +500,10 @@ public class RPCParkourJoinMatchReq
     /// Real players for the match; ais in tag 3 are kept separate, so the team size is member.Count
     /// plus ais.Count.
     /// </summary>
-    [ProtoMember(2, TypeName = "DBRaceMember")]
+    [ProtoMember(2)]
     public List<DBRaceMember> member = new List<DBRaceMember>();
 
-    [ProtoMember(3, TypeName = "DBRaceMember")]
+    [ProtoMember(3)]
     public List<DBRaceMember> ais = new List<DBRaceMember>();
 
 }
@@ -532,14 +533,14 @@ public class RPCParkourMatchSuccReq
     /// <summary>
     /// Tag 1 is unused in this message; keep it free so older peers never misread a new field.
     /// </summary>
-    [ProtoMember(2, TypeName = "DBRaceMember")]
+    [ProtoMember(2)]
     public List<DBRaceMember> red = new List<DBRaceMember>();
 
     /// <summary>
     /// The member name is part of the generated surface; renaming it changes no wire bytes because
     /// only tag 3 is serialized.
     /// </summary>
-    [ProtoMember(3, TypeName = "DBRaceMember")]
+    [ProtoMember(3)]
     public List<DBRaceMember> bule = new List<DBRaceMember>();
 
 }
@@ -611,7 +612,7 @@ public class DBPasson
     [ProtoMember(4)]
     public List<string> teacher = new List<string>();
 
-    [ProtoMember(5, TypeName = "FutonItem")]
+    [ProtoMember(5)]
     public List<FutonItem> student = new List<FutonItem>();
 
 }
@@ -757,7 +758,7 @@ public class DBUserPay
     /// Map keyed by string; encoded as repeated entries, so iteration order after reading is not
     /// guaranteed to match send order.
     /// </summary>
-    [ProtoMember(2, TypeName = "DBUserPay.RecordEntry")]
+    [ProtoMember(2)]
     [ProtoMap]
     public Dictionary<string, int> record = new Dictionary<string, int>();
 
@@ -774,7 +775,7 @@ public class DBPayDiamond
     [ProtoMember(2)]
     public string uid = "";
 
-    [ProtoMember(3, TypeName = "DBPayDiamond.ItemsEntry")]
+    [ProtoMember(3)]
     [ProtoMap]
     public Dictionary<int, int> items = new Dictionary<int, int>();
 
@@ -809,7 +810,7 @@ public class DBPayDaily
     /// Values are message objects; an entry whose value was absent on the wire can yield a null
     /// PayDailyItem.
     /// </summary>
-    [ProtoMember(3, TypeName = "DBPayDaily.ItemsEntry")]
+    [ProtoMember(3)]
     [ProtoMap]
     public Dictionary<int, PayDailyItem> items = new Dictionary<int, PayDailyItem>();
 
@@ -830,7 +831,7 @@ public class DBActivityGiftbag
     /// Nested map inside a map value; each ActivityGiftbagItem carries its own items map, so both
     /// levels may be empty.
     /// </summary>
-    [ProtoMember(3, TypeName = "DBActivityGiftbag.ActivitysEntry")]
+    [ProtoMember(3)]
     [ProtoMap]
     public Dictionary<int, ActivityGiftbagItem> activitys = new Dictionary<int, ActivityGiftbagItem>();
 
@@ -845,7 +846,7 @@ public class ActivityGiftbagItem
     [ProtoMember(2)]
     public int days = 0;
 
-    [ProtoMember(3, TypeName = "ActivityGiftbagItem.ItemsEntry")]
+    [ProtoMember(3)]
     [ProtoMap]
     public Dictionary<int, PayActivityGiftbagItem> items = new Dictionary<int, PayActivityGiftbagItem>();
 
@@ -965,7 +966,7 @@ public class PayDailyBuyResp
     [ProtoMember(1)]
     public bool isucc = false;
 
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> items = new List<UserAtno>();
 
 }
@@ -983,7 +984,7 @@ public class PayShippedPush
     [ProtoMember(4)]
     public DBUserPay info = default(DBUserPay);
 
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> items = new List<UserAtno>();
 
 }
@@ -1045,7 +1046,7 @@ public class PayActivityResp
     /// Unlike PayDailyBuyResp, which returns UserAtno, this list carries UserAssets; the two
     /// response types are not interchangeable.
     /// </summary>
-    [ProtoMember(2, TypeName = "UserAssets")]
+    [ProtoMember(2)]
     public List<UserAssets> items = new List<UserAssets>();
 
 }
@@ -1114,7 +1115,7 @@ public class DBPlunder
     /// Declared before tags 3 and 4 in the class, but wire order follows the tag numbers, not the
     /// declaration order.
     /// </summary>
-    [ProtoMember(5, TypeName = "TransportLine")]
+    [ProtoMember(5)]
     public List<TransportLine> line = new List<TransportLine>();
 
     [ProtoMember(3)]
@@ -1164,7 +1165,7 @@ public class DBPlunder
     /// <summary>
     /// Int-to-int map; zero values are still written as entries, unlike plain int fields.
     /// </summary>
-    [ProtoMember(14, TypeName = "DBPlunder.DevelopEntry")]
+    [ProtoMember(14)]
     [ProtoMap]
     public Dictionary<int, int> develop = new Dictionary<int, int>();
 

@@ -29,12 +29,12 @@ public class DBDragon
     /// Tags 6 and 7 are declared before 4 and 5, and tag 9 is unused. A new field must not reuse
     /// any number already in service.
     /// </summary>
-    [ProtoMember(6, TypeName = "DBDragon.PropertyEntry"), ProtoMap]
+    [ProtoMember(6), ProtoMap]
     public Dictionary<string, int> property = new Dictionary<string, int>();
     /// <summary>
     /// Map values are messages, so a null PlayData value cannot round-trip as an entry value.
     /// </summary>
-    [ProtoMember(7, TypeName = "DBDragon.PlayEntry"), ProtoMap]
+    [ProtoMember(7), ProtoMap]
     public Dictionary<int, PlayData> play = new Dictionary<int, PlayData>();
     [ProtoMember(4)]
     public int lv = 0;
@@ -57,7 +57,7 @@ public class DragonGetListReq
 [Serializable, ProtoContract]
 public class DragonGetListResp
 {
-    [ProtoMember(1, TypeName = "DBDragon")]
+    [ProtoMember(1)]
     public List<DBDragon> dragons = new List<DBDragon>();
 }
 
@@ -78,14 +78,14 @@ public class DragonTrainResp
     /// </summary>
     [ProtoMember(1)]
     public DBDragon dragons = null;
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> reward = new List<UserAtno>();
 }
 
 [Serializable, ProtoContract]
 public class DragonChangePush
 {
-    [ProtoMember(1, TypeName = "DBDragon")]
+    [ProtoMember(1)]
     public List<DBDragon> dragons = new List<DBDragon>();
 }
 

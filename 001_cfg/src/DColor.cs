@@ -40,7 +40,7 @@ public class DColorSingleOverReq
     /// <summary>
     /// TypeName names the generated schema type only. The list itself starts empty, never null.
     /// </summary>
-    [ProtoMember(4, TypeName = "DBDColorResult")]
+    [ProtoMember(4)]
     public List<DBDColorResult> handles = new List<DBDColorResult>();
     /// <summary>
     /// Only an int is carried here. Its unit is not fixed by this contract.
@@ -221,12 +221,12 @@ public class DColorAwardResp
 {
     [ProtoMember(1)]
     public int atype = 0;
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> award = new List<UserAtno>();
     /// <summary>
     /// ProtoMap encodes each pair as a repeated entry message. If a key repeats on the wire, the
     /// dictionary's set semantics leave the later value.
     /// </summary>
-    [ProtoMember(3, TypeName = "DColorAwardResp.AwardmapEntry"), ProtoMap]
+    [ProtoMember(3), ProtoMap]
     public Dictionary<int, bool> awardmap = new Dictionary<int, bool>();
 }

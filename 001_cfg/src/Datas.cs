@@ -80,7 +80,7 @@ public class TrollRankListResp
     /// list rather than null. Elements keep their order on the wire, so the sender's ordering
     /// survives.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, TypeName = "RankData")]
+    [global::ProtoBuf.ProtoMember(1)]
     public global::System.Collections.Generic.List<RankData> data = new global::System.Collections.Generic.List<RankData>();
 
 }
@@ -100,7 +100,7 @@ public class TrollRecordListResp
     /// TypeName only names the element type in the generated .proto schema. It does not change the
     /// bytes on the wire.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, TypeName = "DBTrollRecord")]
+    [global::ProtoBuf.ProtoMember(1)]
     public global::System.Collections.Generic.List<DBTrollRecord> data = new global::System.Collections.Generic.List<DBTrollRecord>();
 
 }
@@ -120,7 +120,7 @@ public class TrollSurpriseIdResp
     /// Each map entry is sent as a small nested message: key as field 1, value as field 2. The
     /// entry type name must stay in step with the schema. An empty dictionary writes nothing.
     /// </summary>
-    [ProtoBuf.ProtoMember(1, TypeName = "TrollSurpriseIdResp.SurpriseIDEntry")]
+    [ProtoBuf.ProtoMember(1)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> surpriseID = new global::System.Collections.Generic.Dictionary<int, int>();
 
@@ -143,7 +143,7 @@ public class DBTurntable
     /// Map keys are plain ints, so a negative key is written as a 10-byte varint. Small positive
     /// keys such as 5 take 1 byte.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, TypeName = "DBTurntable.DataEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> data = new global::System.Collections.Generic.Dictionary<int, int>();
 
@@ -186,7 +186,7 @@ public class TurntableDrawResp
     /// UserAtno items are serialized in list order and returned next to the updated turntable
     /// state.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAtno> atno = new global::System.Collections.Generic.List<UserAtno>();
 
     /// <summary>
@@ -219,11 +219,11 @@ public class DBPuzzleData
     /// gotarr and puzzle are separate maps under field numbers 4 and 5. Swapping those numbers
     /// would swap their contents for any existing peer.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName = "DBPuzzleData.GotarrEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> gotarr = new global::System.Collections.Generic.Dictionary<int, int>();
 
-    [global::ProtoBuf.ProtoMember(5, TypeName = "DBPuzzleData.PuzzleEntry")]
+    [global::ProtoBuf.ProtoMember(5)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> puzzle = new global::System.Collections.Generic.Dictionary<int, int>();
 
@@ -248,7 +248,7 @@ public class LatticeData
     /// LatticeData only wraps a map so it can be used as a map value in DBLatticeData.lattice.
     /// Protobuf maps cannot take a map directly as their value type.
     /// </summary>
-    [ProtoBuf.ProtoMember(1, TypeName = "LatticeData.DataEntry")]
+    [ProtoBuf.ProtoMember(1)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> data = new global::System.Collections.Generic.Dictionary<int, int>();
 
@@ -271,7 +271,7 @@ public class DBLatticeData
     [global::System.ComponentModel.DefaultValue("")]
     public string hdoid = "";
 
-    [global::ProtoBuf.ProtoMember(4, TypeName = "DBLatticeData.GotarrEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> gotarr = new global::System.Collections.Generic.Dictionary<int, int>();
 
@@ -279,7 +279,7 @@ public class DBLatticeData
     /// The value of each entry is a nested LatticeData message, so an entry with an empty inner map
     /// still carries its key.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(5, TypeName = "DBLatticeData.LatticeEntry")]
+    [global::ProtoBuf.ProtoMember(5)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, LatticeData> lattice = new global::System.Collections.Generic.Dictionary<int, LatticeData>();
 
@@ -323,7 +323,7 @@ public class DBMinerData
     [global::System.ComponentModel.DefaultValue("")]
     public string hdoid = "";
 
-    [global::ProtoBuf.ProtoMember(4, TypeName = "DBMinerData.GotarrEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> gotarr = new global::System.Collections.Generic.Dictionary<int, int>();
 
@@ -389,7 +389,7 @@ public class UiGamePuzzleGridResp
     [global::ProtoBuf.ProtoMember(1)]
     public DBPuzzleData data;
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAtno> atno = new global::System.Collections.Generic.List<UserAtno>();
 
 }
@@ -416,7 +416,7 @@ public class UiGamePuzzleRewardResp
     [global::ProtoBuf.ProtoMember(1)]
     public DBPuzzleData data;
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAtno> atno = new global::System.Collections.Generic.List<UserAtno>();
 
 }
@@ -478,7 +478,7 @@ public class UiGameLatticeGridResp
     [global::ProtoBuf.ProtoMember(1)]
     public DBLatticeData data;
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAtno> atno = new global::System.Collections.Generic.List<UserAtno>();
 
 }
@@ -505,7 +505,7 @@ public class UiGameLatticeRewardResp
     [global::ProtoBuf.ProtoMember(1)]
     public DBLatticeData data;
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAtno> atno = new global::System.Collections.Generic.List<UserAtno>();
 
 }
@@ -529,7 +529,7 @@ public class UiGameLatticeFinishResp
     [global::ProtoBuf.ProtoMember(1)]
     public DBLatticeData data;
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAtno> atno = new global::System.Collections.Generic.List<UserAtno>();
 
 }
@@ -587,7 +587,7 @@ public class UiGameMinerKeyResp
     [global::ProtoBuf.ProtoMember(1)]
     public DBMinerData data;
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAtno> atno = new global::System.Collections.Generic.List<UserAtno>();
 
 }
@@ -621,7 +621,7 @@ public class UiGameMinerFinishResp
     [global::ProtoBuf.ProtoMember(1)]
     public DBMinerData data;
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAtno> atno = new global::System.Collections.Generic.List<UserAtno>();
 
 }
@@ -662,7 +662,7 @@ public class DBUserExpand
     /// The number jumps from 8 to 11 here. Fields 9 and 10, and later 17, 18 and 34, are unused in
     /// this class. Reusing them would map any such data already sent into the new member.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(8, TypeName = "DBUserExpand.ExpitemEntry")]
+    [global::ProtoBuf.ProtoMember(8)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<string, int> expitem = new global::System.Collections.Generic.Dictionary<string, int>();
 
@@ -749,11 +749,11 @@ public class DBUserExpand
     /// Two maps in this class use different key types: race has int keys, herofrag has string keys.
     /// Their entry TypeNames must match the schema per field.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(37, TypeName = "DBUserExpand.RaceEntry")]
+    [global::ProtoBuf.ProtoMember(37)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> race = new global::System.Collections.Generic.Dictionary<int, int>();
 
-    [global::ProtoBuf.ProtoMember(38, TypeName = "DBUserExpand.HerofragEntry")]
+    [global::ProtoBuf.ProtoMember(38)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<string, int> herofrag = new global::System.Collections.Generic.Dictionary<string, int>();
 
@@ -1022,7 +1022,7 @@ public class DBUser
     /// <summary>
     /// The map values are long, so each value can hold the full 64-bit range. Keys are int.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(55, TypeName = "DBUser.ResrepliesEntry")]
+    [global::ProtoBuf.ProtoMember(55)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, long> resreplies = new global::System.Collections.Generic.Dictionary<int, long>();
 
@@ -1090,7 +1090,7 @@ public class DBUserSetting
     /// battleFormats maps an int key to a string value. In protobuf-net's map encoding an empty
     /// string value is still a valid entry, so its key is kept.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(15, TypeName = "DBUserSetting.BattleFormatsEntry")]
+    [global::ProtoBuf.ProtoMember(15)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, string> battleFormats = new global::System.Collections.Generic.Dictionary<int, string>();
 
@@ -1098,7 +1098,7 @@ public class DBUserSetting
     /// Both key and value are strings. The dictionary starts empty, so a message with no entries
     /// arrives as an empty dictionary, not null.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(16, TypeName = "DBUserSetting.ClientSaveDatasEntry")]
+    [global::ProtoBuf.ProtoMember(16)]
     [ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<string, string> clientSaveDatas = new global::System.Collections.Generic.Dictionary<string, string>();
 

@@ -15,7 +15,7 @@ public class DBDispatch
     /// Keys and values are plain ints with no range stated. A missing key simply means no entry was
     /// sent.
     /// </summary>
-    [ProtoMember(3, TypeName = "DBDispatch.CompletecountEntry"), ProtoMap]
+    [ProtoMember(3), ProtoMap]
     public Dictionary<int, int> completecount = new Dictionary<int, int>();
 }
 
@@ -28,7 +28,7 @@ public class Noticeboard
     /// Tag 3 is declared before tag 2. Declaration order has no effect, because only the numbers
     /// define the format.
     /// </summary>
-    [ProtoMember(3, TypeName = "DispatchTask")]
+    [ProtoMember(3)]
     public List<DispatchTask> tasks = new List<DispatchTask>();
     [ProtoMember(2)]
     public int noticeType = 0;
@@ -139,7 +139,7 @@ public class DispatchAutoReceiveReq
 [Serializable, ProtoContract]
 public class DispatchAutoReceiveResp
 {
-    [ProtoMember(1, TypeName = "DispatchTaskRsp")]
+    [ProtoMember(1)]
     public List<DispatchTaskRsp> task = new List<DispatchTaskRsp>();
 }
 

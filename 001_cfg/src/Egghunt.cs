@@ -15,7 +15,7 @@ public class DBEgghunt
     /// Keyed by int with long values, so values beyond the int range are kept. Absent keys are
     /// simply not sent.
     /// </summary>
-    [ProtoMember(3, TypeName = "DBEgghunt.EggEntry"), ProtoMap]
+    [ProtoMember(3), ProtoMap]
     public Dictionary<int, long> egg = new Dictionary<int, long>();
 }
 
@@ -34,6 +34,6 @@ public class EgghuntAwardResp
     /// <summary>
     /// Tag 2 is unused here. Leave it free unless both sides change together.
     /// </summary>
-    [ProtoMember(3, TypeName = "UserAtno")]
+    [ProtoMember(3)]
     public List<UserAtno> award = new List<UserAtno>();
 }

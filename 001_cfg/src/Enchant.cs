@@ -17,7 +17,7 @@ public class DBEnchant
     /// The value type is spelled DBEnchantBoos. Renaming the class alters the schema type name but
     /// not the wire bytes.
     /// </summary>
-    [ProtoMember(4, TypeName = "DBEnchant.BossEntry"), ProtoMap]
+    [ProtoMember(4), ProtoMap]
     public Dictionary<int, DBEnchantBoos> boss = new Dictionary<int, DBEnchantBoos>();
 }
 
@@ -50,7 +50,7 @@ public class DBEnchantRecord
     /// <summary>
     /// One rank entry per int key. A repeated key on the wire leaves only one value.
     /// </summary>
-    [ProtoMember(3, TypeName = "DBEnchantRecord.DataEntry"), ProtoMap]
+    [ProtoMember(3), ProtoMap]
     public Dictionary<int, DBEnchantRank> data = new Dictionary<int, DBEnchantRank>();
 }
 
@@ -123,12 +123,12 @@ public class EnchantChallengeOverResp
 {
     [ProtoMember(1)]
     public DBEnchant data = null;
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> atno = new List<UserAtno>();
     /// <summary>
     /// Keyed by hero id string. A hero with no entry got no experience reported.
     /// </summary>
-    [ProtoMember(3, TypeName = "EnchantChallengeOverResp.HeroexpEntry"), ProtoMap]
+    [ProtoMember(3), ProtoMap]
     public Dictionary<string, int> heroexp = new Dictionary<string, int>();
 }
 
@@ -168,8 +168,8 @@ public class EnchantRankListReq
 [Serializable, ProtoContract]
 public class EnchantRankListResp
 {
-    [ProtoMember(1, TypeName = "DBEnchantRank")]
+    [ProtoMember(1)]
     public List<DBEnchantRank> ranks = new List<DBEnchantRank>();
-    [ProtoMember(2, TypeName = "DBEnchantRank")]
+    [ProtoMember(2)]
     public List<DBEnchantRank> friends = new List<DBEnchantRank>();
 }

@@ -17,7 +17,7 @@ public class MapData
     /// <summary>
     /// The list is never null after construction. An empty grid sends no entries.
     /// </summary>
-    [ProtoMember(1, TypeName = "GirdeData")]
+    [ProtoMember(1)]
     public List<GirdeData> data = new List<GirdeData>();
     [ProtoMember(4)]
     public int changeType = 0;
@@ -62,7 +62,7 @@ public class PlayerData
     /// Skill levels are keyed by string. The same map shape appears in DBXXLMatch, DBXXLData and
     /// DBXxlRules, so keep them consistent.
     /// </summary>
-    [ProtoMember(7, TypeName = "PlayerData.SkillEntry"), ProtoMap]
+    [ProtoMember(7), ProtoMap]
     public Dictionary<string, int> skill = new Dictionary<string, int>();
 }
 
@@ -75,7 +75,7 @@ public class DBXXLMatch
     public string cardid = "";
     [ProtoMember(3)]
     public int consumeexp = 0;
-    [ProtoMember(4, TypeName = "DBXXLMatch.SkillEntry"), ProtoMap]
+    [ProtoMember(4), ProtoMap]
     public Dictionary<string, int> skill = new Dictionary<string, int>();
 }
 
@@ -97,7 +97,7 @@ public class DBXXLData
     public string uid = "";
     [ProtoMember(3)]
     public int reward = 0;
-    [ProtoMember(4, TypeName = "DBXXLData.CardEntry"), ProtoMap]
+    [ProtoMember(4), ProtoMap]
     public Dictionary<string, int> card = new Dictionary<string, int>();
     [ProtoMember(5)]
     public long rtime = 0;
@@ -109,7 +109,7 @@ public class DBXXLData
     /// <summary>
     /// Boxes keep the order they were sent in. opentime is a long so it can hold a timestamp.
     /// </summary>
-    [ProtoMember(7, TypeName = "BoxData")]
+    [ProtoMember(7)]
     public List<BoxData> box = new List<BoxData>();
     [ProtoMember(8), DefaultValue("")]
     public string roomid = "";
@@ -122,7 +122,7 @@ public class DBXXLData
     public long etime = 0;
     [ProtoMember(11)]
     public int touxiang = 0;
-    [ProtoMember(12, TypeName = "DBXXLData.SkillEntry"), ProtoMap]
+    [ProtoMember(12), ProtoMap]
     public Dictionary<string, int> skill = new Dictionary<string, int>();
     [ProtoMember(13)]
     public int liansheng = 0;
@@ -166,9 +166,9 @@ public class DBXxlRules
     /// skill1 and skill2 pair with card1 and card2 by their number suffix; nothing in the contract
     /// links them beyond that.
     /// </summary>
-    [ProtoMember(4, TypeName = "DBXxlRules.Skill1Entry"), ProtoMap]
+    [ProtoMember(4), ProtoMap]
     public Dictionary<string, int> skill1 = new Dictionary<string, int>();
-    [ProtoMember(5, TypeName = "DBXxlRules.Skill2Entry"), ProtoMap]
+    [ProtoMember(5), ProtoMap]
     public Dictionary<string, int> skill2 = new Dictionary<string, int>();
 }
 

@@ -20,10 +20,10 @@ using System.Collections.Generic;
     /// A ProtoMap is sent as repeated key/value entries. Under the protobuf map rules, when a key
     /// repeats in one message, the last entry wins.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, TypeName="HeroLvRewardResp.LvrewardEntry")]
+    [global::ProtoBuf.ProtoMember(2)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, bool> lvreward = new Dictionary<int, bool>();
-    [global::ProtoBuf.ProtoMember(3, TypeName="UserAtno")]
+    [global::ProtoBuf.ProtoMember(3)]
     public List<UserAtno> atno = new List<UserAtno>();
   }
 
@@ -50,10 +50,10 @@ using System.Collections.Generic;
     [global::ProtoBuf.ProtoMember(1)]
     [global::System.ComponentModel.DefaultValue("")]
     public string heroid = "";
-    [global::ProtoBuf.ProtoMember(2, TypeName="HeroAwakenRewardResp.AwakenrewardEntry")]
+    [global::ProtoBuf.ProtoMember(2)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, bool> awakenreward = new Dictionary<int, bool>();
-    [global::ProtoBuf.ProtoMember(3, TypeName="UserAtno")]
+    [global::ProtoBuf.ProtoMember(3)]
     public List<UserAtno> atno = new List<UserAtno>();
   }
 
@@ -70,13 +70,13 @@ using System.Collections.Generic;
     [global::ProtoBuf.ProtoMember(2)]
     [global::System.ComponentModel.DefaultValue("")]
     public string uid = "";
-    [global::ProtoBuf.ProtoMember(3, TypeName="DBHoroscope.NodesEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, int> nodes = new Dictionary<int, int>();
     /// <summary>
     /// The list is initialized here, so an absent field reads as an empty list, never null.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName="UserAssets")]
+    [global::ProtoBuf.ProtoMember(4)]
     public List<UserAssets> consume = new List<UserAssets>();
     /// <summary>
     /// long is used so a timestamp-sized value fits. Zero means the field was absent or never set,
@@ -133,7 +133,7 @@ using System.Collections.Generic;
     public bool issucc;
     [global::ProtoBuf.ProtoMember(2)]
     public DBHoroscope info;
-    [global::ProtoBuf.ProtoMember(3, TypeName="UserAssets")]
+    [global::ProtoBuf.ProtoMember(3)]
     public List<UserAssets> award = new List<UserAssets>();
   }
 
@@ -150,17 +150,17 @@ using System.Collections.Generic;
     /// boss, bossTime and ps are separate maps; the same number may appear as a key in more than
     /// one of them.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, TypeName="DBHunting.BossEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, int> boss = new Dictionary<int, int>();
     /// <summary>
     /// bossTime is keyed by string while the other maps are keyed by int, so callers must convert
     /// keys to match.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName="DBHunting.BossTimeEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<string, int> bossTime = new Dictionary<string, int>();
-    [global::ProtoBuf.ProtoMember(5, TypeName="DBHunting.PsEntry")]
+    [global::ProtoBuf.ProtoMember(5)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, int> ps = new Dictionary<int, int>();
   }
@@ -176,7 +176,7 @@ using System.Collections.Generic;
     public string uid = "";
     [global::ProtoBuf.ProtoMember(3)]
     public BaseUserInfo uinfo;
-    [global::ProtoBuf.ProtoMember(4, TypeName="DBHuntingRecord.DataEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, HuntingData> data = new Dictionary<int, HuntingData>();
   }
@@ -207,7 +207,7 @@ using System.Collections.Generic;
     /// costime and line are both keyed by int, but nothing in the contract ties their keys
     /// together.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, TypeName="HuntingData.CostimeEntry")]
+    [global::ProtoBuf.ProtoMember(1)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, int> costime = new Dictionary<int, int>();
     /// <summary>
@@ -215,7 +215,7 @@ using System.Collections.Generic;
     /// </summary>
     [global::ProtoBuf.ProtoMember(2)]
     public int maxnandu;
-    [global::ProtoBuf.ProtoMember(3, TypeName="HuntingData.LineEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, LineData> line = new Dictionary<int, LineData>();
   }
@@ -287,7 +287,7 @@ using System.Collections.Generic;
   {
     [global::ProtoBuf.ProtoMember(1)]
     public DBHunting data;
-    [global::ProtoBuf.ProtoMember(2, TypeName="UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public List<UserAtno> asset = new List<UserAtno>();
     /// <summary>
     /// sell is a list of strings initialized empty; duplicate entries are kept in order.
@@ -297,7 +297,7 @@ using System.Collections.Generic;
     /// <summary>
     /// heroexp maps a string key to an int amount; an int allows negative values on the wire.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName="HuntingChallengeOverResp.HeroexpEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<string, int> heroexp = new Dictionary<string, int>();
   }
@@ -339,9 +339,9 @@ using System.Collections.Generic;
     /// ranks and franks share the element type but use different tags, so their contents never mix
     /// on the wire.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, TypeName="DBHuntingRank")]
+    [global::ProtoBuf.ProtoMember(1)]
     public List<DBHuntingRank> ranks = new List<DBHuntingRank>();
-    [global::ProtoBuf.ProtoMember(2, TypeName="DBHuntingRank")]
+    [global::ProtoBuf.ProtoMember(2)]
     public List<DBHuntingRank> franks = new List<DBHuntingRank>();
   }
 
@@ -371,7 +371,7 @@ using System.Collections.Generic;
     /// <summary>
     /// SweepResult entries arrive in wire order; the list is empty, not null, when none are sent.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, TypeName="SweepResult")]
+    [global::ProtoBuf.ProtoMember(1)]
     public List<SweepResult> result = new List<SweepResult>();
   }
 
@@ -408,27 +408,27 @@ using System.Collections.Generic;
     public int reward1;
     [global::ProtoBuf.ProtoMember(11)]
     public int reward2;
-    [global::ProtoBuf.ProtoMember(12, TypeName="DBIntegralBoss.BuffEntry")]
+    [global::ProtoBuf.ProtoMember(12)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, int> buff = new Dictionary<int, int>();
     [global::ProtoBuf.ProtoMember(13)]
     public int nandu;
-    [global::ProtoBuf.ProtoMember(14, TypeName="DBIntegralBoss.ScoreEntry")]
+    [global::ProtoBuf.ProtoMember(14)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, int> score = new Dictionary<int, int>();
     [global::ProtoBuf.ProtoMember(15)]
     public BaseUserInfo uinfo;
-    [global::ProtoBuf.ProtoMember(16, TypeName="DBIntegralBoss.LineEntry")]
+    [global::ProtoBuf.ProtoMember(16)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, LineData> line = new Dictionary<int, LineData>();
-    [global::ProtoBuf.ProtoMember(17, TypeName="DBIntegralBoss.AchieveEntry")]
+    [global::ProtoBuf.ProtoMember(17)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, int> achieve = new Dictionary<int, int>();
     /// <summary>
     /// Each carrybuff value wraps an int array because a map value cannot itself be a repeated
     /// field.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(18, TypeName="DBIntegralBoss.CarrybuffEntry")]
+    [global::ProtoBuf.ProtoMember(18)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, FreightBuff> carrybuff = new Dictionary<int, FreightBuff>();
   }
@@ -514,9 +514,9 @@ using System.Collections.Generic;
   {
     [global::ProtoBuf.ProtoMember(1)]
     public DBIntegralBoss data;
-    [global::ProtoBuf.ProtoMember(2, TypeName="UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public List<UserAtno> atno = new List<UserAtno>();
-    [global::ProtoBuf.ProtoMember(3, TypeName="IntegralChallengeOverResp.HeroexpEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<string, int> heroexp = new Dictionary<string, int>();
   }
@@ -537,7 +537,7 @@ using System.Collections.Generic;
     /// award uses tag 4 while tags 2 and 3 are unused in this contract, so the number must stay 4
     /// to match the other side.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName="UserAtno")]
+    [global::ProtoBuf.ProtoMember(4)]
     public List<UserAtno> award = new List<UserAtno>();
   }
 
@@ -551,7 +551,7 @@ using System.Collections.Generic;
   [global::System.Serializable, global::ProtoBuf.ProtoContract]
   public class IntegralRankListResp
   {
-    [global::ProtoBuf.ProtoMember(1, TypeName="DBIntegralRank")]
+    [global::ProtoBuf.ProtoMember(1)]
     public List<DBIntegralRank> ranks = new List<DBIntegralRank>();
   }
 
@@ -567,7 +567,7 @@ using System.Collections.Generic;
   {
     [global::ProtoBuf.ProtoMember(1)]
     public int id;
-    [global::ProtoBuf.ProtoMember(2, TypeName="UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public List<UserAtno> award = new List<UserAtno>();
   }
 
@@ -591,12 +591,12 @@ using System.Collections.Generic;
     /// heroshop is ordered. IsLandBuyReq.index refers to a position, which is only meaningful
     /// against the list as last received.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(5, TypeName="DBIslandShopItem")]
+    [global::ProtoBuf.ProtoMember(5)]
     public List<DBIslandShopItem> heroshop = new List<DBIslandShopItem>();
-    [global::ProtoBuf.ProtoMember(6, TypeName="DBIsland.IslandsEntry")]
+    [global::ProtoBuf.ProtoMember(6)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, DBIslandItem> islands = new Dictionary<int, DBIslandItem>();
-    [global::ProtoBuf.ProtoMember(7, TypeName="DBIsland.NodesEntry")]
+    [global::ProtoBuf.ProtoMember(7)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, int> nodes = new Dictionary<int, int>();
     [global::ProtoBuf.ProtoMember(8)]
@@ -637,7 +637,7 @@ using System.Collections.Generic;
     [global::ProtoBuf.ProtoMember(3)]
     [global::System.ComponentModel.DefaultValue("")]
     public string pos = "";
-    [global::ProtoBuf.ProtoMember(2, TypeName="DBIslandItem.LevelEntry")]
+    [global::ProtoBuf.ProtoMember(2)]
     [global::ProtoBuf.ProtoMap]
     public Dictionary<int, int> level = new Dictionary<int, int>();
   }
@@ -652,7 +652,7 @@ using System.Collections.Generic;
   {
     [global::ProtoBuf.ProtoMember(1)]
     public DBIsland info;
-    [global::ProtoBuf.ProtoMember(2, TypeName="DBHero")]
+    [global::ProtoBuf.ProtoMember(2)]
     public List<DBHero> heros = new List<DBHero>();
   }
 
@@ -698,7 +698,7 @@ using System.Collections.Generic;
     public int level;
     [global::ProtoBuf.ProtoMember(2)]
     public int awardId;
-    [global::ProtoBuf.ProtoMember(3, TypeName="UserAtno")]
+    [global::ProtoBuf.ProtoMember(3)]
     public List<UserAtno> award = new List<UserAtno>();
   }
 
@@ -712,7 +712,7 @@ using System.Collections.Generic;
   {
     [global::ProtoBuf.ProtoMember(1)]
     public int refreshed;
-    [global::ProtoBuf.ProtoMember(2, TypeName="DBIslandShopItem")]
+    [global::ProtoBuf.ProtoMember(2)]
     public List<DBIslandShopItem> heroshop = new List<DBIslandShopItem>();
   }
 
@@ -762,7 +762,7 @@ using System.Collections.Generic;
     /// <summary>
     /// award again sits on tag 4 with 2 and 3 unused, and the number must stay as is.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName="UserAtno")]
+    [global::ProtoBuf.ProtoMember(4)]
     public List<UserAtno> award = new List<UserAtno>();
   }
 
@@ -814,7 +814,7 @@ using System.Collections.Generic;
   [global::System.Serializable, global::ProtoBuf.ProtoContract]
   public class ItemsGetlistResp
   {
-    [global::ProtoBuf.ProtoMember(1, TypeName="DB_UserItemData")]
+    [global::ProtoBuf.ProtoMember(1)]
     public List<DB_UserItemData> Grids = new List<DB_UserItemData>();
   }
 
@@ -825,7 +825,7 @@ using System.Collections.Generic;
   [global::System.Serializable, global::ProtoBuf.ProtoContract]
   public class ItemsChangePush
   {
-    [global::ProtoBuf.ProtoMember(1, TypeName="DB_UserItemData")]
+    [global::ProtoBuf.ProtoMember(1)]
     public List<DB_UserItemData> Grids = new List<DB_UserItemData>();
   }
 
@@ -860,7 +860,7 @@ using System.Collections.Generic;
     /// </summary>
     [global::ProtoBuf.ProtoMember(3)]
     public bool issucc;
-    [global::ProtoBuf.ProtoMember(4, TypeName="UserAtno")]
+    [global::ProtoBuf.ProtoMember(4)]
     public List<UserAtno> asets = new List<UserAtno>();
   }
 
@@ -890,7 +890,7 @@ using System.Collections.Generic;
     public uint Amount;
     [global::ProtoBuf.ProtoMember(3)]
     public bool issucc;
-    [global::ProtoBuf.ProtoMember(4, TypeName="UserAtno")]
+    [global::ProtoBuf.ProtoMember(4)]
     public List<UserAtno> asets = new List<UserAtno>();
   }
 
@@ -917,7 +917,7 @@ using System.Collections.Generic;
     public uint Amount;
     [global::ProtoBuf.ProtoMember(3)]
     public bool issucc;
-    [global::ProtoBuf.ProtoMember(4, TypeName="UserAtno")]
+    [global::ProtoBuf.ProtoMember(4)]
     public List<UserAtno> asets = new List<UserAtno>();
   }
 
@@ -942,7 +942,7 @@ using System.Collections.Generic;
     /// </summary>
     [global::ProtoBuf.ProtoMember(2)]
     public int PhysicalBuyNum;
-    [global::ProtoBuf.ProtoMember(3, TypeName="UserAtno")]
+    [global::ProtoBuf.ProtoMember(3)]
     public List<UserAtno> asets = new List<UserAtno>();
   }
 

@@ -118,7 +118,7 @@ using System.ComponentModel;
     /// in a generated schema. On read, a later entry with the same key replaces an earlier one. An
     /// absent map stays as the empty dictionary created here.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, Name=@"reward", TypeName = "DBJielongData.RewardEntry")]
+    [global::ProtoBuf.ProtoMember(4, Name=@"reward")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> reward = new System.Collections.Generic.Dictionary<int, int>();
   
@@ -130,7 +130,7 @@ using System.ComponentModel;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"hisotry", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int hisotry;
 
-    [global::ProtoBuf.ProtoMember(6, Name=@"gotarr", TypeName = "DBJielongData.GotarrEntry")]
+    [global::ProtoBuf.ProtoMember(6, Name=@"gotarr")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> gotarr = new System.Collections.Generic.Dictionary<int, int>();
   
@@ -199,7 +199,7 @@ using System.ComponentModel;
     /// <summary>
     /// The list is pre-created, so a response with no rewards yields an empty list, never null.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, Name=@"res", TypeName = "UserAtno", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<UserAtno> res = new global::System.Collections.Generic.List<UserAtno>();
   }
   
@@ -234,7 +234,7 @@ using System.ComponentModel;
     [global::System.ComponentModel.DefaultValue("")]
     public string uid = "";
 
-    [global::ProtoBuf.ProtoMember(3, Name=@"tasks", TypeName = "DBKFTask.TasksEntry")]
+    [global::ProtoBuf.ProtoMember(3, Name=@"tasks")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> tasks = new System.Collections.Generic.Dictionary<int, int>();
   }
@@ -255,7 +255,7 @@ using System.ComponentModel;
     /// number, so keep 2 even if a field is added before it. Moving it to 1 would make old peers
     /// silently drop the task map.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, Name=@"tasks", TypeName = "KFTaskInfoResp.TasksEntry")]
+    [global::ProtoBuf.ProtoMember(2, Name=@"tasks")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> tasks = new System.Collections.Generic.Dictionary<int, int>();
   }
@@ -279,7 +279,7 @@ using System.ComponentModel;
     /// <summary>
     /// An empty award list arrives as the empty list created here and not as null.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, Name=@"award", TypeName = "UserAssets", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<UserAssets> award = new System.Collections.Generic.List<UserAssets>();
   }
 
@@ -297,11 +297,11 @@ using System.ComponentModel;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"fid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int fid;
 
-    [global::ProtoBuf.ProtoMember(4, Name=@"herofetter", TypeName = "DBLibrary.HerofetterEntry")]
+    [global::ProtoBuf.ProtoMember(4, Name=@"herofetter")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<string, string> herofetter = new System.Collections.Generic.Dictionary<string, string>();
   
-    [global::ProtoBuf.ProtoMember(5, Name=@"prize", TypeName = "DBLibrary.PrizeEntry")]
+    [global::ProtoBuf.ProtoMember(5, Name=@"prize")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> prize = new System.Collections.Generic.Dictionary<int, int>();
   
@@ -340,7 +340,7 @@ using System.ComponentModel;
     /// Tag 7 is skipped between favorexp and lvprize. A new field must not take 7 unless every peer
     /// expects the same type there.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(8, Name=@"lvprize", TypeName = "DBHeroFetter.LvprizeEntry")]
+    [global::ProtoBuf.ProtoMember(8, Name=@"lvprize")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> lvprize = new System.Collections.Generic.Dictionary<int, int>();
   
@@ -367,7 +367,7 @@ using System.ComponentModel;
     /// The map value is a nested message. An entry whose value was written empty still produces a
     /// FetterTasks instance, with tasks null.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, Name=@"feeterTask", TypeName = "DBFetterstory.FeeterTaskEntry")]
+    [global::ProtoBuf.ProtoMember(3, Name=@"feeterTask")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, FetterTasks> feeterTask = new System.Collections.Generic.Dictionary<int, FetterTasks>();
   }
@@ -407,7 +407,7 @@ using System.ComponentModel;
   {
     public LibraryGetListResp() {}
     
-    [global::ProtoBuf.ProtoMember(1, Name=@"data", TypeName = "DBLibrary", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<DBLibrary> data = new global::System.Collections.Generic.List<DBLibrary>();
   }
   
@@ -422,7 +422,7 @@ using System.ComponentModel;
   {
     public LibraryGetFetterListResp() {}
     
-    [global::ProtoBuf.ProtoMember(1, Name=@"data", TypeName = "DBHeroFetter", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<DBHeroFetter> data = new global::System.Collections.Generic.List<DBHeroFetter>();
   }
   
@@ -445,7 +445,7 @@ using System.ComponentModel;
     
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public DBHeroFetter data;
-    [global::ProtoBuf.ProtoMember(2, Name=@"reward", TypeName = "UserAtno", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<UserAtno> reward = new global::System.Collections.Generic.List<UserAtno>();
   }
   
@@ -497,10 +497,10 @@ using System.ComponentModel;
   {
     public LibraryChangePush() {}
     
-    [global::ProtoBuf.ProtoMember(1, Name=@"data", TypeName = "DBLibrary", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<DBLibrary> data = new global::System.Collections.Generic.List<DBLibrary>();
   
-    [global::ProtoBuf.ProtoMember(2, Name=@"fetter", TypeName = "DBHeroFetter", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"fetter", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<DBHeroFetter> fetter = new global::System.Collections.Generic.List<DBHeroFetter>();
   }
   
@@ -523,7 +523,7 @@ using System.ComponentModel;
     
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public DBHeroFetter data;
-    [global::ProtoBuf.ProtoMember(2, Name=@"reward", TypeName = "UserAtno", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<UserAtno> reward = new global::System.Collections.Generic.List<UserAtno>();
   }
   
@@ -541,7 +541,7 @@ using System.ComponentModel;
   {
     public LibraryFetterstoryTaskResp() {}
     
-    [global::ProtoBuf.ProtoMember(1, Name=@"list", TypeName = "FetterTask", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<FetterTask> list = new global::System.Collections.Generic.List<FetterTask>();
   }
   
@@ -576,7 +576,7 @@ using System.ComponentModel;
     [global::System.ComponentModel.DefaultValue("")]
     public string uid = "";
 
-    [global::ProtoBuf.ProtoMember(3, Name=@"taskChapter", TypeName = "DBLinestory.TaskChapterEntry")]
+    [global::ProtoBuf.ProtoMember(3, Name=@"taskChapter")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, TaskChapter> taskChapter = new System.Collections.Generic.Dictionary<int, TaskChapter>();
   }
@@ -620,7 +620,7 @@ using System.ComponentModel;
   {
     public LinestoryChapterResp() {}
 
-    [global::ProtoBuf.ProtoMember(1, Name=@"taskChapter", TypeName = "LinestoryChapterResp.TaskChapterEntry")]
+    [global::ProtoBuf.ProtoMember(1, Name=@"taskChapter")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, TaskChapter> taskChapter = new System.Collections.Generic.Dictionary<int, TaskChapter>();
   }
@@ -639,7 +639,7 @@ using System.ComponentModel;
   {
     public LinestoryMaintaskResp() {}
     
-    [global::ProtoBuf.ProtoMember(1, Name=@"list", TypeName = "TaskMain", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TaskMain> list = new global::System.Collections.Generic.List<TaskMain>();
   }
   
@@ -659,7 +659,7 @@ using System.ComponentModel;
     
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"chapterId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int chapterId;
-    [global::ProtoBuf.ProtoMember(2, Name=@"userAssets", TypeName = "UserAssets", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"userAssets", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<UserAssets> userAssets = new global::System.Collections.Generic.List<UserAssets>();
   }
 
@@ -700,7 +700,7 @@ using System.ComponentModel;
     public bool Check;
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"Reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool Reward;
-    [global::ProtoBuf.ProtoMember(9, Name=@"Items", TypeName = "UserAssets", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(9, Name=@"Items", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<UserAssets> Items = new global::System.Collections.Generic.List<UserAssets>();
   
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"Cid", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -721,7 +721,7 @@ using System.ComponentModel;
   {
     public MailGetListResp() {}
     
-    [global::ProtoBuf.ProtoMember(1, Name=@"Mails", TypeName = "DBMailData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"Mails", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<DBMailData> Mails = new global::System.Collections.Generic.List<DBMailData>();
   }
   
@@ -806,7 +806,7 @@ using System.ComponentModel;
     [global::ProtoBuf.ProtoMember(1, Name=@"ids", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<string> ids = new global::System.Collections.Generic.List<string>();
   
-    [global::ProtoBuf.ProtoMember(2, Name=@"reward", TypeName = "UserAtno", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<UserAtno> reward = new global::System.Collections.Generic.List<UserAtno>();
   }
   
@@ -821,7 +821,7 @@ using System.ComponentModel;
   {
     public MailDelAllMailResp() {}
     
-    [global::ProtoBuf.ProtoMember(1, Name=@"Mails", TypeName = "DBMailData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, Name=@"Mails", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<DBMailData> Mails = new global::System.Collections.Generic.List<DBMailData>();
   }
 
@@ -910,29 +910,29 @@ using System.ComponentModel;
     /// Tags start at 4 here, after id and uid, so tag 3 is unused. Leave gaps unfilled unless both
     /// sides agree on what tag 3 means.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, Name=@"level", TypeName = "DBMainline.LevelEntry")]
+    [global::ProtoBuf.ProtoMember(4, Name=@"level")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> level = new System.Collections.Generic.Dictionary<int, int>();
   
 
-    [global::ProtoBuf.ProtoMember(5, Name=@"chapteraward", TypeName = "DBMainline.ChapterawardEntry")]
+    [global::ProtoBuf.ProtoMember(5, Name=@"chapteraward")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, DBMainlineAward> chapteraward = new System.Collections.Generic.Dictionary<int, DBMainlineAward>();
   
-    [global::ProtoBuf.ProtoMember(6, Name=@"exploreaward", TypeName = "DBMainline.ExploreawardEntry")]
+    [global::ProtoBuf.ProtoMember(6, Name=@"exploreaward")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, DBMainlineAward> exploreaward = new System.Collections.Generic.Dictionary<int, DBMainlineAward>();
   
-    [global::ProtoBuf.ProtoMember(7, Name=@"groupaward", TypeName = "DBMainline.GroupawardEntry")]
+    [global::ProtoBuf.ProtoMember(7, Name=@"groupaward")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, DBMainlineAward> groupaward = new System.Collections.Generic.Dictionary<int, DBMainlineAward>();
   
-    [global::ProtoBuf.ProtoMember(8, Name=@"ps", TypeName = "DBMainline.PsEntry")]
+    [global::ProtoBuf.ProtoMember(8, Name=@"ps")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> ps = new System.Collections.Generic.Dictionary<int, int>();
   
 
-    [global::ProtoBuf.ProtoMember(9, Name=@"chapterboos", TypeName = "DBMainline.ChapterboosEntry")]
+    [global::ProtoBuf.ProtoMember(9, Name=@"chapterboos")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> chapterboos = new System.Collections.Generic.Dictionary<int, int>();
   
@@ -949,7 +949,7 @@ using System.ComponentModel;
     [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"lastboosrefresh", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long lastboosrefresh;
 
-    [global::ProtoBuf.ProtoMember(14, Name=@"stategroup", TypeName = "DBMainline.StategroupEntry")]
+    [global::ProtoBuf.ProtoMember(14, Name=@"stategroup")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> stategroup = new System.Collections.Generic.Dictionary<int, int>();
   
@@ -958,7 +958,7 @@ using System.ComponentModel;
     /// The map values are bools. An entry carrying false is still kept as a key, so ContainsKey and
     /// reading the value can give different answers.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(15, Name=@"plots", TypeName = "DBMainline.PlotsEntry")]
+    [global::ProtoBuf.ProtoMember(15, Name=@"plots")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, bool> plots = new System.Collections.Generic.Dictionary<int, bool>();
   }
@@ -969,7 +969,7 @@ using System.ComponentModel;
     public DBMainlineAward() {}
     
 
-    [global::ProtoBuf.ProtoMember(1, Name=@"award", TypeName = "DBMainlineAward.AwardEntry")]
+    [global::ProtoBuf.ProtoMember(1, Name=@"award")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> award = new System.Collections.Generic.Dictionary<int, int>();
   
@@ -989,11 +989,11 @@ using System.ComponentModel;
     [global::System.ComponentModel.DefaultValue("")]
     public string uid = "";
 
-    [global::ProtoBuf.ProtoMember(3, Name=@"buytime", TypeName = "DBMainlineShop.BuytimeEntry")]
+    [global::ProtoBuf.ProtoMember(3, Name=@"buytime")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> buytime = new System.Collections.Generic.Dictionary<int, int>();
   
-    [global::ProtoBuf.ProtoMember(4, Name=@"unlock", TypeName = "DBMainlineShop.UnlockEntry")]
+    [global::ProtoBuf.ProtoMember(4, Name=@"unlock")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> unlock = new System.Collections.Generic.Dictionary<int, int>();
   }
@@ -1010,7 +1010,7 @@ using System.ComponentModel;
     [global::System.ComponentModel.DefaultValue("")]
     public string uid = "";
 
-    [global::ProtoBuf.ProtoMember(3, Name=@"tasks", TypeName = "DBMainTask.TasksEntry")]
+    [global::ProtoBuf.ProtoMember(3, Name=@"tasks")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, int> tasks = new System.Collections.Generic.Dictionary<int, int>();
   
@@ -1019,7 +1019,7 @@ using System.ComponentModel;
     /// The map value is a bool, so a key present with false differs from a missing key, and both
     /// need handling.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, Name=@"reward", TypeName = "DBMainTask.RewardEntry")]
+    [global::ProtoBuf.ProtoMember(4, Name=@"reward")]
     [global::ProtoBuf.ProtoMap(DisableMap=false)]
     public global::System.Collections.Generic.Dictionary<int, bool> reward = new System.Collections.Generic.Dictionary<int, bool>();
   }

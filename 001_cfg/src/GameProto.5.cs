@@ -17,14 +17,14 @@ public class PracticeNPCBattkleFinishResp
   /// A repeated field. An empty list writes nothing. On read, items are appended to the list the
   /// initializer already created, so the member is never null after deserialization.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno", Name=@"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(2, Name=@"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<UserAtno> award = new global::System.Collections.Generic.List<UserAtno>();
   /// <summary>
   /// ProtoMap writes each pair as a key/value entry under field 3. The TypeName only names the
   /// entry in generated schemas; the binary form depends on the field number and the key and value
   /// types.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(3, TypeName = "PracticeNPCBattkleFinishResp.HeroexpEntry", IsRequired = false, Name=@"heroexp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"heroexp", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public System.Collections.Generic.Dictionary<string, int> heroexp = new System.Collections.Generic.Dictionary<string, int>();
 }
@@ -96,14 +96,14 @@ public class DBVip
   /// Keyed by int. A key absent from the map and a key mapped to false are both possible states,
   /// and readers that treat them differently must look up the key explicitly.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(3, TypeName = "DBVip.RewardEntry", IsRequired = false, Name=@"reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public System.Collections.Generic.Dictionary<int, bool> reward = new System.Collections.Generic.Dictionary<int, bool>();
   /// <summary>
   /// The value is a message. A PrivilegeList whose array stays null still appears as an entry with
   /// its key.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(4, TypeName = "DBVip.PrivilegeEntry", IsRequired = false, Name=@"privilege", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"privilege", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public System.Collections.Generic.Dictionary<int, PrivilegeList> privilege = new System.Collections.Generic.Dictionary<int, PrivilegeList>();
   /// <summary>
@@ -129,7 +129,7 @@ public class PrivilegeGetListResp
   /// The same DBPrivilege shape is returned by the list request and by the buy request. A change to
   /// DBPrivilege changes both responses.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(1, TypeName = "DBPrivilege", Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(1, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<DBPrivilege> data = new global::System.Collections.Generic.List<DBPrivilege>();
 }
 [System.Serializable]
@@ -148,7 +148,7 @@ public class PrivilegeBuyYuekaReq
 [global::ProtoBuf.ProtoContract()]
 public class PrivilegeBuyYuekaResp
 {
-  [global::ProtoBuf.ProtoMember(1, TypeName = "DBPrivilege", Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(1, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<DBPrivilege> data = new global::System.Collections.Generic.List<DBPrivilege>();
 }
 [System.Serializable]
@@ -174,7 +174,7 @@ public class PrivilegeBuyGiftResp
   /// The reward list is named res here and award elsewhere. Only the field number 2 matters to the
   /// binary form.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno", Name=@"res", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(2, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<UserAtno> res = new global::System.Collections.Generic.List<UserAtno>();
 }
 [System.Serializable]
@@ -198,7 +198,7 @@ public class PrivilegeChangePush
   /// The same map shape as DBVip.privilege field 4, but under field 1 in this message. The two are
   /// not interchangeable by number.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(1, TypeName = "PrivilegeChangePush.PrivilegeEntry", IsRequired = false, Name=@"privilege", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"privilege", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public System.Collections.Generic.Dictionary<int, PrivilegeList> privilege = new System.Collections.Generic.Dictionary<int, PrivilegeList>();
 }
@@ -216,7 +216,7 @@ public class DBPushGiftbag
   /// DBPushGiftbag carries the items under field 3, while both giftbag messages below carry them
   /// under field 1. Copying bytes between them does not work.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(3, TypeName = "DBPushGiftbagItem", Name=@"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(3, Name=@"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<DBPushGiftbagItem> item = new global::System.Collections.Generic.List<DBPushGiftbagItem>();
 }
 [System.Serializable]
@@ -249,7 +249,7 @@ public class PushGiftbagInfoResp
   /// <summary>
   /// The full item list, in the same DBPushGiftbagItem shape as the stored record.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(1, TypeName = "DBPushGiftbagItem", Name=@"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(1, Name=@"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<DBPushGiftbagItem> item = new global::System.Collections.Generic.List<DBPushGiftbagItem>();
 }
 [System.Serializable]
@@ -259,7 +259,7 @@ public class PushGiftbagChanagePush
   /// <summary>
   /// The push reuses the response layout, so one handler can read both.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(1, TypeName = "DBPushGiftbagItem", Name=@"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(1, Name=@"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<DBPushGiftbagItem> item = new global::System.Collections.Generic.List<DBPushGiftbagItem>();
 }
 [System.Serializable]
@@ -310,7 +310,7 @@ public class PvpListReq
 [global::ProtoBuf.ProtoContract()]
 public class PvpListResp
 {
-  [global::ProtoBuf.ProtoMember(1, TypeName = "DBPvpBattle", Name=@"list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(1, Name=@"list", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<DBPvpBattle> list = new global::System.Collections.Generic.List<DBPvpBattle>();
 }
 [System.Serializable]
@@ -461,7 +461,7 @@ public class PvpOutCmdPush
   /// Outgoing pushes carry a list of commands, while PvpInCmdReq and PvpInCmdResp carry a single
   /// cmd under the same field number 2.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(2, TypeName = "BattleCmd", Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(2, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<BattleCmd> cmd = new global::System.Collections.Generic.List<BattleCmd>();
 }
 [System.Serializable]
@@ -531,7 +531,7 @@ public class DBQuestionnaire
   /// The map key is an int, and DBQuestionGroup also carries its own group number in field 1.
   /// Nothing here forces the two to agree.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(3, TypeName = "DBQuestionnaire.GroupEntry", IsRequired = false, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public System.Collections.Generic.Dictionary<int, DBQuestionGroup> group = new System.Collections.Generic.Dictionary<int, DBQuestionGroup>();
 }
@@ -595,7 +595,7 @@ public class QuestionnaireAnswerResp
   /// <summary>
   /// The reward uses UserAssets, unlike the UserAtno lists in the other responses.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(4, TypeName = "UserAssets", Name=@"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(4, Name=@"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<UserAssets> award = new global::System.Collections.Generic.List<UserAssets>();
 }
 [System.Serializable]
@@ -620,7 +620,7 @@ public class DBRealArena
   /// An int-to-int map. A key missing from it reads as absent, not as 0, unless the reader defaults
   /// it.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(7, TypeName = "DBRealArena.DanawardEntry", IsRequired = false, Name=@"danaward", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"danaward", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public System.Collections.Generic.Dictionary<int, int> danaward = new System.Collections.Generic.Dictionary<int, int>();
   /// <summary>
@@ -662,7 +662,7 @@ public class DBRealArenaMember
   public int leader;
   [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"addintegral", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   public int addintegral;
-  [global::ProtoBuf.ProtoMember(9, TypeName = "UserAtno", Name=@"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(9, Name=@"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<UserAtno> award = new global::System.Collections.Generic.List<UserAtno>();
 }
 [System.Serializable]
@@ -725,7 +725,7 @@ public class RealArenaRankReq
 [global::ProtoBuf.ProtoContract()]
 public class RealArenaRankResp
 {
-  [global::ProtoBuf.ProtoMember(1, TypeName = "DBRealArena", Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(1, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<DBRealArena> rank = new global::System.Collections.Generic.List<DBRealArena>();
 }
 [System.Serializable]
@@ -788,7 +788,7 @@ public class RealArenaSelectTeamHeroReq
   /// <summary>
   /// The picked heroes are sent as HeroBase messages, one entry per hero.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(2, TypeName = "HeroBase", Name=@"heros", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(2, Name=@"heros", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<HeroBase> heros = new global::System.Collections.Generic.List<HeroBase>();
 }
 [System.Serializable]
@@ -804,7 +804,7 @@ public class RealArenaSelectHeroPush
   [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::System.ComponentModel.DefaultValue("")]
   public string uid = "";
-  [global::ProtoBuf.ProtoMember(2, TypeName = "HeroBase", Name=@"heros", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(2, Name=@"heros", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<HeroBase> heros = new global::System.Collections.Generic.List<HeroBase>();
 }
 [System.Serializable]
@@ -980,7 +980,7 @@ public class ReddotChangePush
   /// <summary>
   /// The list is named rids but holds full ReddotItem messages, not ids.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(1, TypeName = "ReddotItem", Name=@"rids", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(1, Name=@"rids", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<ReddotItem> rids = new global::System.Collections.Generic.List<ReddotItem>();
 }
 [System.Serializable]
@@ -993,7 +993,7 @@ public class DBReputation
   /// <summary>
   /// The map is keyed by int, and each value is a Camp message.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(2, TypeName = "DBReputation.CampsEntry", IsRequired = false, Name=@"camps", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"camps", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public System.Collections.Generic.Dictionary<int, Camp> camps = new System.Collections.Generic.Dictionary<int, Camp>();
 }
@@ -1009,7 +1009,7 @@ public class Camp
   /// Talent nodes are a repeated message field. It is appended on read, so it is never null after
   /// deserialization.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(3, TypeName = "TalentNode", Name=@"nodes", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  [global::ProtoBuf.ProtoMember(3, Name=@"nodes", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<TalentNode> nodes = new global::System.Collections.Generic.List<TalentNode>();
 }
 [System.Serializable]

@@ -31,7 +31,7 @@ public class ComStartAction {
   /// Lists are created empty so that deserialization appends into them instead of leaving them
   /// null.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(6, Name="skillInfo", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"ComSkillInfo")]
+  [global::ProtoBuf.ProtoMember(6, Name="skillInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<ComSkillInfo> skillInfo = new global::System.Collections.Generic.List<ComSkillInfo>();
 
 }
@@ -42,7 +42,7 @@ public class ComSkillCDAction {
   [global::ProtoBuf.ProtoMember(1, Name="from", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   public int from;
 
-  [global::ProtoBuf.ProtoMember(2, Name="skillInfo", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"ComSkillInfo")]
+  [global::ProtoBuf.ProtoMember(2, Name="skillInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<ComSkillInfo> skillInfo = new global::System.Collections.Generic.List<ComSkillInfo>();
 
 }
@@ -97,7 +97,7 @@ public class ComSkillAtk {
   /// Nested follow-up effects. Each ComSkillAfterAtk carries its own BattleCmd list, so the
   /// structure can nest.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(6, Name="comList", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"ComSkillAfterAtk")]
+  [global::ProtoBuf.ProtoMember(6, Name="comList", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<ComSkillAfterAtk> comList = new global::System.Collections.Generic.List<ComSkillAfterAtk>();
 
   /// <summary>
@@ -125,7 +125,7 @@ public class ComSkillAfterAtk {
   [global::ProtoBuf.ProtoMember(4, IsPacked = true, Name="target", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   public int[] target;
 
-  [global::ProtoBuf.ProtoMember(5, Name="comList", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"BattleCmd")]
+  [global::ProtoBuf.ProtoMember(5, Name="comList", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<BattleCmd> comList = new global::System.Collections.Generic.List<BattleCmd>();
 
 }
@@ -236,7 +236,7 @@ public class ComTeachTask {
 [global::System.Serializable]
 [global::ProtoBuf.ProtoContract()]
 public class ComTeachTaskList {
-  [global::ProtoBuf.ProtoMember(1, Name="tasks", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"ComTeachTask")]
+  [global::ProtoBuf.ProtoMember(1, Name="tasks", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<ComTeachTask> tasks = new global::System.Collections.Generic.List<ComTeachTask>();
 
 }
@@ -275,7 +275,7 @@ public class ComCreateRoles {
   [global::ProtoBuf.ProtoMember(3, Name="playType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   public int playType;
 
-  [global::ProtoBuf.ProtoMember(4, Name="roles", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"BattleRole")]
+  [global::ProtoBuf.ProtoMember(4, Name="roles", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<BattleRole> roles = new global::System.Collections.Generic.List<BattleRole>();
 
 }
@@ -364,7 +364,7 @@ public class ComReplaceSkill {
   [global::ProtoBuf.ProtoMember(1, Name="to", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   public int to;
 
-  [global::ProtoBuf.ProtoMember(2, Name="skillInfo", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"ComSkillInfo")]
+  [global::ProtoBuf.ProtoMember(2, Name="skillInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<ComSkillInfo> skillInfo = new global::System.Collections.Generic.List<ComSkillInfo>();
 
 }
@@ -535,7 +535,7 @@ public class DBBuriedItem {
   [global::ProtoBuf.ProtoMember(1, Name="btype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   public int btype;
 
-  [global::ProtoBuf.ProtoMember(2, Name="condi", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"DBBuriedConItem")]
+  [global::ProtoBuf.ProtoMember(2, Name="condi", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<DBBuriedConItem> condi = new global::System.Collections.Generic.List<DBBuriedConItem>();
 
 }
@@ -556,7 +556,7 @@ public class DBBuried {
   /// duplicate key on the wire is resolved by the deserializer, normally with the last entry
   /// winning. Tag 3 is unused.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(4, Name="items", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"DBBuried.ItemsEntry")]
+  [global::ProtoBuf.ProtoMember(4, Name="items", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public global::System.Collections.Generic.Dictionary<int, DBBuriedItem> items = new global::System.Collections.Generic.Dictionary<int, DBBuriedItem>();
 
@@ -616,7 +616,7 @@ public class BuriedInfoReq {
 [global::System.Serializable]
 [global::ProtoBuf.ProtoContract()]
 public class BuriedInfoResp {
-  [global::ProtoBuf.ProtoMember(1, Name="conitems", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"ConIProgress")]
+  [global::ProtoBuf.ProtoMember(1, Name="conitems", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<ConIProgress> conitems = new global::System.Collections.Generic.List<ConIProgress>();
 
 }
@@ -636,7 +636,7 @@ public class BuriedInquireProgressReq {
 [global::System.Serializable]
 [global::ProtoBuf.ProtoContract()]
 public class BuriedInquireProgressResp {
-  [global::ProtoBuf.ProtoMember(1, Name="conditions", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"ConIProgress")]
+  [global::ProtoBuf.ProtoMember(1, Name="conditions", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<ConIProgress> conditions = new global::System.Collections.Generic.List<ConIProgress>();
 
 }
@@ -664,7 +664,7 @@ public class BuriedCompleteCondiResp {
 [global::System.Serializable]
 [global::ProtoBuf.ProtoContract()]
 public class BuriedChangePush {
-  [global::ProtoBuf.ProtoMember(1, Name="conitems", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"ConIProgress")]
+  [global::ProtoBuf.ProtoMember(1, Name="conitems", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<ConIProgress> conitems = new global::System.Collections.Generic.List<ConIProgress>();
 
 }
@@ -703,7 +703,7 @@ public class Rpc_ModuleBuriedTriggerReq {
   /// Every trigger carries its own BuriedParam list. An empty list still produces a valid message
   /// containing only the routing strings and Group.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(7, Name="Burieds", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"BuriedParam")]
+  [global::ProtoBuf.ProtoMember(7, Name="Burieds", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<BuriedParam> Burieds = new global::System.Collections.Generic.List<BuriedParam>();
 
 }
@@ -739,7 +739,7 @@ public class DBCanineRabbit {
   /// false may look the same to readers that check only the value, so both cases should be handled
   /// the same way.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(5, Name="award", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"DBCanineRabbit.AwardEntry")]
+  [global::ProtoBuf.ProtoMember(5, Name="award", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public global::System.Collections.Generic.Dictionary<int, bool> award = new global::System.Collections.Generic.Dictionary<int, bool>();
 
@@ -829,7 +829,7 @@ public class DBCanineRabbitRoom {
   /// <summary>
   /// Chess pieces. x and y are varint ints, so negative values cost ten bytes each on the wire.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(5, Name="chess", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"DBCanineRabbitChess")]
+  [global::ProtoBuf.ProtoMember(5, Name="chess", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<DBCanineRabbitChess> chess = new global::System.Collections.Generic.List<DBCanineRabbitChess>();
 
 }
@@ -865,11 +865,11 @@ public class CanineRabbitAwardResp {
   /// Same map encoding as DBCanineRabbit.award, under the entry type
   /// CanineRabbitAwardResp.AwardmapEntry.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(2, Name="awardmap", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"CanineRabbitAwardResp.AwardmapEntry")]
+  [global::ProtoBuf.ProtoMember(2, Name="awardmap", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public global::System.Collections.Generic.Dictionary<int, bool> awardmap = new global::System.Collections.Generic.Dictionary<int, bool>();
 
-  [global::ProtoBuf.ProtoMember(3, Name="award", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"UserAtno")]
+  [global::ProtoBuf.ProtoMember(3, Name="award", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<UserAtno> award = new global::System.Collections.Generic.List<UserAtno>();
 
 }
@@ -1077,7 +1077,7 @@ public class DBCaptureSheep {
   /// Map of int to bool, sent as WeekrewardEntry pairs. This record has no default for bool values,
   /// so absent keys need explicit handling.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(11, Name="weekreward", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"DBCaptureSheep.WeekrewardEntry")]
+  [global::ProtoBuf.ProtoMember(11, Name="weekreward", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public global::System.Collections.Generic.Dictionary<int, bool> weekreward = new global::System.Collections.Generic.Dictionary<int, bool>();
 
@@ -1169,14 +1169,14 @@ public class DBCaptureSheepRace {
   /// Team lists. An empty list writes nothing, so a reader cannot tell an empty team from a missing
   /// one.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(6, Name="redmember", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"CaptureSheepRaceMember")]
+  [global::ProtoBuf.ProtoMember(6, Name="redmember", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<CaptureSheepRaceMember> redmember = new global::System.Collections.Generic.List<CaptureSheepRaceMember>();
 
   /// <summary>
   /// The spelling "bulemember" is part of the wire name and the field name. Renaming it alters the
   /// Name in the contract, so it must match the peer definition. Tag 5 is unused.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(7, Name="bulemember", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = @"CaptureSheepRaceMember")]
+  [global::ProtoBuf.ProtoMember(7, Name="bulemember", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<CaptureSheepRaceMember> bulemember = new global::System.Collections.Generic.List<CaptureSheepRaceMember>();
 
 }

@@ -40,7 +40,7 @@ public class GuildGveChallengeFinishResp
   /// A repeated field with no IsRequired; an empty list is sent as nothing and arrives as an empty
   /// list, never null, because of the initializer.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(4, Name = @"award", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "UserAssets")]
+  [global::ProtoBuf.ProtoMember(4, Name = @"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<UserAssets> award = new List<UserAssets>();
 
   /// <summary>
@@ -106,6 +106,6 @@ public class GuildGveFriendsRecordResp
 {
   [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"boosid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   public int boosid;
-  [global::ProtoBuf.ProtoMember(2, Name = @"record", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBGveRecord")]
+  [global::ProtoBuf.ProtoMember(2, Name = @"record", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<DBGveRecord> record = new List<DBGveRecord>();
 }

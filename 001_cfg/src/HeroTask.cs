@@ -19,7 +19,7 @@ public class DBHeroTask
   /// ProtoMap serializes the dictionary as repeated key/value entry messages. Duplicate keys in an
   /// incoming payload overwrite each other, and the last one read wins.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(3, Name = @"heros", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroTask.HerosEntry")]
+  [global::ProtoBuf.ProtoMember(3, Name = @"heros", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, DBHeroItem> heros = new Dictionary<int, DBHeroItem>();
 }
@@ -33,7 +33,7 @@ public class DBHeroItem
   /// stage maps an int key to an int value. As with any ProtoMap, a key repeated on the wire keeps
   /// only its last value.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(2, Name = @"stage", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroItem.StageEntry")]
+  [global::ProtoBuf.ProtoMember(2, Name = @"stage", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, int> stage = new Dictionary<int, int>();
 }
@@ -53,7 +53,7 @@ public class HeroTaskInfoResp
   /// Tag 2 is used with no tag 1 declared in this message. Keep 2 so the response stays compatible
   /// with DBHeroTask's heros encoding expectations on readers.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(2, Name = @"heros", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "HeroTaskInfoResp.HerosEntry")]
+  [global::ProtoBuf.ProtoMember(2, Name = @"heros", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, DBHeroItem> heros = new Dictionary<int, DBHeroItem>();
 }
@@ -78,6 +78,6 @@ public class HeroTaskReceiveResp
   public int hero;
   [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"stage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   public int stage;
-  [global::ProtoBuf.ProtoMember(3, Name = @"award", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "UserAssets")]
+  [global::ProtoBuf.ProtoMember(3, Name = @"award", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<UserAssets> award = new List<UserAssets>();
 }

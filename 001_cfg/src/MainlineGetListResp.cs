@@ -8,6 +8,6 @@ public class MainlineGetListResp
     /// <summary>
     /// Initialized so a reply carrying no stages leaves an empty list.
     /// </summary>
-    [ProtoMember(1, TypeName = "DBMainline")]
+    [ProtoMember(1)]
     public List<DBMainline> data = new List<DBMainline>();
 }

@@ -23,7 +23,7 @@ public class MainlineChallengeOverResp {
   /// TypeName must match the schema's message name. Initialised empty so a reply with no rewards
   /// still gives a list rather than null.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(3, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(3)]
   public scg::List<UserAtno> reward = new System.Collections.Generic.List<UserAtno>();
 
   [global::ProtoBuf.ProtoMember(4)]
@@ -33,7 +33,7 @@ public class MainlineChallengeOverResp {
   /// Map keyed by string with an int value. Absent on the wire it stays an empty dictionary, never
   /// null.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(5, TypeName = "MainlineChallengeOverResp.HeroexpEntry")]
+  [global::ProtoBuf.ProtoMember(5)]
   [global::ProtoBuf.ProtoMap()]
   public global::System.Collections.Generic.Dictionary<string, int> heroexp = new System.Collections.Generic.Dictionary<string, int>();
 }
@@ -56,7 +56,7 @@ public class MainlineLevelPassResp {
   [global::ProtoBuf.ProtoMember(2)]
   public int star;
 
-  [global::ProtoBuf.ProtoMember(3, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(3)]
   public scg::List<UserAtno> reward = new System.Collections.Generic.List<UserAtno>();
 
   [global::ProtoBuf.ProtoMember(4)]
@@ -99,7 +99,7 @@ public class MainlineReceiveAwardResp {
   [global::ProtoBuf.ProtoMember(4)]
   public int stage;
 
-  [global::ProtoBuf.ProtoMember(5, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(5)]
   public scg::List<UserAtno> reward = new System.Collections.Generic.List<UserAtno>();
 }
 
@@ -132,7 +132,7 @@ public class MainlineShopBuyResp {
   [global::ProtoBuf.ProtoMember(1)]
   public DBMainlineShop info;
 
-  [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(2)]
   public scg::List<UserAtno> item = new System.Collections.Generic.List<UserAtno>();
 }
 
@@ -171,7 +171,7 @@ public class MainlineTaskReceiveResp {
   [global::ProtoBuf.ProtoMember(1)]
   public int id;
 
-  [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(2)]
   public scg::List<UserAtno> award = new System.Collections.Generic.List<UserAtno>();
 }
 
@@ -190,7 +190,7 @@ public class MainlineTaskChapteRewardResp {
   [global::ProtoBuf.ProtoMember(1)]
   public DBMainTask task;
 
-  [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(2)]
   public scg::List<UserAtno> award = new System.Collections.Generic.List<UserAtno>();
 }
 
@@ -234,10 +234,10 @@ public class MainlineBoosChallengeOverResp {
   [global::ProtoBuf.ProtoMember(1)]
   public int boosid;
 
-  [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(2)]
   public scg::List<UserAtno> reward = new System.Collections.Generic.List<UserAtno>();
 
-  [global::ProtoBuf.ProtoMember(3, TypeName = "MainlineBoosChallengeOverResp.HeroexpEntry")]
+  [global::ProtoBuf.ProtoMember(3)]
   [global::ProtoBuf.ProtoMap()]
   public global::System.Collections.Generic.Dictionary<string, int> heroexp = new System.Collections.Generic.Dictionary<string, int>();
 }
@@ -256,7 +256,7 @@ public class MainlineSetPoltsReq {
 /// </summary>
 [global::System.Serializable, global::ProtoBuf.ProtoContract()]
 public class MainlineSetPoltsResp {
-  [global::ProtoBuf.ProtoMember(1, TypeName = "MainlineSetPoltsResp.PlotsEntry")]
+  [global::ProtoBuf.ProtoMember(1)]
   [global::ProtoBuf.ProtoMap()]
   public global::System.Collections.Generic.Dictionary<int, bool> plots = new System.Collections.Generic.Dictionary<int, bool>();
 }

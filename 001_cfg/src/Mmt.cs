@@ -68,7 +68,7 @@ public class SuccMatchNoticeReq {
   /// <summary>
   /// An empty map reads back as an empty dictionary, never null.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(2, TypeName = "SuccMatchNoticeReq.PlayersEntry")]
+  [global::ProtoBuf.ProtoMember(2)]
   [global::ProtoBuf.ProtoMap()]
   public global::System.Collections.Generic.Dictionary<string, global::Google.Protobuf.WellKnownTypes.Any> players = new System.Collections.Generic.Dictionary<string, global::Google.Protobuf.WellKnownTypes.Any>();
 

@@ -11,7 +11,7 @@ using scg = global::System.Collections.Generic;
 /// </summary>
 [global::System.Serializable, global::ProtoBuf.ProtoContract()]
 public class ChapterData {
-  [global::ProtoBuf.ProtoMember(2, TypeName = "ChapterData.AwardEntry")]
+  [global::ProtoBuf.ProtoMember(2)]
   [global::ProtoBuf.ProtoMap()]
   public global::System.Collections.Generic.Dictionary<int, int> award = new System.Collections.Generic.Dictionary<int, int>();
 }
@@ -29,11 +29,11 @@ public class DBMonkey {
   [global::ProtoBuf.ProtoMember(2), global::System.ComponentModel.DefaultValue("")]
   public string uid = "";
 
-  [global::ProtoBuf.ProtoMember(3, TypeName = "DBMonkey.RewardEntry")]
+  [global::ProtoBuf.ProtoMember(3)]
   [global::ProtoBuf.ProtoMap()]
   public global::System.Collections.Generic.Dictionary<int, int> reward = new System.Collections.Generic.Dictionary<int, int>();
 
-  [global::ProtoBuf.ProtoMember(4, TypeName = "DBMonkey.DataEntry")]
+  [global::ProtoBuf.ProtoMember(4)]
   [global::ProtoBuf.ProtoMap()]
   public global::System.Collections.Generic.Dictionary<int, ChapterData> data = new System.Collections.Generic.Dictionary<int, ChapterData>();
 }
@@ -62,7 +62,7 @@ public class MonkeyAwardReq {
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract()]
 public class MonkeyAwardResp {
-  [global::ProtoBuf.ProtoMember(1, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(1)]
   public scg::List<UserAtno> award = new System.Collections.Generic.List<UserAtno>();
 }
 

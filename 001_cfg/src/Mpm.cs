@@ -28,15 +28,15 @@ public class DBMline {
   [global::ProtoBuf.ProtoMember(5)]
   public int stageId;
 
-  [global::ProtoBuf.ProtoMember(6, TypeName = "DBMline.StarEntry")]
+  [global::ProtoBuf.ProtoMember(6)]
   [global::ProtoBuf.ProtoMap()]
   public global::System.Collections.Generic.Dictionary<int, int> star = new System.Collections.Generic.Dictionary<int, int>();
 
-  [global::ProtoBuf.ProtoMember(7, TypeName = "DBMline.AwardEntry")]
+  [global::ProtoBuf.ProtoMember(7)]
   [global::ProtoBuf.ProtoMap()]
   public global::System.Collections.Generic.Dictionary<int, bool> award = new System.Collections.Generic.Dictionary<int, bool>();
 
-  [global::ProtoBuf.ProtoMember(8, TypeName = "DBMline.PsEntry")]
+  [global::ProtoBuf.ProtoMember(8)]
   [global::ProtoBuf.ProtoMap()]
   public global::System.Collections.Generic.Dictionary<int, int> ps = new System.Collections.Generic.Dictionary<int, int>();
 }
@@ -55,7 +55,7 @@ public class MlineGetListResp {
   /// <summary>
   /// TypeName "DBMline" must match the element's schema name exactly.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(1, TypeName = "DBMline")]
+  [global::ProtoBuf.ProtoMember(1)]
   public scg::List<DBMline> data = new System.Collections.Generic.List<DBMline>();
 }
 
@@ -77,7 +77,7 @@ public class MlineGetRewardResp {
   [global::ProtoBuf.ProtoMember(1)]
   public DBMline data;
 
-  [global::ProtoBuf.ProtoMember(2, TypeName = "UserAssets")]
+  [global::ProtoBuf.ProtoMember(2)]
   public scg::List<UserAssets> reward = new System.Collections.Generic.List<UserAssets>();
 }
 
@@ -121,7 +121,7 @@ public class MlineChallengeOverResp {
   [global::ProtoBuf.ProtoMember(1)]
   public DBMline data;
 
-  [global::ProtoBuf.ProtoMember(2, TypeName = "UserAssets")]
+  [global::ProtoBuf.ProtoMember(2)]
   public scg::List<UserAssets> reward = new System.Collections.Generic.List<UserAssets>();
 
   [global::ProtoBuf.ProtoMember(3)]
@@ -149,7 +149,7 @@ public class MlineCleanStageResp {
   [global::ProtoBuf.ProtoMember(1)]
   public int stageId;
 
-  [global::ProtoBuf.ProtoMember(2, TypeName = "UserAssets")]
+  [global::ProtoBuf.ProtoMember(2)]
   public scg::List<UserAssets> reward = new System.Collections.Generic.List<UserAssets>();
 }
 

@@ -25,7 +25,7 @@ public class DBMoonFantasy {
   [global::ProtoBuf.ProtoMember(4)]
   public long ctime;
 
-  [global::ProtoBuf.ProtoMember(5, TypeName = "BaseUserInfo")]
+  [global::ProtoBuf.ProtoMember(5)]
   public scg::List<BaseUserInfo> join = new System.Collections.Generic.List<BaseUserInfo>();
 
   [global::ProtoBuf.ProtoMember(6)]
@@ -37,7 +37,7 @@ public class DBMoonFantasy {
   [global::ProtoBuf.ProtoMember(8)]
   public long expir;
 
-  [global::ProtoBuf.ProtoMember(9, TypeName = "DBMoonFantasy.RecordEntry")]
+  [global::ProtoBuf.ProtoMember(9)]
   [global::ProtoBuf.ProtoMap()]
   public global::System.Collections.Generic.Dictionary<string, int> record = new System.Collections.Generic.Dictionary<string, int>();
 }
@@ -96,7 +96,7 @@ public class MoonfantasyGetListResp {
   [global::ProtoBuf.ProtoMember(2)]
   public int buyNum;
 
-  [global::ProtoBuf.ProtoMember(3, TypeName = "DBMoonFantasy")]
+  [global::ProtoBuf.ProtoMember(3)]
   public scg::List<DBMoonFantasy> dfantasys = new System.Collections.Generic.List<DBMoonFantasy>();
 }
 

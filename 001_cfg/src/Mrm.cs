@@ -19,14 +19,14 @@ public class DBMoonLv {
   [global::ProtoBuf.ProtoMember(2), global::System.ComponentModel.DefaultValue("")]
   public string uid = "";
 
-  [global::ProtoBuf.ProtoMember(3, TypeName = "DBMoonLv.TasksEntry")]
+  [global::ProtoBuf.ProtoMember(3)]
   [global::ProtoBuf.ProtoMap()]
   public global::System.Collections.Generic.Dictionary<int, int> tasks = new System.Collections.Generic.Dictionary<int, int>();
 
   [global::ProtoBuf.ProtoMember(4)]
   public int cid;
 
-  [global::ProtoBuf.ProtoMember(5, TypeName = "DBMoonLv.RewardEntry")]
+  [global::ProtoBuf.ProtoMember(5)]
   [global::ProtoBuf.ProtoMap()]
   public global::System.Collections.Generic.Dictionary<int, bool> reward = new System.Collections.Generic.Dictionary<int, bool>();
 }
@@ -55,7 +55,7 @@ public class MoonlvAwardResp {
   [global::ProtoBuf.ProtoMember(1)]
   public DBMoonLv data;
 
-  [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(2)]
   public scg::List<UserAtno> res = new System.Collections.Generic.List<UserAtno>();
 }
 
@@ -74,7 +74,7 @@ public class MoonlvTaskAwardResp {
   [global::ProtoBuf.ProtoMember(1)]
   public int taskId;
 
-  [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(2)]
   public scg::List<UserAtno> reward = new System.Collections.Generic.List<UserAtno>();
 
   [global::ProtoBuf.ProtoMember(3)]

@@ -1,3 +1,4 @@
+using GameProto;
 /// <summary>
 /// Field numbers, not member names or order, identify each value on the wire, so renumbering breaks
 /// every peer built against the old numbers.
@@ -82,7 +83,7 @@ public class UserCreateResp
     /// The list is created up front, so it is never null after construction; an empty list writes
     /// nothing and reads back empty. Incoming items are appended to this instance.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(4)]
     public global::System.Collections.Generic.List<UserAtno> award = new global::System.Collections.Generic.List<UserAtno>();
 
 }
@@ -454,10 +455,10 @@ public class UserBattlerecordResp
     /// Both record lists start empty and stay non-null; the TypeName only names the element type in
     /// generated schema and does not change the bytes.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName = "DBHuntingRank")]
+    [global::ProtoBuf.ProtoMember(4)]
     public global::System.Collections.Generic.List<DBHuntingRank> huntingRecord = new global::System.Collections.Generic.List<DBHuntingRank>();
 
-    [global::ProtoBuf.ProtoMember(5, TypeName = "DBVikingRank")]
+    [global::ProtoBuf.ProtoMember(5)]
     public global::System.Collections.Generic.List<DBVikingRank> vikingRecord = new global::System.Collections.Generic.List<DBVikingRank>();
 
 }
@@ -508,7 +509,7 @@ public class UserOnlineResp
     /// <summary>
     /// Each element is a full nested CacheUser message; order is preserved.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, TypeName = "CacheUser")]
+    [global::ProtoBuf.ProtoMember(1)]
     public global::System.Collections.Generic.List<CacheUser> users = new global::System.Collections.Generic.List<CacheUser>();
 
 }
@@ -518,7 +519,7 @@ public class UserOnlineResp
 public class UserDataListResp
 {
 
-    [global::ProtoBuf.ProtoMember(1, TypeName = "DBUser")]
+    [global::ProtoBuf.ProtoMember(1)]
     public global::System.Collections.Generic.List<DBUser> users = new global::System.Collections.Generic.List<DBUser>();
 
 }
@@ -596,7 +597,7 @@ public class UserSellResReq
     /// Each entry is a separate nested UserAtno; duplicates are kept as sent, since a list does no
     /// merging.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(1)]
     public global::System.Collections.Generic.List<UserAtno> atno = new global::System.Collections.Generic.List<UserAtno>();
 
 }
@@ -605,7 +606,7 @@ public class UserSellResReq
 public class UserSellResResp
 {
 
-    [global::ProtoBuf.ProtoMember(1, TypeName = "UserAssets")]
+    [global::ProtoBuf.ProtoMember(1)]
     public global::System.Collections.Generic.List<UserAssets> atn = new global::System.Collections.Generic.List<UserAssets>();
 
     /// <summary>
@@ -804,7 +805,7 @@ public class DBVentureSign
     /// ProtoMap sends the dictionary as repeated key/value entries; SignEntry is only the generated
     /// name for that entry message.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, TypeName = "DBVentureSign.SignEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> sign = new global::System.Collections.Generic.Dictionary<int, int>();
 
@@ -835,7 +836,7 @@ public class DBVentureLv
     /// Keys and values are ints sent as map entries; an empty dictionary writes nothing and stays
     /// non-null after reading.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, TypeName = "DBVentureLv.RewardEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> reward = new global::System.Collections.Generic.Dictionary<int, int>();
 }
@@ -872,7 +873,7 @@ public class VentureSignRewardResp
     [global::ProtoBuf.ProtoMember(1)]
     public DBVentureSign sign;
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAtno> atno = new global::System.Collections.Generic.List<UserAtno>();
 
 }
@@ -910,7 +911,7 @@ public class VentureLvRewardResp
     [global::ProtoBuf.ProtoMember(1)]
     public DBVentureLv data;
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAtno> atno = new global::System.Collections.Generic.List<UserAtno>();
 
 }
@@ -932,22 +933,22 @@ public class DBViking
     /// These four maps are separate fields (3 to 6); boss, ps and round are keyed by int, while
     /// bossTime alone is keyed by string.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, TypeName = "DBViking.BossEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> boss = new global::System.Collections.Generic.Dictionary<int, int>();
 
     /// <summary>
     /// String keys are written as-is; an empty key is still a valid entry.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName = "DBViking.BossTimeEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<string, int> bossTime = new global::System.Collections.Generic.Dictionary<string, int>();
 
-    [global::ProtoBuf.ProtoMember(5, TypeName = "DBViking.PsEntry")]
+    [global::ProtoBuf.ProtoMember(5)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> ps = new global::System.Collections.Generic.Dictionary<int, int>();
 
-    [global::ProtoBuf.ProtoMember(6, TypeName = "DBViking.RoundEntry")]
+    [global::ProtoBuf.ProtoMember(6)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> round = new global::System.Collections.Generic.Dictionary<int, int>();
 }
@@ -972,7 +973,7 @@ public class DBVikingRecord
     /// Each map value is a whole nested ScoreData message. A null value is not something the map
     /// encoding can carry cleanly, so every entry is expected to hold an object.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName = "DBVikingRecord.DataEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, ScoreData> data = new global::System.Collections.Generic.Dictionary<int, ScoreData>();
 }
@@ -1010,7 +1011,7 @@ public class ScoreData
     /// Maps an int key to an int value; the CostimeEntry name is taken from the member's own
     /// spelling and is only a schema label.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, TypeName = "ScoreData.CostimeEntry")]
+    [global::ProtoBuf.ProtoMember(1)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> costime = new global::System.Collections.Generic.Dictionary<int, int>();
 
@@ -1021,7 +1022,7 @@ public class ScoreData
     /// LineData values are nested messages per key, sent as map entries alongside the int-valued
     /// costime map.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, TypeName = "ScoreData.LineEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, LineData> line = new global::System.Collections.Generic.Dictionary<int, LineData>();
 }
@@ -1045,7 +1046,7 @@ public class DBVSeasonRecord
     /// <summary>
     /// Same layout as DBVikingRecord.data, but each value is a HuiheData instead of a ScoreData.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName = "DBVSeasonRecord.DataEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, HuiheData> data = new global::System.Collections.Generic.Dictionary<int, HuiheData>();
 }
@@ -1058,14 +1059,14 @@ public class HuiheData
     /// <summary>
     /// huihe, maxnandu and line mirror ScoreData's fields 1 to 3, with huihe in place of costime.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, TypeName = "HuiheData.HuiheEntry")]
+    [global::ProtoBuf.ProtoMember(1)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, int> huihe = new global::System.Collections.Generic.Dictionary<int, int>();
 
     [global::ProtoBuf.ProtoMember(2)]
     public int maxnandu;
 
-    [global::ProtoBuf.ProtoMember(3, TypeName = "HuiheData.LineEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<int, LineData> line = new global::System.Collections.Generic.Dictionary<int, LineData>();
 }
@@ -1194,7 +1195,7 @@ public class VikingChallengeOverResp
     [global::ProtoBuf.ProtoMember(1)]
     public DBViking data;
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAtno> asset = new global::System.Collections.Generic.List<UserAtno>();
 
     /// <summary>
@@ -1207,7 +1208,7 @@ public class VikingChallengeOverResp
     /// Keyed by string with an int value; a zero value inside an entry is still sent as part of
     /// that entry.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName = "VikingChallengeOverResp.HeroexpEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<string, int> heroexp = new global::System.Collections.Generic.Dictionary<string, int>();
 }
@@ -1250,6 +1251,6 @@ public class VikingSweepResp
     /// One SweepResult per entry, kept in the order sent; the list is never null after
     /// construction.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, TypeName = "SweepResult")]
+    [global::ProtoBuf.ProtoMember(1)]
     public global::System.Collections.Generic.List<SweepResult> result = new global::System.Collections.Generic.List<SweepResult>();
 }

@@ -15,7 +15,7 @@
     /// Encoded as a protobuf map: each entry is a key/value pair, and a repeated key in the input
     /// leaves the last value read.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, Name = @"collect", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBPandaAtlas.CollectEntry")]
+    [global::ProtoBuf.ProtoMember(3, Name = @"collect", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::ProtoBuf.ProtoMap()]
     public global::System.Collections.Generic.Dictionary<string, global::CollectInfo> collect = new global::System.Collections.Generic.Dictionary<string, global::CollectInfo>();
   
@@ -88,6 +88,6 @@
     /// Repeated, not packed; an empty list is sent as no entries at all and decodes to an empty
     /// list, not null.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, Name = @"res", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "UserAssets")]
+    [global::ProtoBuf.ProtoMember(2, Name = @"res", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::UserAssets> res = new global::System.Collections.Generic.List<global::UserAssets>();
   }

@@ -30,10 +30,10 @@ using scg = global::System.Collections.Generic;
 [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class VikingRankListResp
   {
-    [global::ProtoBuf.ProtoMember(1, TypeName = "DBVikingRank")]
+    [global::ProtoBuf.ProtoMember(1)]
     public scg::List<DBVikingRank> ranks = new scg::List<DBVikingRank>();
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "DBVikingRank")]
+    [global::ProtoBuf.ProtoMember(2)]
     public scg::List<DBVikingRank> franks = new scg::List<DBVikingRank>();
 
   }
@@ -48,7 +48,7 @@ using scg = global::System.Collections.Generic;
 [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class VikingSeasonRankResp
   {
-    [global::ProtoBuf.ProtoMember(1, TypeName = "DBVikingSRank")]
+    [global::ProtoBuf.ProtoMember(1)]
     public scg::List<DBVikingSRank> ranks = new scg::List<DBVikingSRank>();
 
     [global::ProtoBuf.ProtoMember(2)]
@@ -67,11 +67,11 @@ using scg = global::System.Collections.Generic;
     [global::ProtoBuf.ProtoMember(2)]
     [global::System.ComponentModel.DefaultValue("")]
     public string uid = "";
-    [global::ProtoBuf.ProtoMember(3, TypeName = "DBWarorders.WarorderEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, Warorder> warorder = new scg::Dictionary<int, Warorder>();
 
-    [global::ProtoBuf.ProtoMember(4, TypeName = "DBWarorders.DreamwarorderEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, DreamWarorder> dreamwarorder = new scg::Dictionary<int, DreamWarorder>();
 
@@ -157,7 +157,7 @@ using scg = global::System.Collections.Generic;
     public Warorder warorder;
     [global::ProtoBuf.ProtoMember(3)]
     public DreamWarorder dwarorder;
-    [global::ProtoBuf.ProtoMember(4, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(4)]
     public scg::List<UserAtno> award = new scg::List<UserAtno>();
 
   }
@@ -244,11 +244,11 @@ using scg = global::System.Collections.Generic;
     public int activity;
     [global::ProtoBuf.ProtoMember(4, IsPacked = true)]
     public int[] tasks;
-    [global::ProtoBuf.ProtoMember(5, TypeName = "DBWeektask.TcompleteEntry")]
+    [global::ProtoBuf.ProtoMember(5)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, bool> tcomplete = new scg::Dictionary<int, bool>();
 
-    [global::ProtoBuf.ProtoMember(6, TypeName = "DBWeektask.AcompleteEntry")]
+    [global::ProtoBuf.ProtoMember(6)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, bool> acomplete = new scg::Dictionary<int, bool>();
 
@@ -284,7 +284,7 @@ using scg = global::System.Collections.Generic;
     public int activity;
     [global::ProtoBuf.ProtoMember(3, IsPacked = true)]
     public int[] tasks;
-    [global::ProtoBuf.ProtoMember(5, TypeName = "UserAssets")]
+    [global::ProtoBuf.ProtoMember(5)]
     public scg::List<UserAssets> award = new scg::List<UserAssets>();
 
   }
@@ -301,7 +301,7 @@ using scg = global::System.Collections.Generic;
   {
     [global::ProtoBuf.ProtoMember(1)]
     public int id;
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAssets")]
+    [global::ProtoBuf.ProtoMember(2)]
     public scg::List<UserAssets> award = new scg::List<UserAssets>();
 
   }
@@ -345,13 +345,13 @@ using scg = global::System.Collections.Generic;
     [global::ProtoBuf.ProtoMember(2)]
     [global::System.ComponentModel.DefaultValue("")]
     public string uid = "";
-    [global::ProtoBuf.ProtoMember(3, TypeName = "HeroField")]
+    [global::ProtoBuf.ProtoMember(3)]
     public scg::List<HeroField> fields = new scg::List<HeroField>();
 
-    [global::ProtoBuf.ProtoMember(4, TypeName = "DBWHHero")]
+    [global::ProtoBuf.ProtoMember(4)]
     public scg::List<DBWHHero> heros = new scg::List<DBWHHero>();
 
-    [global::ProtoBuf.ProtoMember(5, TypeName = "DBWhackamole.LevelsEntry")]
+    [global::ProtoBuf.ProtoMember(5)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, int> levels = new scg::Dictionary<int, int>();
 
@@ -371,7 +371,7 @@ using scg = global::System.Collections.Generic;
   {
     [global::ProtoBuf.ProtoMember(1)]
     public DBWhackamole info;
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public scg::List<UserAtno> award = new scg::List<UserAtno>();
 
   }
@@ -433,7 +433,7 @@ using scg = global::System.Collections.Generic;
   {
     [global::ProtoBuf.ProtoMember(1)]
     public int id;
-    [global::ProtoBuf.ProtoMember(3, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(3)]
     public scg::List<UserAtno> award = new scg::List<UserAtno>();
 
   }
@@ -455,11 +455,11 @@ using scg = global::System.Collections.Generic;
     public string uid = "";
     [global::ProtoBuf.ProtoMember(3, IsPacked = true)]
     public int[] taskList;
-    [global::ProtoBuf.ProtoMember(4, TypeName = "DBWorldtask.CurrentTasksEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, Worldtasks> currentTasks = new scg::Dictionary<int, Worldtasks>();
 
-    [global::ProtoBuf.ProtoMember(5, TypeName = "DBWorldtask.ChaptersEntry")]
+    [global::ProtoBuf.ProtoMember(5)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, int> chapters = new scg::Dictionary<int, int>();
 
@@ -472,7 +472,7 @@ using scg = global::System.Collections.Generic;
 [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class Worldtasks
   {
-    [global::ProtoBuf.ProtoMember(1, TypeName = "Worldtasks.TaskMapEntry")]
+    [global::ProtoBuf.ProtoMember(1)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, Worldtask> taskMap = new scg::Dictionary<int, Worldtask>();
 
@@ -518,7 +518,7 @@ using scg = global::System.Collections.Generic;
 [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class WorldtaskChangecondisPush
   {
-    [global::ProtoBuf.ProtoMember(1, TypeName = "CurrentTask")]
+    [global::ProtoBuf.ProtoMember(1)]
     public scg::List<CurrentTask> tasks = new scg::List<CurrentTask>();
 
   }
@@ -567,7 +567,7 @@ using scg = global::System.Collections.Generic;
 [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class WorldtaskNexttaskPush
   {
-    [global::ProtoBuf.ProtoMember(1, TypeName = "WorldtaskNexttaskPush.NextTaskEntry")]
+    [global::ProtoBuf.ProtoMember(1)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, Worldtasks> nextTask = new scg::Dictionary<int, Worldtasks>();
 
@@ -614,7 +614,7 @@ using scg = global::System.Collections.Generic;
 [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class WorldtaskFinishIdsPush
   {
-    [global::ProtoBuf.ProtoMember(1, TypeName = "Worldtask")]
+    [global::ProtoBuf.ProtoMember(1)]
     public scg::List<Worldtask> taskList = new scg::List<Worldtask>();
 
   }
@@ -680,19 +680,19 @@ using scg = global::System.Collections.Generic;
     public int[] accepts;
     [global::ProtoBuf.ProtoMember(6, IsPacked = true)]
     public int[] completes;
-    [global::ProtoBuf.ProtoMember(7, TypeName = "DBWTask.GroupsEntry")]
+    [global::ProtoBuf.ProtoMember(7)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, int> groups = new scg::Dictionary<int, int>();
 
-    [global::ProtoBuf.ProtoMember(8, TypeName = "DBWTask.BoxsEntry")]
+    [global::ProtoBuf.ProtoMember(8)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, DBWTaskBox> boxs = new scg::Dictionary<int, DBWTaskBox>();
 
-    [global::ProtoBuf.ProtoMember(9, TypeName = "DBWTask.ExchangeEntry")]
+    [global::ProtoBuf.ProtoMember(9)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, int> exchange = new scg::Dictionary<int, int>();
 
-    [global::ProtoBuf.ProtoMember(10, TypeName = "DBWTask.EventsEntry")]
+    [global::ProtoBuf.ProtoMember(10)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, int> events = new scg::Dictionary<int, int>();
 
@@ -703,7 +703,7 @@ using scg = global::System.Collections.Generic;
 [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class DBWTaskBox
   {
-    [global::ProtoBuf.ProtoMember(1, TypeName = "DBWTaskBox.BoxsEntry")]
+    [global::ProtoBuf.ProtoMember(1)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, int> boxs = new scg::Dictionary<int, int>();
 
@@ -776,11 +776,11 @@ using scg = global::System.Collections.Generic;
   {
     [global::ProtoBuf.ProtoMember(1)]
     public int tid;
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public scg::List<UserAtno> award = new scg::List<UserAtno>();
     [global::ProtoBuf.ProtoMember(3, IsPacked = true)]
     public int[] completes;
-    [global::ProtoBuf.ProtoMember(4, TypeName = "WTaskFinishResp.GroupsEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, int> groups = new scg::Dictionary<int, int>();
 
@@ -798,7 +798,7 @@ using scg = global::System.Collections.Generic;
   {
     [global::ProtoBuf.ProtoMember(1)]
     public int group;
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public scg::List<UserAtno> award = new scg::List<UserAtno>();
 
   }
@@ -842,10 +842,10 @@ using scg = global::System.Collections.Generic;
   {
     [global::ProtoBuf.ProtoMember(1)]
     public int battleConfId;
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public scg::List<UserAtno> award = new scg::List<UserAtno>();
 
-    [global::ProtoBuf.ProtoMember(3, TypeName = "WTaskBattleFinishResp.HeroexpEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<string, int> heroexp = new scg::Dictionary<string, int>();
 
@@ -854,7 +854,7 @@ using scg = global::System.Collections.Generic;
 [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class WTaskBoxChangePush
   {
-    [global::ProtoBuf.ProtoMember(1, TypeName = "WTaskBoxChangePush.BoxsEntry")]
+    [global::ProtoBuf.ProtoMember(1)]
     [global::ProtoBuf.ProtoMap]
     public scg::Dictionary<int, DBWTaskBox> boxs = new scg::Dictionary<int, DBWTaskBox>();
 

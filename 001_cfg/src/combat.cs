@@ -44,7 +44,7 @@ public  class CombatUpdateLevelReq
             /// entry message name and must match the name used by the other side's schema.
             /// </summary>
             [ProtoMap]
-            [global::ProtoBuf.ProtoMember(2, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "CombatUpdateLevelReq.DataEntry")]
+            [global::ProtoBuf.ProtoMember(2, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public Dictionary<string, string> data { get; set; }= new Dictionary<string, string>();
 
 
@@ -149,7 +149,7 @@ public  class CombatChallengeReceiveResp
             /// Repeated message field. Each element is sent as its own tag-3 record and order is
             /// kept, so an empty list costs no bytes on the wire.
             /// </summary>
-            [global::ProtoBuf.ProtoMember(3, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "UserAssets")]
+            [global::ProtoBuf.ProtoMember(3, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<UserAssets> atns { get; set; } = new List<UserAssets>();
 
 
@@ -158,7 +158,7 @@ public  class CombatChallengeReceiveResp
             /// varint for a negative int always takes 10 bytes.
             /// </summary>
             [ProtoMap]
-            [global::ProtoBuf.ProtoMember(4, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "CombatChallengeReceiveResp.HeroexpEntry")]
+            [global::ProtoBuf.ProtoMember(4, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public Dictionary<string, int> heroexp { get; set; }=new Dictionary<string, int>();
 
 
@@ -194,7 +194,7 @@ public  class CombatDropResp
             [global::ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public int level { get; set; }
 
-            [global::ProtoBuf.ProtoMember(2, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "UserAssets")]
+            [global::ProtoBuf.ProtoMember(2, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<UserAssets> atns { get; set; } = new List<UserAssets>();
 
 
@@ -227,11 +227,11 @@ public  class LevelProgressItem
             /// Two separate reward lists, mainaward and peraward, carried under distinct tags so
             /// they never merge on decode.
             /// </summary>
-            [global::ProtoBuf.ProtoMember(6, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "UserAssets")]
+            [global::ProtoBuf.ProtoMember(6, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<UserAssets> mainaward { get; set; } = new List<UserAssets>();
 
 
-            [global::ProtoBuf.ProtoMember(7, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "UserAssets")]
+            [global::ProtoBuf.ProtoMember(7, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<UserAssets> peraward { get; set; } = new List<UserAssets>();
 
 
@@ -248,7 +248,7 @@ public  class LevelProgressItem
 public  class CombatProgressPush
 {
 
-            [global::ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "LevelProgressItem")]
+            [global::ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<LevelProgressItem> levels { get; set; } = new List<LevelProgressItem>();
 
 

@@ -67,7 +67,7 @@ public  class ErrorData
 public  class MessagePackage
 {
 
-            [global::ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "UserMessage")]
+            [global::ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<UserMessage> messages { get; set; } = new List<UserMessage>();
 
 }
@@ -195,7 +195,7 @@ public  class RPCMessageReply
             [global::ProtoBuf.ProtoMember(2, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public ErrorData ErrorData { get; set; }
 
-            [global::ProtoBuf.ProtoMember(3, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "UserMessage")]
+            [global::ProtoBuf.ProtoMember(3, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<UserMessage> Reply { get; set; } = new List<UserMessage>();
 
 }
@@ -255,7 +255,7 @@ public  class AgentSendMessageReq
             [global::System.ComponentModel.DefaultValue("")]
             public string UserSessionId { get; set; } = "";
 
-            [global::ProtoBuf.ProtoMember(2, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "UserMessage")]
+            [global::ProtoBuf.ProtoMember(2, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<UserMessage> Reply { get; set; } = new List<UserMessage>();
 
 }

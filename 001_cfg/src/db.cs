@@ -54,16 +54,16 @@ public  class SweepResult
             /// The cost uses UserAssets while the award uses UserAtno. The two lists are distinct
             /// tags and distinct element types.
             /// </summary>
-            [global::ProtoBuf.ProtoMember(5, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "UserAssets")]
+            [global::ProtoBuf.ProtoMember(5, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<UserAssets> consume { get; set; } = new List<UserAssets>();
 
 
-            [global::ProtoBuf.ProtoMember(6, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "UserAtno")]
+            [global::ProtoBuf.ProtoMember(6, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<UserAtno> award { get; set; } = new List<UserAtno>();
 
 
             [ProtoMap]
-            [global::ProtoBuf.ProtoMember(7, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "SweepResult.HeroexpEntry")]
+            [global::ProtoBuf.ProtoMember(7, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public Dictionary<string, int> heroexp { get; set; }=new Dictionary<string, int>();
 
 
@@ -117,7 +117,7 @@ public  class DBDailytask
             [global::ProtoBuf.ProtoMember(3, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public int key { get; set; }
 
-            [global::ProtoBuf.ProtoMember(4, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "DBDailytaskGroup")]
+            [global::ProtoBuf.ProtoMember(4, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<DBDailytaskGroup> groups { get; set; } = new List<DBDailytaskGroup>();
 
 
@@ -177,7 +177,7 @@ public  class DailytaskInfoReq
 public  class DailytaskInfoResp
 {
 
-            [global::ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "DBDailytaskGroup")]
+            [global::ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<DBDailytaskGroup> task { get; set; } = new List<DBDailytaskGroup>();
 
 
@@ -201,7 +201,7 @@ public  class DailytaskReceiveReq
 public  class DailytaskReceiveResp
 {
 
-            [global::ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "UserAtno")]
+            [global::ProtoBuf.ProtoMember(1, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<UserAtno> award { get; set; } = new List<UserAtno>();
 
 
@@ -246,12 +246,12 @@ public  class DBDColor
             /// written whole, so a key present with false differs from a key absent.
             /// </summary>
             [ProtoMap]
-            [global::ProtoBuf.ProtoMember(8, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "DBDColor.WeekawardEntry")]
+            [global::ProtoBuf.ProtoMember(8, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public Dictionary<int, bool> weekaward { get; set; } = new Dictionary<int, bool>();
 
 
             [ProtoMap]
-            [global::ProtoBuf.ProtoMember(9, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "DBDColor.AllawardEntry")]
+            [global::ProtoBuf.ProtoMember(9, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public Dictionary<int, bool> allaward { get; set; } = new Dictionary<int, bool>();
 
 
@@ -314,7 +314,7 @@ public  class DBDColorQiecuoRecord
             [global::ProtoBuf.ProtoMember(7, DataFormat = global::ProtoBuf.DataFormat.Default)]
             public bool Repeat { get; set; }
 
-            [global::ProtoBuf.ProtoMember(3, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "DBDColorQiecuoInvite")]
+            [global::ProtoBuf.ProtoMember(3, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<DBDColorQiecuoInvite> targets { get; set; } = new List<DBDColorQiecuoInvite>();
 
 
@@ -417,7 +417,7 @@ public  class DBDColorRoom
             [global::ProtoBuf.ProtoMember(6, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public DBDColorRoomPlayer blue { get; set; }
 
-            [global::ProtoBuf.ProtoMember(7, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, TypeName = "DBDColorResult")]
+            [global::ProtoBuf.ProtoMember(7, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public List<DBDColorResult> handles { get; set; } = new List<DBDColorResult>();
 
 

@@ -32,14 +32,14 @@ public class DBHero
   public int juexingLv;
   [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"captainSkill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   public int captainSkill;
-  [global::ProtoBuf.ProtoMember(9, Name = @"normalSkill", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "SkillData")]
+  [global::ProtoBuf.ProtoMember(9, Name = @"normalSkill", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<SkillData> normalSkill = new List<SkillData>();
 
-  [global::ProtoBuf.ProtoMember(10, Name = @"property", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero.PropertyEntry")]
+  [global::ProtoBuf.ProtoMember(10, Name = @"property", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, int> property = new Dictionary<int, int>();
 
-  [global::ProtoBuf.ProtoMember(11, Name = @"addProperty", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero.AddPropertyEntry")]
+  [global::ProtoBuf.ProtoMember(11, Name = @"addProperty", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, int> addProperty = new Dictionary<int, int>();
 
@@ -59,7 +59,7 @@ public class DBHero
   [global::ProtoBuf.ProtoMember(16, Name = @"equipID", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<string> equipID = new List<string>();
 
-  [global::ProtoBuf.ProtoMember(17, Name = @"juexProperty", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero.JuexPropertyEntry")]
+  [global::ProtoBuf.ProtoMember(17, Name = @"juexProperty", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, int> juexProperty = new Dictionary<int, int>();
 
@@ -70,17 +70,17 @@ public class DBHero
   /// </summary>
   [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name = @"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   public HeroType status;
-  [global::ProtoBuf.ProtoMember(19, Name = @"suits", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DB_EquipmentSuit")]
+  [global::ProtoBuf.ProtoMember(19, Name = @"suits", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<DB_EquipmentSuit> suits = new List<DB_EquipmentSuit>();
 
-  [global::ProtoBuf.ProtoMember(20, Name = @"talentProperty", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero.TalentPropertyEntry")]
+  [global::ProtoBuf.ProtoMember(20, Name = @"talentProperty", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, int> talentProperty = new Dictionary<int, int>();
 
-  [global::ProtoBuf.ProtoMember(21, Name = @"equipSkill", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "SkillData")]
+  [global::ProtoBuf.ProtoMember(21, Name = @"equipSkill", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<SkillData> equipSkill = new List<SkillData>();
 
-  [global::ProtoBuf.ProtoMember(22, Name = @"horoscopeProperty", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero.HoroscopePropertyEntry")]
+  [global::ProtoBuf.ProtoMember(22, Name = @"horoscopeProperty", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, int> horoscopeProperty = new Dictionary<int, int>();
 
@@ -89,7 +89,7 @@ public class DBHero
   [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name = @"kongfuUid", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::System.ComponentModel.DefaultValue("")]
   public string kongfuUid = "";
-  [global::ProtoBuf.ProtoMember(25, Name = @"fetters", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero.FettersEntry")]
+  [global::ProtoBuf.ProtoMember(25, Name = @"fetters", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, int> fetters = new Dictionary<int, int>();
 
@@ -97,10 +97,10 @@ public class DBHero
   public int sameCount;
   [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name = @"ispasson", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public bool ispasson;
-  [global::ProtoBuf.ProtoMember(28, Name = @"awakenskill", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "SkillData")]
+  [global::ProtoBuf.ProtoMember(28, Name = @"awakenskill", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<SkillData> awakenskill = new List<SkillData>();
 
-  [global::ProtoBuf.ProtoMember(29, Name = @"talentskill", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "SkillData")]
+  [global::ProtoBuf.ProtoMember(29, Name = @"talentskill", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<SkillData> talentskill = new List<SkillData>();
 
   [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name = @"fightvalue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -108,22 +108,22 @@ public class DBHero
   [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name = @"exclusiveid", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::System.ComponentModel.DefaultValue("")]
   public string exclusiveid = "";
-  [global::ProtoBuf.ProtoMember(32, Name = @"exclusiveProperty", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero.ExclusivePropertyEntry")]
+  [global::ProtoBuf.ProtoMember(32, Name = @"exclusiveProperty", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, int> exclusiveProperty = new Dictionary<int, int>();
 
-  [global::ProtoBuf.ProtoMember(33, Name = @"exclusiveSkill", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "SkillData")]
+  [global::ProtoBuf.ProtoMember(33, Name = @"exclusiveSkill", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<SkillData> exclusiveSkill = new List<SkillData>();
 
   /// <summary>
   /// The bool-valued maps store a false entry explicitly. A key present with false is therefore
   /// distinct from a missing key after a round trip.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(34, Name = @"lvreward", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero.LvrewardEntry")]
+  [global::ProtoBuf.ProtoMember(34, Name = @"lvreward", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, bool> lvreward = new Dictionary<int, bool>();
 
-  [global::ProtoBuf.ProtoMember(35, Name = @"awakenreward", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero.AwakenrewardEntry")]
+  [global::ProtoBuf.ProtoMember(35, Name = @"awakenreward", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, bool> awakenreward = new Dictionary<int, bool>();
 }
@@ -147,10 +147,10 @@ public class DBHeroRecord
   /// <summary>
   /// string-keyed ProtoMaps. An empty-string key is a legal entry and round-trips like any other.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(5, Name = @"condition", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroRecord.ConditionEntry")]
+  [global::ProtoBuf.ProtoMember(5, Name = @"condition", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<string, int> condition = new Dictionary<string, int>();
-  [global::ProtoBuf.ProtoMember(6, Name = @"star5Hero", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroRecord.Star5HeroEntry")]
+  [global::ProtoBuf.ProtoMember(6, Name = @"star5Hero", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<string, int> star5Hero = new Dictionary<string, int>();
   [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"totalcount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -161,37 +161,37 @@ public class DBHeroRecord
   /// Field numbers jump from 8 to 11 here, so 9 and 10 are unused in this contract. Reusing them
   /// later would make old payloads that carried them decode into the new fields.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(11, Name = @"race", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroRecord.RaceEntry")]
+  [global::ProtoBuf.ProtoMember(11, Name = @"race", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, int> race = new Dictionary<int, int>();
 
-  [global::ProtoBuf.ProtoMember(12, Name = @"baodi4", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroRecord.Baodi4Entry")]
+  [global::ProtoBuf.ProtoMember(12, Name = @"baodi4", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, int> baodi4 = new Dictionary<int, int>();
 
-  [global::ProtoBuf.ProtoMember(13, Name = @"baodi5", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroRecord.Baodi5Entry")]
+  [global::ProtoBuf.ProtoMember(13, Name = @"baodi5", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, int> baodi5 = new Dictionary<int, int>();
 
-  [global::ProtoBuf.ProtoMember(14, Name = @"count", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroRecord.CountEntry")]
+  [global::ProtoBuf.ProtoMember(14, Name = @"count", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, int> count = new Dictionary<int, int>();
 
-  [global::ProtoBuf.ProtoMember(15, Name = @"peach", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroRecord.PeachEntry")]
+  [global::ProtoBuf.ProtoMember(15, Name = @"peach", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, bool> peach = new Dictionary<int, bool>();
 
   /// <summary>
   /// limit and wish map string keys to long values, carried as 64-bit varints.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(16, Name = @"limit", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroRecord.LimitEntry")]
+  [global::ProtoBuf.ProtoMember(16, Name = @"limit", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<string, long> limit = new Dictionary<string, long>();
 
   [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name = @"limitHero", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::System.ComponentModel.DefaultValue("")]
   public string limitHero = "";
-  [global::ProtoBuf.ProtoMember(18, Name = @"wish", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroRecord.WishEntry")]
+  [global::ProtoBuf.ProtoMember(18, Name = @"wish", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<string, long> wish = new Dictionary<string, long>();
 
@@ -231,7 +231,7 @@ public class DBHeroTalent
   [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"heroId", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::System.ComponentModel.DefaultValue("")]
   public string heroId = "";
-  [global::ProtoBuf.ProtoMember(4, Name = @"talent", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroTalent.TalentEntry")]
+  [global::ProtoBuf.ProtoMember(4, Name = @"talent", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, int> talent = new Dictionary<int, int>();
 }
@@ -277,7 +277,7 @@ public class HeroInfoResp
   /// The "@" prefix lets the C# keyword base be used as a field name. The wire name stays "base",
   /// so renaming the C# member does not affect the protocol.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(2, Name = @"base", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero")]
+  [global::ProtoBuf.ProtoMember(2, Name = @"base", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<DBHero> @base = new List<DBHero>();
 }
 
@@ -289,7 +289,7 @@ public class HeroListReq
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HeroListResp")]
 public class HeroListResp
 {
-  [global::ProtoBuf.ProtoMember(1, Name = @"list", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero")]
+  [global::ProtoBuf.ProtoMember(1, Name = @"list", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<DBHero> list = new List<DBHero>();
 }
 
@@ -315,7 +315,7 @@ public class HeroStrengthenUplvReq
   /// <summary>
   /// item maps a string key to an int count. Zero counts are still written as map entries.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(2, Name = @"item", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "HeroStrengthenUplvReq.ItemEntry")]
+  [global::ProtoBuf.ProtoMember(2, Name = @"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<string, int> item = new Dictionary<string, int>();
 }
@@ -325,7 +325,7 @@ public class HeroStrengthenUplvResp
 {
   [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"hero", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public DBHero hero;
-  [global::ProtoBuf.ProtoMember(2, Name = @"atno", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(2, Name = @"atno", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<UserAtno> atno = new List<UserAtno>();
 }
 
@@ -350,7 +350,7 @@ public class HeroStrengthenUpSkillReq
   [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"heroObjID", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::System.ComponentModel.DefaultValue("")]
   public string heroObjID = "";
-  [global::ProtoBuf.ProtoMember(2, Name = @"item", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "HeroStrengthenUpSkillReq.ItemEntry")]
+  [global::ProtoBuf.ProtoMember(2, Name = @"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<string, int> item = new Dictionary<string, int>();
 }
@@ -375,7 +375,7 @@ public class HeroAwakenResp
 {
   [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"hero", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public DBHero hero;
-  [global::ProtoBuf.ProtoMember(2, Name = @"reward", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(2, Name = @"reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<UserAtno> reward = new List<UserAtno>();
 }
 
@@ -385,11 +385,11 @@ public class HeroPropertyPush
   [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"heroId", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::System.ComponentModel.DefaultValue("")]
   public string heroId = "";
-  [global::ProtoBuf.ProtoMember(2, Name = @"property", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "HeroPropertyPush.PropertyEntry")]
+  [global::ProtoBuf.ProtoMember(2, Name = @"property", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<string, int> property = new Dictionary<string, int>();
 
-  [global::ProtoBuf.ProtoMember(3, Name = @"addProperty", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "HeroPropertyPush.AddPropertyEntry")]
+  [global::ProtoBuf.ProtoMember(3, Name = @"addProperty", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<string, int> addProperty = new Dictionary<string, int>();
 }
@@ -457,14 +457,14 @@ public class HeroDrawCardReq
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"AtnoData")]
 public class AtnoData
 {
-  [global::ProtoBuf.ProtoMember(1, Name = @"atno", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(1, Name = @"atno", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<UserAtno> atno = new List<UserAtno>();
 }
 
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HeroDrawCardResp")]
 public class HeroDrawCardResp
 {
-  [global::ProtoBuf.ProtoMember(1, Name = @"data", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "AtnoData")]
+  [global::ProtoBuf.ProtoMember(1, Name = @"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<AtnoData> data = new List<AtnoData>();
 
   /// <summary>
@@ -479,7 +479,7 @@ public class HeroDrawCardResp
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HeroChangePush")]
 public class HeroChangePush
 {
-  [global::ProtoBuf.ProtoMember(1, Name = @"list", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHero")]
+  [global::ProtoBuf.ProtoMember(1, Name = @"list", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<DBHero> list = new List<DBHero>();
 }
 
@@ -504,7 +504,7 @@ public class HeroFusionReq
   /// <summary>
   /// heros maps string keys to int values, as in the other string-keyed maps.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(2, Name = @"heros", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "HeroFusionReq.HerosEntry")]
+  [global::ProtoBuf.ProtoMember(2, Name = @"heros", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<string, int> heros = new Dictionary<string, int>();
 }
@@ -529,7 +529,7 @@ public class HeroTalentListResp
   /// The wire name "telnet" is part of the schema; renaming it would change the JSON/reflection
   /// name but not the tag.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(1, Name = @"telnet", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroTalent")]
+  [global::ProtoBuf.ProtoMember(1, Name = @"telnet", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<DBHeroTalent> telnet = new List<DBHeroTalent>();
 }
 
@@ -625,11 +625,11 @@ public class HeroPeachRewardResp
   /// The returned peach map replaces the client's view wholesale. Entries with false remain
   /// present.
   /// </summary>
-  [global::ProtoBuf.ProtoMember(1, Name = @"peach", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "HeroPeachRewardResp.PeachEntry")]
+  [global::ProtoBuf.ProtoMember(1, Name = @"peach", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::ProtoBuf.ProtoMap]
   public Dictionary<int, bool> peach = new Dictionary<int, bool>();
 
-  [global::ProtoBuf.ProtoMember(2, Name = @"atno", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "UserAtno")]
+  [global::ProtoBuf.ProtoMember(2, Name = @"atno", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<UserAtno> atno = new List<UserAtno>();
 }
 
@@ -683,7 +683,7 @@ public class HeroSelectCardResp
 {
   [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"record", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public DBHeroRecord record;
-  [global::ProtoBuf.ProtoMember(2, Name = @"atno", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "AtnoData")]
+  [global::ProtoBuf.ProtoMember(2, Name = @"atno", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<AtnoData> atno = new List<AtnoData>();
 }
 
@@ -695,7 +695,7 @@ public class HeroDrawRecordReq
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"HeroDrawRecordResp")]
 public class HeroDrawRecordResp
 {
-  [global::ProtoBuf.ProtoMember(1, Name = @"record", DataFormat = global::ProtoBuf.DataFormat.Default, TypeName = "DBHeroDrawRecord")]
+  [global::ProtoBuf.ProtoMember(1, Name = @"record", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<DBHeroDrawRecord> record = new List<DBHeroDrawRecord>();
 }
 

@@ -85,7 +85,7 @@ public class ExclusiveSellResp
     /// TypeName only names the element type in generated schema. It does not change the bytes on
     /// the wire.
     /// </summary>
-    [ProtoMember(1, TypeName = "UserAtno")]
+    [ProtoMember(1)]
     public List<UserAtno> reward = new List<UserAtno>();
 }
 
@@ -124,7 +124,7 @@ public class ExclusiveChangePush
     /// The push carries a list, so one message can report changes to several items. An empty list
     /// is a valid, zero-length push.
     /// </summary>
-    [ProtoMember(1, TypeName = "DB_Exclusive")]
+    [ProtoMember(1)]
     public List<DB_Exclusive> Exclusives = new List<DB_Exclusive>();
 }
 
@@ -148,7 +148,7 @@ public class DBExpedition
     /// Entries decode in the order they were written. Any index kept in indexboos refers to
     /// positions in this list, so reordering or removing entries shifts what that index points to.
     /// </summary>
-    [ProtoMember(5, TypeName = "DBExpeditionBoos")]
+    [ProtoMember(5)]
     public List<DBExpeditionBoos> boos = new List<DBExpeditionBoos>();
 }
 
@@ -167,7 +167,7 @@ public class DBExpeditionBoos
     /// ProtoMap encodes the dictionary as repeated key/value entries. Each map entry is keyed by a
     /// string, so an empty-string key is still a distinct entry.
     /// </summary>
-    [ProtoMember(5, TypeName = "DBExpeditionBoos.MembersEntry")]
+    [ProtoMember(5)]
     [ProtoMap]
     public Dictionary<string, DBExpeditionMember> members = new Dictionary<string, DBExpeditionMember>();
 }
@@ -247,7 +247,7 @@ public class ExpeditionReceiveResp
     /// This type uses tags 1 and 3. A member added here must take a number not already used by it,
     /// so older decoders do not misread the field.
     /// </summary>
-    [ProtoMember(3, TypeName = "UserAtno")]
+    [ProtoMember(3)]
     public List<UserAtno> award = new List<UserAtno>();
 }
 
@@ -341,7 +341,7 @@ public class ForumGetListReq
 [Serializable, ProtoContract]
 public class ForumGetListResp
 {
-    [ProtoMember(1, TypeName = "DBComment")]
+    [ProtoMember(1)]
     public List<DBComment> comment = new List<DBComment>();
 }
 
@@ -406,7 +406,7 @@ public class ForumWatchHeroResp
     /// <summary>
     /// Despite its name, this list holds full equipment records, not ids.
     /// </summary>
-    [ProtoMember(2, TypeName = "DB_Equipment")]
+    [ProtoMember(2)]
     public List<DB_Equipment> equipID = new List<DB_Equipment>();
 }
 
@@ -480,7 +480,7 @@ public class DBFriend
     public DBHero hero = null;
     [ProtoMember(13)]
     public int assistScore = default(int);
-    [ProtoMember(14, TypeName = "AssistRecord")]
+    [ProtoMember(14)]
     public List<AssistRecord> record = new List<AssistRecord>();
     [ProtoMember(15)]
     public List<string> weapplyids = new List<string>();
@@ -544,7 +544,7 @@ public class DBAssistHero
     [ProtoMember(2)]
     [DefaultValue("")]
     public string uid = "";
-    [ProtoMember(3, TypeName = "DBAssistHero.DataEntry")]
+    [ProtoMember(3)]
     [ProtoMap]
     public Dictionary<string, string> data = new Dictionary<string, string>();
     [ProtoMember(4)]
@@ -604,7 +604,7 @@ public class FriendListReq
 [Serializable, ProtoContract]
 public class FriendListResp
 {
-    [ProtoMember(1, TypeName = "FriendBase")]
+    [ProtoMember(1)]
     public List<FriendBase> list = new List<FriendBase>();
     [ProtoMember(2)]
     public DBFriend friend = null;
@@ -618,7 +618,7 @@ public class FriendRandlistReq
 [Serializable, ProtoContract]
 public class FriendRandlistResp
 {
-    [ProtoMember(1, TypeName = "FriendBase")]
+    [ProtoMember(1)]
     public List<FriendBase> list = new List<FriendBase>();
 }
 
@@ -700,7 +700,7 @@ public class FriendApplyListReq
 [Serializable, ProtoContract]
 public class FriendApplyListResp
 {
-    [ProtoMember(1, TypeName = "FriendBase")]
+    [ProtoMember(1)]
     public List<FriendBase> list = new List<FriendBase>();
 }
 
@@ -715,7 +715,7 @@ public class FriendSearchReq
 [Serializable, ProtoContract]
 public class FriendSearchResp
 {
-    [ProtoMember(1, TypeName = "FriendBase")]
+    [ProtoMember(1)]
     public List<FriendBase> friends = new List<FriendBase>();
 }
 
@@ -727,7 +727,7 @@ public class FriendBlackListReq
 [Serializable, ProtoContract]
 public class FriendBlackListResp
 {
-    [ProtoMember(1, TypeName = "FriendBase")]
+    [ProtoMember(1)]
     public List<FriendBase> friends = new List<FriendBase>();
 }
 
@@ -795,7 +795,7 @@ public class FriendZanlistReq
 [Serializable, ProtoContract]
 public class FriendZanlistResp
 {
-    [ProtoMember(1, TypeName = "FriendBase")]
+    [ProtoMember(1)]
     public List<FriendBase> list = new List<FriendBase>();
 }
 
@@ -860,12 +860,12 @@ public class FriendAssistlistReq
 [Serializable, ProtoContract]
 public class FriendAssistlistResp
 {
-    [ProtoMember(1, TypeName = "FriendBase")]
+    [ProtoMember(1)]
     public List<FriendBase> list = new List<FriendBase>();
     [ProtoMember(2)]
     [DefaultValue("")]
     public string heroObjId = "";
-    [ProtoMember(3, TypeName = "AssistRecord")]
+    [ProtoMember(3)]
     public List<AssistRecord> record = new List<AssistRecord>();
 }
 
@@ -879,7 +879,7 @@ public class FriendGetrewardResp
 {
     [ProtoMember(1)]
     public int received = default(int);
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> atno = new List<UserAtno>();
 }
 
@@ -898,7 +898,7 @@ public class FriendAssistHeroListReq
 [Serializable, ProtoContract]
 public class FriendAssistHeroListResp
 {
-    [ProtoMember(1, TypeName = "FriendBase")]
+    [ProtoMember(1)]
     public List<FriendBase> friends = new List<FriendBase>();
 }
 

@@ -40,7 +40,7 @@ public class CapturesheepOverResp
     /// encoded. An empty list writes nothing and reads back as empty because the field is
     /// initialised here.
     /// </summary>
-    [ProtoMember(6, TypeName = "UserAtno")]
+    [ProtoMember(6)]
     public List<UserAtno> award = new List<UserAtno>();
 
 }
@@ -58,7 +58,7 @@ public class CapturesheepWeekRewardResp
     [ProtoMember(1)]
     public int id;
 
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> award = new List<UserAtno>();
 
 }
@@ -76,11 +76,11 @@ public class CapturesheepAllWeekRewardResp
     /// with a protobuf map field. The entry TypeName must match the schema name if a schema is
     /// generated from this type.
     /// </summary>
-    [ProtoMember(1, TypeName = "CapturesheepAllWeekRewardResp.WeekrewardEntry")]
+    [ProtoMember(1)]
     [ProtoMap]
     public Dictionary<int, bool> weekreward = new Dictionary<int, bool>();
 
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> award = new List<UserAtno>();
 
 }
@@ -105,7 +105,7 @@ public class CityInfo
     /// The keys are strings, and a key that is in both this map and a list elsewhere is not tied to
     /// it by anything shown here.
     /// </summary>
-    [ProtoMember(2, TypeName = "CityInfo.CountEntry")]
+    [ProtoMember(2)]
     [ProtoMap]
     public Dictionary<string, int> count = new Dictionary<string, int>();
 
@@ -179,19 +179,19 @@ public class DBCaravan
     /// Dictionaries are initialised here so deserialization can add entries without a null check. A
     /// map field missing from the data leaves the dictionary empty rather than null.
     /// </summary>
-    [ProtoMember(3, TypeName = "DBCaravan.ItemsEntry")]
+    [ProtoMember(3)]
     [ProtoMap]
     public Dictionary<string, BagInfo> items = new Dictionary<string, BagInfo>();
 
-    [ProtoMember(4, TypeName = "DBCaravan.CityEntry")]
+    [ProtoMember(4)]
     [ProtoMap]
     public Dictionary<int, CityInfo> city = new Dictionary<int, CityInfo>();
 
-    [ProtoMember(15, TypeName = "DBCaravan.GroupEntry")]
+    [ProtoMember(15)]
     [ProtoMap]
     public Dictionary<int, bool> group = new Dictionary<int, bool>();
 
-    [ProtoMember(16, TypeName = "DBCaravan.RewardEntry")]
+    [ProtoMember(16)]
     [ProtoMap]
     public Dictionary<int, bool> reward = new Dictionary<int, bool>();
 
@@ -199,11 +199,11 @@ public class DBCaravan
     /// Tags 15 to 18 follow the scalar tags 5 to 14 while the class lists them last. The next new
     /// member should take 19.
     /// </summary>
-    [ProtoMember(17, TypeName = "DBCaravan.AllgoodsEntry")]
+    [ProtoMember(17)]
     [ProtoMap]
     public Dictionary<int, GoodsInfo> allgoods = new Dictionary<int, GoodsInfo>();
 
-    [ProtoMember(18, TypeName = "DBCaravan.PeriodEntry")]
+    [ProtoMember(18)]
     [ProtoMap]
     public Dictionary<string, GoodPeriod> period = new Dictionary<string, GoodPeriod>();
 
@@ -225,7 +225,7 @@ public class GoodPeriod
 [Serializable, ProtoContract]
 public class GoodsInfo
 {
-    [ProtoMember(1, TypeName = "GoodsInfo.GoodsEntry")]
+    [ProtoMember(1)]
     [ProtoMap]
     public Dictionary<string, int> goods = new Dictionary<string, int>();
 }
@@ -328,7 +328,7 @@ public class CaravanBuyOrSellReq
     [ProtoMember(3)]
     public bool isBuy;
 
-    [ProtoMember(2, TypeName = "CaravanBuyOrSellReq.ItemsEntry")]
+    [ProtoMember(2)]
     [ProtoMap]
     public Dictionary<string, int> items = new Dictionary<string, int>();
 
@@ -409,7 +409,7 @@ public class CaravanTaskCompletePush
     [ProtoMember(4)]
     public bool bSuccess;
 
-    [ProtoMember(5, TypeName = "UserAtno")]
+    [ProtoMember(5)]
     public List<UserAtno> reward = new List<UserAtno>();
 
 }
@@ -422,7 +422,7 @@ public class CaravanRankListReq
 [Serializable, ProtoContract]
 public class CaravanRankListResp
 {
-    [ProtoMember(1, TypeName = "CaravanRankInfo")]
+    [ProtoMember(1)]
     public List<CaravanRankInfo> list = new List<CaravanRankInfo>();
 
     [ProtoMember(2)]
@@ -440,7 +440,7 @@ public class CaravanRefreshCityResp
     [ProtoMember(3)]
     public long citytime;
 
-    [ProtoMember(1, TypeName = "CaravanRefreshCityResp.CityEntry")]
+    [ProtoMember(1)]
     [ProtoMap]
     public Dictionary<int, CityInfo> city = new Dictionary<int, CityInfo>();
 
@@ -448,7 +448,7 @@ public class CaravanRefreshCityResp
     /// The key is a string while the city map is keyed by int, so the two maps use different key
     /// spaces.
     /// </summary>
-    [ProtoMember(2, TypeName = "CaravanRefreshCityResp.OldpriceEntry")]
+    [ProtoMember(2)]
     [ProtoMap]
     public Dictionary<string, int> Oldprice = new Dictionary<string, int>();
 
@@ -464,11 +464,11 @@ public class CaravanGetRewardReq
 [Serializable, ProtoContract]
 public class CaravanGetRewardResp
 {
-    [ProtoMember(1, TypeName = "CaravanGetRewardResp.RewardEntry")]
+    [ProtoMember(1)]
     [ProtoMap]
     public Dictionary<int, bool> reward = new Dictionary<int, bool>();
 
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> anto = new List<UserAtno>();
 
 }
@@ -497,15 +497,15 @@ public class DBCatchBugs
     [ProtoMember(2), DefaultValue("")]
     public string uid = "";
 
-    [ProtoMember(5, TypeName = "DBCatchBugs.BooksEntry")]
+    [ProtoMember(5)]
     [ProtoMap]
     public Dictionary<int, int> books = new Dictionary<int, int>();
 
-    [ProtoMember(6, TypeName = "DBCatchBugs.WeekawardEntry")]
+    [ProtoMember(6)]
     [ProtoMap]
     public Dictionary<int, bool> weekaward = new Dictionary<int, bool>();
 
-    [ProtoMember(7, TypeName = "DBCatchBugs.AllawardEntry")]
+    [ProtoMember(7)]
     [ProtoMap]
     public Dictionary<int, bool> allaward = new Dictionary<int, bool>();
 
@@ -565,7 +565,7 @@ public class DBCatchBugsPlayer
     [ProtoMember(11)]
     public int failnum;
 
-    [ProtoMember(10, TypeName = "DBCatchBugsPlayer.BooksEntry")]
+    [ProtoMember(10)]
     [ProtoMap]
     public Dictionary<int, int> books = new Dictionary<int, int>();
 
@@ -607,10 +607,10 @@ public class DBCatchBugsRoom
     /// backup and card share the element type DBCatchBugsCard and differ only by tag. Swapping tags
     /// 5 and 6 would silently exchange their contents in stored rooms.
     /// </summary>
-    [ProtoMember(5, TypeName = "DBCatchBugsCard")]
+    [ProtoMember(5)]
     public List<DBCatchBugsCard> backup = new List<DBCatchBugsCard>();
 
-    [ProtoMember(6, TypeName = "DBCatchBugsCard")]
+    [ProtoMember(6)]
     public List<DBCatchBugsCard> card = new List<DBCatchBugsCard>();
 
 }
@@ -673,10 +673,10 @@ public class CatchbugsAwardResp
     [ProtoMember(1)]
     public int atype;
 
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> award = new List<UserAtno>();
 
-    [ProtoMember(3, TypeName = "CatchbugsAwardResp.AwardmapEntry")]
+    [ProtoMember(3)]
     [ProtoMap]
     public Dictionary<int, bool> awardmap = new Dictionary<int, bool>();
 
@@ -800,7 +800,7 @@ public class CatchbugsTablesChangePush
     [ProtoMember(1)]
     public int changetype;
 
-    [ProtoMember(2, TypeName = "DBCatchBugsCard")]
+    [ProtoMember(2)]
     public List<DBCatchBugsCard> card = new List<DBCatchBugsCard>();
 
 }
@@ -812,7 +812,7 @@ public class CatchbugsRoundEndPush
     /// Each element is a complete CatchbugsTablesChangePush nested in a length-delimited field, and
     /// list order is preserved on the wire.
     /// </summary>
-    [ProtoMember(1, TypeName = "CatchbugsTablesChangePush")]
+    [ProtoMember(1)]
     public List<CatchbugsTablesChangePush> changes = new List<CatchbugsTablesChangePush>();
 
 }
@@ -935,7 +935,7 @@ public class ChatGetListReq
 [Serializable, ProtoContract]
 public class ChatGetListResp
 {
-    [ProtoMember(1, TypeName = "DBChat")]
+    [ProtoMember(1)]
     public List<DBChat> chats = new List<DBChat>();
 
 }
@@ -993,7 +993,7 @@ public class DBCombatUser
     [ProtoMember(2), DefaultValue("")]
     public string uid = "";
 
-    [ProtoMember(3, TypeName = "DBCombatUser.LevelEntry")]
+    [ProtoMember(3)]
     [ProtoMap]
     public Dictionary<int, DBCombatLevel> level = new Dictionary<int, DBCombatLevel>();
 
@@ -1008,7 +1008,7 @@ public class DBCombatLevel
     /// <summary>
     /// Both keys and values are strings, so any typed values have to be parsed by the reader.
     /// </summary>
-    [ProtoMember(2, TypeName = "DBCombatLevel.DataEntry")]
+    [ProtoMember(2)]
     [ProtoMap]
     public Dictionary<string, string> data = new Dictionary<string, string>();
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
+using GameProto;
 using System.ComponentModel;
 
 #pragma warning disable CS0252,CS0612,CS1591
@@ -83,7 +84,7 @@ using System.ComponentModel;
 		/// Tag 5 is declared between tags 1 and 2; protobuf matches by tag, so this source order
 		/// has no effect on the encoding.
 		/// </summary>
-		[ProtoMember(5, TypeName = "UserAssets")]
+		[ProtoMember(5)]
 		public List<UserAssets> mainaward = new List<UserAssets>();
 		
 		/// <summary>
@@ -94,7 +95,7 @@ using System.ComponentModel;
 		[ProtoMember(2, IsPacked = true)]
 		public int[] passmaintask;
 		
-		[ProtoMember(6, TypeName = "UserAssets")]
+		[ProtoMember(6)]
 		public List<UserAssets> peraward = new List<UserAssets>();
 		
 		[ProtoMember(3, IsPacked = true)]
@@ -285,7 +286,7 @@ using System.ComponentModel;
 	[ProtoContract()]
 	public class ParkourViewPlayerResp 
 	{
-		[ProtoMember(1, TypeName = "ParkourData")]
+		[ProtoMember(1)]
 		public List<ParkourData> player = new List<ParkourData>();
 			
 	}
@@ -487,7 +488,7 @@ using System.ComponentModel;
 		/// Encoded as a protobuf map: repeated key/value entries under tag 1; duplicate keys on the
 		/// wire collapse to one dictionary entry.
 		/// </summary>
-		[ProtoMember(1, TypeName = "ParkourPlayerHPChanagePush.ChangeEntry")]
+		[ProtoMember(1)]
 		[ProtoMap]
 		public Dictionary<string, int> change = new Dictionary<string, int>();
 			
@@ -550,7 +551,7 @@ using System.ComponentModel;
 		/// Map from int key to bool; a false value may still be present as an entry, so absence and
 		/// false are not the same for readers that enumerate keys.
 		/// </summary>
-		[ProtoMember(1, TypeName = "ReddotGetAllResp.ReddotEntry")]
+		[ProtoMember(1)]
 		[ProtoMap]
 		public Dictionary<int, bool> reddot = new Dictionary<int, bool>();
 			

@@ -118,7 +118,7 @@ public class EntertainOperatorRstPush
     /// This field is repeated: each MapData is written as its own field-1 entry. TypeName only
     /// names the element type in a generated .proto schema and does not change the bytes.
     /// </summary>
-    [ProtoMember(1, TypeName = "MapData")]
+    [ProtoMember(1)]
     public List<MapData> mpadata = new List<MapData>();
 
     [ProtoMember(2)]
@@ -180,7 +180,7 @@ public class EntertainGameOverPush
     /// than null. Deserializing into an existing instance appends to this list instead of replacing
     /// it.
     /// </summary>
-    [ProtoMember(7, TypeName = "UserAtno")]
+    [ProtoMember(7)]
     public List<UserAtno> reward = new List<UserAtno>();
 
     [ProtoMember(8)]
@@ -304,7 +304,7 @@ public class EntertainRewardResp
     [ProtoMember(1)]
     public DBXXLData data;
 
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> reward = new List<UserAtno>();
 }
 
@@ -315,11 +315,11 @@ public class EntertainChangePush
     /// ProtoMap encodes the dictionary as repeated key/value entry messages, the layout of a proto3
     /// map&lt;string,int32&gt;. The TypeName gives that entry type's name in a generated schema.
     /// </summary>
-    [ProtoMember(1, TypeName = "EntertainChangePush.CardEntry")]
+    [ProtoMember(1)]
     [ProtoMap]
     public Dictionary<string, int> card = new Dictionary<string, int>();
 
-    [ProtoMember(2, TypeName = "EntertainChangePush.SkillEntry")]
+    [ProtoMember(2)]
     [ProtoMap]
     public Dictionary<string, int> skill = new Dictionary<string, int>();
 }
@@ -431,10 +431,10 @@ public class EntertainBoxRewardReq
 [Serializable, ProtoContract]
 public class EntertainBoxRewardResp
 {
-    [ProtoMember(1, TypeName = "BoxData")]
+    [ProtoMember(1)]
     public List<BoxData> box = new List<BoxData>();
 
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> reward = new List<UserAtno>();
 }
 
@@ -494,7 +494,7 @@ public class EntertainReceiveResp
     [ProtoMember(1)]
     public DBXXLData info;
 
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> award = new List<UserAtno>();
 }
 
@@ -506,7 +506,7 @@ public class EntertainRankReq
 [Serializable, ProtoContract]
 public class EntertainRankResp
 {
-    [ProtoMember(1, TypeName = "XxlPlayer")]
+    [ProtoMember(1)]
     public List<XxlPlayer> players = new List<XxlPlayer>();
 }
 
@@ -527,7 +527,7 @@ public class EntertainTaskRewardResp
     /// Field numbers may have gaps, so award takes number 4 and numbers 2 and 3 are unused in this
     /// message. Giving award a new number would stop older peers from reading it.
     /// </summary>
-    [ProtoMember(4, TypeName = "UserAtno")]
+    [ProtoMember(4)]
     public List<UserAtno> award = new List<UserAtno>();
 }
 
@@ -542,7 +542,7 @@ public class EntertainRecordResp
     /// <summary>
     /// The @ only escapes the C# keyword, so the member name is record.
     /// </summary>
-    [ProtoMember(1, TypeName = "DBXxlRecord")]
+    [ProtoMember(1)]
     public List<DBXxlRecord> @record = new List<DBXxlRecord>();
 }
 
@@ -625,7 +625,7 @@ public class DB_Equipment
     [ProtoMember(8)]
     public EquipmentAttributeEntry mainEntry;
 
-    [ProtoMember(9, TypeName = "EquipmentAttributeEntry")]
+    [ProtoMember(9)]
     public List<EquipmentAttributeEntry> adverbEntry = new List<EquipmentAttributeEntry>();
 
     /// <summary>
@@ -645,7 +645,7 @@ public class DB_Equipment
     [ProtoMember(12)]
     public bool islock;
 
-    [ProtoMember(13, TypeName = "EquipmentSkillEntry")]
+    [ProtoMember(13)]
     public List<EquipmentSkillEntry> adverbskill = new List<EquipmentSkillEntry>();
 
     /// <summary>
@@ -690,14 +690,14 @@ public class EquipmentGetListReq
 [Serializable, ProtoContract]
 public class EquipmentGetListResp
 {
-    [ProtoMember(1, TypeName = "DB_Equipment")]
+    [ProtoMember(1)]
     public List<DB_Equipment> Equipments = new List<DB_Equipment>();
 }
 
 [Serializable, ProtoContract]
 public class EquipmentChangePush
 {
-    [ProtoMember(1, TypeName = "DB_Equipment")]
+    [ProtoMember(1)]
     public List<DB_Equipment> Equipments = new List<DB_Equipment>();
 }
 
@@ -719,10 +719,10 @@ public class EquipmentEquipReq
 [Serializable, ProtoContract]
 public class EquipmentEquipResp
 {
-    [ProtoMember(1, TypeName = "DB_Equipment")]
+    [ProtoMember(1)]
     public List<DB_Equipment> Equipments = new List<DB_Equipment>();
 
-    [ProtoMember(2, TypeName = "DB_EquipmentSuit")]
+    [ProtoMember(2)]
     public List<DB_EquipmentSuit> Suits = new List<DB_EquipmentSuit>();
 }
 
@@ -740,10 +740,10 @@ public class EquipmentUpgradeResp
     [ProtoMember(1)]
     public bool IsSucc;
 
-    [ProtoMember(2, TypeName = "DB_Equipment")]
+    [ProtoMember(2)]
     public List<DB_Equipment> Equipment = new List<DB_Equipment>();
 
-    [ProtoMember(3, TypeName = "DB_EquipmentSuit")]
+    [ProtoMember(3)]
     public List<DB_EquipmentSuit> Suits = new List<DB_EquipmentSuit>();
 }
 
@@ -785,7 +785,7 @@ public class EquipmentSellResp
     [ProtoMember(1)]
     public bool IsSucc;
 
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> reward = new List<UserAtno>();
 }
 
@@ -805,7 +805,7 @@ public class EquipmentForgResp
     [ProtoMember(1)]
     public bool issucc;
 
-    [ProtoMember(2, TypeName = "UserAtno")]
+    [ProtoMember(2)]
     public List<UserAtno> reward = new List<UserAtno>();
 }
 
@@ -824,10 +824,10 @@ public class EquipmentWashResp
     [DefaultValue("")]
     public string eid = "";
 
-    [ProtoMember(2, TypeName = "EquipmentAttributeEntry")]
+    [ProtoMember(2)]
     public List<EquipmentAttributeEntry> adverbEntry = new List<EquipmentAttributeEntry>();
 
-    [ProtoMember(3, TypeName = "EquipmentSkillEntry")]
+    [ProtoMember(3)]
     public List<EquipmentSkillEntry> adverbSkill = new List<EquipmentSkillEntry>();
 }
 
@@ -963,7 +963,7 @@ public class DB_Exclusive
     /// Entries with value 0 are still written, because map entries are sent as whole key/value
     /// pairs.
     /// </summary>
-    [ProtoMember(9, TypeName = "DB_Exclusive.PropertyEntry")]
+    [ProtoMember(9)]
     [ProtoMap]
     public Dictionary<int, int> property = new Dictionary<int, int>();
 
@@ -985,7 +985,7 @@ public class ExclusiveGetListReq
 [Serializable, ProtoContract]
 public class ExclusiveGetListResp
 {
-    [ProtoMember(1, TypeName = "DB_Exclusive")]
+    [ProtoMember(1)]
     public List<DB_Exclusive> Exclusives = new List<DB_Exclusive>();
 }
 
@@ -1000,7 +1000,7 @@ public class ExclusiveAddExpReq
     /// The items map has string keys and int values, written as repeated
     /// ExclusiveAddExpReq.ItemsEntry pairs. An empty dictionary sends nothing.
     /// </summary>
-    [ProtoMember(2, TypeName = "ExclusiveAddExpReq.ItemsEntry")]
+    [ProtoMember(2)]
     [ProtoMap]
     public Dictionary<string, int> items = new Dictionary<string, int>();
 }

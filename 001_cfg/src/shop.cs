@@ -71,7 +71,7 @@
     /// Map fields travel as repeated key/value entries named by TypeName. An empty dictionary
     /// writes nothing and arrives as the empty dictionary the initializer creates.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, TypeName = "DBShopCenter.ItemEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, DBShopCenterItem> item = new global::System.Collections.Generic.Dictionary<int, DBShopCenterItem>();
   }
@@ -98,7 +98,7 @@
     /// Keyed by int, with a bool per key. A key set to false still takes up an entry on the wire,
     /// so false and absent are two different states.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(6, TypeName = "DBShopCenterItem.RecordEntry")]
+    [global::ProtoBuf.ProtoMember(6)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, bool> record = new global::System.Collections.Generic.Dictionary<int, bool>();
   }
@@ -141,7 +141,7 @@
     /// Repeated message field. An empty list is not written, and the receiver keeps its own
     /// initialized empty list, never null.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(4)]
     public global::System.Collections.Generic.List<UserAtno> award = new global::System.Collections.Generic.List<UserAtno>();
 
   }
@@ -174,7 +174,7 @@
     /// the order of declaration, so fields can be moved around freely as long as their numbers stay
     /// the same.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, TypeName = "UserShopGood")]
+    [global::ProtoBuf.ProtoMember(3)]
     public global::System.Collections.Generic.List<UserShopGood> Items = new global::System.Collections.Generic.List<UserShopGood>();
 
     [global::ProtoBuf.ProtoMember(6)]
@@ -186,7 +186,7 @@
     /// <summary>
     /// Tag 5 comes after 6 and 7 in the source. Only its number matters on the wire.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(5, TypeName = "UserShopData.PreviewEntry")]
+    [global::ProtoBuf.ProtoMember(5)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, UserShopDataEx> preview = new global::System.Collections.Generic.Dictionary<int, UserShopDataEx>();
   }
@@ -201,7 +201,7 @@
     [global::ProtoBuf.ProtoMember(1)]
     public DB_Equipment equipment = null;
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAssets")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAssets> Need = new global::System.Collections.Generic.List<UserAssets>();
   }
 
@@ -220,7 +220,7 @@
     /// The first and only map here has tag 5. Numbers do not have to be contiguous, and any tag the
     /// reader's contract does not declare is skipped when it is read.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(5, TypeName = "DBShop.ShopsEntry")]
+    [global::ProtoBuf.ProtoMember(5)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, UserShopData> shops = new global::System.Collections.Generic.Dictionary<int, UserShopData>();
   }
@@ -234,10 +234,10 @@
     [global::ProtoBuf.ProtoMember(2)]
     public int GoodsId = default(int);
 
-    [global::ProtoBuf.ProtoMember(3, TypeName = "UserAssets")]
+    [global::ProtoBuf.ProtoMember(3)]
     public global::System.Collections.Generic.List<UserAssets> Items = new global::System.Collections.Generic.List<UserAssets>();
 
-    [global::ProtoBuf.ProtoMember(4, TypeName = "UserAssets")]
+    [global::ProtoBuf.ProtoMember(4)]
     public global::System.Collections.Generic.List<UserAssets> Consume = new global::System.Collections.Generic.List<UserAssets>();
 
     [global::ProtoBuf.ProtoMember(5)]
@@ -274,7 +274,7 @@
     /// Tag 4 follows tag 2. The response numbers are independent of the request contract, even
     /// where the field names match.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName = "ShopItem")]
+    [global::ProtoBuf.ProtoMember(4)]
     public global::System.Collections.Generic.List<ShopItem> Goods = new global::System.Collections.Generic.List<ShopItem>();
 
     //剩余刷新次数
@@ -307,7 +307,7 @@
     /// <summary>
     /// The only field uses tag 3. An empty award list produces an empty message body.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(3)]
     public global::System.Collections.Generic.List<UserAtno> award = new global::System.Collections.Generic.List<UserAtno>();
   }
 
@@ -339,15 +339,15 @@
     /// Four int-keyed maps share this record. Each has its own entry type name, so they are encoded
     /// independently even though data, skill, forge and hit share key types.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName = "DBStove.DataEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, Mastery> data = new global::System.Collections.Generic.Dictionary<int, Mastery>();
 
-    [global::ProtoBuf.ProtoMember(5, TypeName = "DBStove.SkillEntry")]
+    [global::ProtoBuf.ProtoMember(5)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, int> skill = new global::System.Collections.Generic.Dictionary<int, int>();
 
-    [global::ProtoBuf.ProtoMember(6, TypeName = "DBStove.ForgeEntry")]
+    [global::ProtoBuf.ProtoMember(6)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, int> forge = new global::System.Collections.Generic.Dictionary<int, int>();
 
@@ -357,7 +357,7 @@
     [global::ProtoBuf.ProtoMember(8)]
     public long recoveTime = default(long);
 
-    [global::ProtoBuf.ProtoMember(9, TypeName = "DBStove.HitEntry")]
+    [global::ProtoBuf.ProtoMember(9)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, int> hit = new global::System.Collections.Generic.Dictionary<int, int>();
   }
@@ -403,7 +403,7 @@
     /// Tag 3 is declared after tags 4 and 5. The keys are strings, unlike the int keys used in the
     /// other records.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, TypeName = "DBCustomer.CustomersEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<string, CustomerInfo> customers = new global::System.Collections.Generic.Dictionary<string, CustomerInfo>();
   }
@@ -429,11 +429,11 @@
     /// String-keyed map of ForgeList values. Each ForgeList holds two nullable ForgeData slots that
     /// a reader must check separately.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, TypeName = "DBAtlas.AtlasEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<string, ForgeList> atlas = new global::System.Collections.Generic.Dictionary<string, ForgeList>();
 
-    [global::ProtoBuf.ProtoMember(4, TypeName = "DBAtlas.CollectEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<string, CollectData> collect = new global::System.Collections.Generic.Dictionary<string, CollectData>();
   }
@@ -501,7 +501,7 @@
     /// <summary>
     /// A plain int-to-int map. This record has only uid and no id field.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, TypeName = "DBTujianTask.TasksEntry")]
+    [global::ProtoBuf.ProtoMember(2)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, int> tasks = new global::System.Collections.Generic.Dictionary<int, int>();
   }
@@ -542,7 +542,7 @@
     /// <summary>
     /// Tag 6 is declared after tag 7. Order on the wire follows the numbers, not the source.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(6, TypeName = "SmithyForgeEquipReq.HitEntry")]
+    [global::ProtoBuf.ProtoMember(6)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, int> hit = new global::System.Collections.Generic.Dictionary<int, int>();
   }
@@ -554,7 +554,7 @@
     /// May hold several equipment entries. An empty list is not written, and the receiver sees an
     /// empty list.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, TypeName = "DB_Equipment")]
+    [global::ProtoBuf.ProtoMember(1)]
     public global::System.Collections.Generic.List<DB_Equipment> equip = new global::System.Collections.Generic.List<DB_Equipment>();
 
     [global::ProtoBuf.ProtoMember(2)]
@@ -613,7 +613,7 @@
   [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class SmithyCustomerResp {
 
-    [global::ProtoBuf.ProtoMember(1, TypeName = "SmithyCustomerResp.CustomersEntry")]
+    [global::ProtoBuf.ProtoMember(1)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<string, CustomerInfo> customers = new global::System.Collections.Generic.Dictionary<string, CustomerInfo>();
   }
@@ -650,11 +650,11 @@
     /// Returns the full customers map, which the receiver takes as a replacement for its copy
     /// rather than a delta.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, TypeName = "SmithySellResp.CustomersEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<string, CustomerInfo> customers = new global::System.Collections.Generic.Dictionary<string, CustomerInfo>();
 
-    [global::ProtoBuf.ProtoMember(4, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(4)]
     public global::System.Collections.Generic.List<UserAtno> reward = new global::System.Collections.Generic.List<UserAtno>();
   }
 
@@ -669,7 +669,7 @@
   [global::System.Serializable, global::ProtoBuf.ProtoContract()]
   public class SmithyRefuseResp {
 
-    [global::ProtoBuf.ProtoMember(1, TypeName = "SmithyRefuseResp.CustomersEntry")]
+    [global::ProtoBuf.ProtoMember(1)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<string, CustomerInfo> customers = new global::System.Collections.Generic.Dictionary<string, CustomerInfo>();
   }
@@ -712,7 +712,7 @@
     [global::ProtoBuf.ProtoMember(1)]
     public DBAtlas data = null;
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAtno> reward = new global::System.Collections.Generic.List<UserAtno>();
   }
 
@@ -729,7 +729,7 @@
     [global::ProtoBuf.ProtoMember(1)]
     public int taskId = default(int);
 
-    [global::ProtoBuf.ProtoMember(2, TypeName = "UserAtno")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<UserAtno> reward = new global::System.Collections.Generic.List<UserAtno>();
   }
 
@@ -744,7 +744,7 @@
     /// <summary>
     /// The only field uses tag 2. The map is keyed and valued by int, like DBTujianTask.tasks.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, TypeName = "SmithyTasklistResp.TasksEntry")]
+    [global::ProtoBuf.ProtoMember(2)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, int> tasks = new global::System.Collections.Generic.Dictionary<int, int>();
   }
@@ -787,10 +787,10 @@
     /// Tags 11 and 12 are declared before tag 10. The wire follows the numbers, so this order in
     /// the source has no effect on encoding.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(11, TypeName = "ApplyRecord")]
+    [global::ProtoBuf.ProtoMember(11)]
     public global::System.Collections.Generic.List<ApplyRecord> applyRecord = new global::System.Collections.Generic.List<ApplyRecord>();
 
-    [global::ProtoBuf.ProtoMember(12, TypeName = "SociatyMember")]
+    [global::ProtoBuf.ProtoMember(12)]
     public global::System.Collections.Generic.List<SociatyMember> members = new global::System.Collections.Generic.List<SociatyMember>();
 
     [global::ProtoBuf.ProtoMember(10)]
@@ -873,7 +873,7 @@
     /// Log entries in list order. protobuf-net keeps the order of a repeated field across a round
     /// trip.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, TypeName = "SociatyLog")]
+    [global::ProtoBuf.ProtoMember(2)]
     public global::System.Collections.Generic.List<SociatyLog> list = new global::System.Collections.Generic.List<SociatyLog>();
   }
 
@@ -891,11 +891,11 @@
     /// <summary>
     /// Two separate int-to-int maps. Their keys are not linked by the contract.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, TypeName = "DBSociatyTask.TaskListEntry")]
+    [global::ProtoBuf.ProtoMember(3)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, int> taskList = new global::System.Collections.Generic.Dictionary<int, int>();
 
-    [global::ProtoBuf.ProtoMember(4, TypeName = "DBSociatyTask.ActivityListEntry")]
+    [global::ProtoBuf.ProtoMember(4)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, int> activityList = new global::System.Collections.Generic.Dictionary<int, int>();
 
@@ -961,7 +961,7 @@
     /// <summary>
     /// int-keyed map of teams. A ChallengeTeam whose formation is null still produces an entry.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, TypeName = "ChallengeRecord.TeamsEntry")]
+    [global::ProtoBuf.ProtoMember(1)]
     [global::ProtoBuf.ProtoMap]
     public global::System.Collections.Generic.Dictionary<int, ChallengeTeam> teams = new global::System.Collections.Generic.Dictionary<int, ChallengeTeam>();
 
@@ -1002,7 +1002,7 @@
     /// <summary>
     /// Tag 3 is not declared in this class. Any data carrying tag 3 is skipped on read.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, TypeName = "ChallengeRecord")]
+    [global::ProtoBuf.ProtoMember(4)]
     public global::System.Collections.Generic.List<ChallengeRecord> record = new global::System.Collections.Generic.List<ChallengeRecord>();
 
     [global::ProtoBuf.ProtoMember(5)]
@@ -1022,7 +1022,7 @@
     /// List of task id and status pairs. The contract does not keep a taskId from appearing more
     /// than once.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(8, TypeName = "ChallengeTask")]
+    [global::ProtoBuf.ProtoMember(8)]
     public global::System.Collections.Generic.List<ChallengeTask> tasks = new global::System.Collections.Generic.List<ChallengeTask>();
   }
 

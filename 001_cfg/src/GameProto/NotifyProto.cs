@@ -28,7 +28,7 @@ namespace GameProto
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"LastReadTime")]
         public long LastReadTime = default(long);
-        [global::ProtoBuf.ProtoMember(2, Name=@"SysNotify", TypeName = "DBSystemNotify")]
+        [global::ProtoBuf.ProtoMember(2, Name=@"SysNotify")]
         public global::System.Collections.Generic.List<DBSystemNotify> SysNotify = new global::System.Collections.Generic.List<DBSystemNotify>();
     }
   

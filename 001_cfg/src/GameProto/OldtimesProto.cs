@@ -20,7 +20,7 @@ namespace GameProto
         /// Repeated field; an absent list decodes to the empty list from the initializer, never
         /// null.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, Name=@"chapters", TypeName = "Chapter")]
+        [global::ProtoBuf.ProtoMember(2, Name=@"chapters")]
         public global::System.Collections.Generic.List<Chapter> chapters = new global::System.Collections.Generic.List<Chapter>();
     }
   
@@ -43,7 +43,7 @@ namespace GameProto
         /// Levels are nested per chapter, so a levelId is only meaningful together with its
         /// chapter's cid.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(4, Name=@"levels", TypeName = "Level")]
+        [global::ProtoBuf.ProtoMember(4, Name=@"levels")]
         public global::System.Collections.Generic.List<Level> levels = new global::System.Collections.Generic.List<Level>();
     }
   

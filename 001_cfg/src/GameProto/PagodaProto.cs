@@ -24,7 +24,7 @@ namespace GameProto
         /// Stored as a protobuf map of repeated entry messages; a repeated key on the wire keeps
         /// the last value, so each chest id holds one claimed flag.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(4, Name=@"reward", TypeName = "DBPagoda.RewardEntry")]
+        [global::ProtoBuf.ProtoMember(4, Name=@"reward")]
         [global::ProtoBuf.ProtoMap]
         public Dictionary<int, bool> reward = new Dictionary<int, bool>();          // 宝箱领取状态 
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -35,7 +35,7 @@ namespace GameProto
         /// Keyed by floor; the value is an int, not a formation object, so callers must look the
         /// formation up elsewhere.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(7, Name=@"data", TypeName = "DBPagoda.DataEntry")]
+        [global::ProtoBuf.ProtoMember(7, Name=@"data")]
         [global::ProtoBuf.ProtoMap]
         public Dictionary<int, int> data = new Dictionary<int, int>();               // 层-阵型
     }  
@@ -56,7 +56,7 @@ namespace GameProto
         /// <summary>
         /// One recording per floor; writing the same floor again replaces the earlier recording.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(4, Name=@"data", TypeName = "DBPagodaRecord.DataEntry")]
+        [global::ProtoBuf.ProtoMember(4, Name=@"data")]
         [global::ProtoBuf.ProtoMap]
         public Dictionary<int, PagodaRecordData> data = new Dictionary<int, PagodaRecordData>();       // floor-record
     }
@@ -115,7 +115,7 @@ namespace GameProto
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"uinfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public BaseUserInfo uinfo;
         // 挑战录像
-        [global::ProtoBuf.ProtoMember(4, Name=@"data", TypeName = "DBRacePagodaRecord.DataEntry")]
+        [global::ProtoBuf.ProtoMember(4, Name=@"data")]
         [global::ProtoBuf.ProtoMap]
         public Dictionary<int, RaceData> data = new Dictionary<int, RaceData>(); // floor-record
         /// <summary>
@@ -171,7 +171,7 @@ namespace GameProto
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string uid = "";
-        [global::ProtoBuf.ProtoMember(3, Name=@"data", TypeName = "DBPagodaRace.DataEntry")]
+        [global::ProtoBuf.ProtoMember(3, Name=@"data")]
         [global::ProtoBuf.ProtoMap]
         public Dictionary<int, RaceData> data = new Dictionary<int, RaceData>();       // floor-record
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"maxfloor", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -187,7 +187,7 @@ namespace GameProto
         /// The value is an int and not a bool, unlike DBPagoda.reward, so more than two claim
         /// states fit.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(7, Name=@"reward", TypeName = "DBPagodaRace.RewardEntry")]
+        [global::ProtoBuf.ProtoMember(7, Name=@"reward")]
         [global::ProtoBuf.ProtoMap]
         public Dictionary<int, int> reward = new Dictionary<int, int>();       // floor-islget
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"uinfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -208,7 +208,7 @@ namespace GameProto
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string uid = "";
-        [global::ProtoBuf.ProtoMember(3, Name=@"data", TypeName = "DBPagodaCycle.DataEntry")]
+        [global::ProtoBuf.ProtoMember(3, Name=@"data")]
         [global::ProtoBuf.ProtoMap]
         public Dictionary<int, CycleData> data = new Dictionary<int, CycleData>();       // floor-record
         
@@ -245,7 +245,7 @@ namespace GameProto
         public string uid = "";
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"uinfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public BaseUserInfo uinfo;
-        [global::ProtoBuf.ProtoMember(4, Name=@"data", TypeName = "DBCyclePagodaRecord.DataEntry")]
+        [global::ProtoBuf.ProtoMember(4, Name=@"data")]
         [global::ProtoBuf.ProtoMap]
         public Dictionary<int, CycleData> data = new Dictionary<int, CycleData>();       // floor-record
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"maxfloor", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -340,7 +340,7 @@ namespace GameProto
         
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public DBPagoda data;
-        [global::ProtoBuf.ProtoMember(2, Name=@"atno", TypeName = "UserAtno")]
+        [global::ProtoBuf.ProtoMember(2, Name=@"atno")]
         public List<UserAtno> atno = new List<UserAtno>();
     }
     /// <summary>
@@ -397,12 +397,12 @@ namespace GameProto
         
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public DBPagoda data;
-        [global::ProtoBuf.ProtoMember(2, Name=@"reward", TypeName = "UserAtno")]
+        [global::ProtoBuf.ProtoMember(2, Name=@"reward")]
         public List<UserAtno> reward = new List<UserAtno>();
         /// <summary>
         /// Experience gained keyed by hero id string; a hero with no gain may simply be absent.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(3, Name=@"heroexp", TypeName = "PagodaChallengeOverResp.HeroexpEntry")]
+        [global::ProtoBuf.ProtoMember(3, Name=@"heroexp")]
         [global::ProtoBuf.ProtoMap]
         public Dictionary<string, int> heroexp = new Dictionary<string, int>();
     }
@@ -426,13 +426,13 @@ namespace GameProto
     {
         public PagodaRankListResp() {}
         
-        [global::ProtoBuf.ProtoMember(1, Name=@"ranks", TypeName = "PagodaRank")]
+        [global::ProtoBuf.ProtoMember(1, Name=@"ranks")]
         public List<PagodaRank> ranks = new List<PagodaRank>();
         /// <summary>
         /// Sent as a second list beside ranks; both use PagodaRank, so each entry has the same
         /// fields.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, Name=@"franks", TypeName = "PagodaRank")]
+        [global::ProtoBuf.ProtoMember(2, Name=@"franks")]
         public List<PagodaRank> franks = new List<PagodaRank>();
     }
     /// <summary>
@@ -500,7 +500,7 @@ namespace GameProto
         /// <summary>
         /// The field is spelt itmes on the wire; a peer must use that name or tag 2 to match it.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, Name=@"itmes", TypeName = "UserAssets")]
+        [global::ProtoBuf.ProtoMember(2, Name=@"itmes")]
         public List<UserAssets> itmes = new List<UserAssets>();
     }
     /// <summary>
@@ -560,9 +560,9 @@ namespace GameProto
         
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public DBPagodaRace data;
-        [global::ProtoBuf.ProtoMember(2, Name=@"reward", TypeName = "UserAtno")]
+        [global::ProtoBuf.ProtoMember(2, Name=@"reward")]
         public List<UserAtno> reward = new List<UserAtno>();
-        [global::ProtoBuf.ProtoMember(3, Name=@"heroexp", TypeName = "PagodaChallengeRaceOverResp.HeroexpEntry")]
+        [global::ProtoBuf.ProtoMember(3, Name=@"heroexp")]
         [global::ProtoBuf.ProtoMap]
         public Dictionary<string, int> heroexp = new Dictionary<string, int>();
     }
@@ -605,7 +605,7 @@ namespace GameProto
     {
         public PagodaCrossRaceRankListResp() {}
         
-        [global::ProtoBuf.ProtoMember(1, Name=@"ranks", TypeName = "DBRaceRank")]
+        [global::ProtoBuf.ProtoMember(1, Name=@"ranks")]
         public List<DBRaceRank> ranks = new List<DBRaceRank>();
     }
     /// <summary>
@@ -633,7 +633,7 @@ namespace GameProto
         
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public DBPagodaRace data;
-        [global::ProtoBuf.ProtoMember(2, Name=@"reward", TypeName = "UserAtno")]
+        [global::ProtoBuf.ProtoMember(2, Name=@"reward")]
         public List<UserAtno> reward = new List<UserAtno>();
     }
     /// <summary>
@@ -708,9 +708,9 @@ namespace GameProto
         
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public DBPagodaCycle data;
-        [global::ProtoBuf.ProtoMember(2, Name=@"reward", TypeName = "UserAtno")]
+        [global::ProtoBuf.ProtoMember(2, Name=@"reward")]
         public List<UserAtno> reward = new List<UserAtno>();
-        [global::ProtoBuf.ProtoMember(3, Name=@"heroexp", TypeName = "PagodaChallengeCycleOverResp.HeroexpEntry")]
+        [global::ProtoBuf.ProtoMember(3, Name=@"heroexp")]
         [global::ProtoBuf.ProtoMap]
         public Dictionary<string, int> heroexp = new Dictionary<string, int>();
     }
@@ -732,7 +732,7 @@ namespace GameProto
     {
         public PagodaCrossCycleRankListResp() {}
         
-        [global::ProtoBuf.ProtoMember(1, Name=@"ranks", TypeName = "DBCycleRank")]
+        [global::ProtoBuf.ProtoMember(1, Name=@"ranks")]
         public List<DBCycleRank> ranks = new List<DBCycleRank>();
     }
 }

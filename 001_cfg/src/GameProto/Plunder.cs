@@ -125,21 +125,21 @@ namespace GameProto
         /// A protobuf map encoded as repeated UinfoEntry key/value pairs. If a key repeats on the
         /// wire, the last pair is the one kept in the dictionary.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, TypeName = @"DBPlunderLand.UinfoEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(2), global::ProtoBuf.ProtoMap]
         public Dictionary<int, BaseUserInfo> uinfo { get; set; } = new Dictionary<int, BaseUserInfo>();
 
         /// <summary>
         /// A map keyed by string. The dictionary is initialised here, so after deserialization it
         /// is empty rather than null when no entries arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(3, TypeName = @"DBPlunderLand.ShipEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(3), global::ProtoBuf.ProtoMap]
         public Dictionary<string, ShipData> ship { get; set; } = new Dictionary<string, ShipData>();
 
         /// <summary>
         /// Scores keyed by string. A score of 0 is still sent, because the zero is carried inside
         /// an entry that is present.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(4, TypeName = @"DBPlunderLand.ScoreEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(4), global::ProtoBuf.ProtoMap]
         public Dictionary<string, int> score { get; set; } = new Dictionary<string, int>();
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace GameProto
         /// A repeated message list. It is initialised, so it is empty rather than null when no
         /// items arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, TypeName = @"PlunderRecordData")]
+        [global::ProtoBuf.ProtoMember(2)]
         public List<PlunderRecordData> data { get; set; } = new List<PlunderRecordData>();
     }
 
@@ -312,26 +312,26 @@ namespace GameProto
         /// <summary>
         /// Repeated messages; the list is empty when none arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, TypeName = @"TransportLine")]
+        [global::ProtoBuf.ProtoMember(1)]
         public List<TransportLine> line { get; set; } = new List<TransportLine>();
 
         /// <summary>
         /// A map keyed by ship uid. It carries only the entries the server includes in this
         /// response.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, TypeName = @"PlunderChallengeOverResp.ShipEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(2), global::ProtoBuf.ProtoMap]
         public Dictionary<string, ShipData> ship { get; set; } = new Dictionary<string, ShipData>();
 
         /// <summary>
         /// Repeated UserAtno items; the list is empty when none arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(3, TypeName = @"UserAtno")]
+        [global::ProtoBuf.ProtoMember(3)]
         public List<UserAtno> atno { get; set; } = new List<UserAtno>();
 
         /// <summary>
         /// A string-to-int map. Each entry is a key with its value.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(4, TypeName = @"PlunderChallengeOverResp.HeroexpEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(4), global::ProtoBuf.ProtoMap]
         public Dictionary<string, int> heroexp { get; set; } = new Dictionary<string, int>();
     }
 
@@ -389,7 +389,7 @@ namespace GameProto
         /// <summary>
         /// The list is empty when no items arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, TypeName = @"UserAtno")]
+        [global::ProtoBuf.ProtoMember(1)]
         public List<UserAtno> atno { get; set; } = new List<UserAtno>();
     }
 
@@ -410,13 +410,13 @@ namespace GameProto
         /// <summary>
         /// The list is empty when no lines arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, TypeName = @"TransportLine")]
+        [global::ProtoBuf.ProtoMember(1)]
         public List<TransportLine> line { get; set; } = new List<TransportLine>();
 
         /// <summary>
         /// The list is empty when no items arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, TypeName = @"UserAtno")]
+        [global::ProtoBuf.ProtoMember(2)]
         public List<UserAtno> atno { get; set; } = new List<UserAtno>();
 
         /// <summary>
@@ -442,7 +442,7 @@ namespace GameProto
         /// <summary>
         /// Tag 1 is unused here, so the map lives at tag 2.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, TypeName = @"PlunderClientTagResp.ShipEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(2), global::ProtoBuf.ProtoMap]
         public Dictionary<string, ShipData> ship { get; set; } = new Dictionary<string, ShipData>();
     }
 
@@ -452,7 +452,7 @@ namespace GameProto
         /// <summary>
         /// Tag 1 is unused here, so the map lives at tag 2.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, TypeName = @"PlunderChangePush.ShipEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(2), global::ProtoBuf.ProtoMap]
         public Dictionary<string, ShipData> ship { get; set; } = new Dictionary<string, ShipData>();
     }
 
@@ -472,7 +472,7 @@ namespace GameProto
         /// <summary>
         /// The list is empty when no lines arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, TypeName = @"TransportLine")]
+        [global::ProtoBuf.ProtoMember(1)]
         public List<TransportLine> line { get; set; } = new List<TransportLine>();
     }
 
@@ -492,7 +492,7 @@ namespace GameProto
         /// <summary>
         /// An int-to-int map.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, TypeName = @"PlunderDevelopResp.DevelopEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(1), global::ProtoBuf.ProtoMap]
         public Dictionary<int, int> develop { get; set; } = new Dictionary<int, int>();
     }
 
@@ -521,7 +521,7 @@ namespace GameProto
         /// <summary>
         /// Keyed by string, the map is empty when nothing is sent.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, TypeName = @"PlunderRankSocreResp.ScoreEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(1), global::ProtoBuf.ProtoMap]
         public Dictionary<string, int> score { get; set; } = new Dictionary<string, int>();
     }
 }

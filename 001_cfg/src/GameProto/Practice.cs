@@ -189,13 +189,13 @@ namespace GameProto
         /// <summary>
         /// An int-to-int map that is empty when no entries arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(7, TypeName = @"DBPracticeRoom.FullEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(7), global::ProtoBuf.ProtoMap]
         public Dictionary<int, int> full { get; set; } = new Dictionary<int, int>();
 
         /// <summary>
         /// Entries are keyed by string and hold DBPracticeRes values.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(8, TypeName = @"DBPracticeRoom.KnapsackEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(8), global::ProtoBuf.ProtoMap]
         public Dictionary<string, DBPracticeRes> knapsack { get; set; } = new Dictionary<string, DBPracticeRes>();
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace GameProto
         /// <summary>
         /// The list is empty when no statuers arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(13, TypeName = @"DBPracticeStatuer")]
+        [global::ProtoBuf.ProtoMember(13)]
         public List<DBPracticeStatuer> statuers { get; set; } = new List<DBPracticeStatuer>();
 
         /// <summary>
@@ -247,7 +247,7 @@ namespace GameProto
         /// <summary>
         /// The list is empty when no roles arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(19, TypeName = @"BattleRole")]
+        [global::ProtoBuf.ProtoMember(19)]
         public List<BattleRole> formation { get; set; } = new List<BattleRole>();
     }
 
@@ -287,7 +287,7 @@ namespace GameProto
         /// <summary>
         /// The list is empty when no targets arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(3, TypeName = @"DBPracticeQiecuoInvite")]
+        [global::ProtoBuf.ProtoMember(3)]
         public List<DBPracticeQiecuoInvite> targets { get; set; } = new List<DBPracticeQiecuoInvite>();
 
         /// <summary>
@@ -354,7 +354,7 @@ namespace GameProto
         /// <summary>
         /// Keyed by string. An fuid with no entry in this map gets no room back.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, TypeName = @"PracticeFriendRommResp.InfosEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(1), global::ProtoBuf.ProtoMap]
         public Dictionary<string, DBPracticeRoom> infos { get; set; } = new Dictionary<string, DBPracticeRoom>();
     }
 
@@ -500,7 +500,7 @@ namespace GameProto
         /// <summary>
         /// A string-keyed map that is empty when no entries arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, TypeName = @"PracticeExpulsionResp.KnapsackEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(2), global::ProtoBuf.ProtoMap]
         public Dictionary<string, DBPracticeRes> knapsack { get; set; } = new Dictionary<string, DBPracticeRes>();
     }
 
@@ -523,7 +523,7 @@ namespace GameProto
         /// <summary>
         /// A string-keyed map that is empty when no entries arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(3, TypeName = @"PracticeBeExpulsionPush.KnapsackEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(3), global::ProtoBuf.ProtoMap]
         public Dictionary<string, DBPracticeRes> knapsack { get; set; } = new Dictionary<string, DBPracticeRes>();
     }
 
@@ -562,13 +562,13 @@ namespace GameProto
         /// <summary>
         /// The map is empty when no entries arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, TypeName = @"PracticeReceiveResp.KnapsackEntry"), global::ProtoBuf.ProtoMap]
+        [global::ProtoBuf.ProtoMember(2), global::ProtoBuf.ProtoMap]
         public Dictionary<string, DBPracticeRes> knapsack { get; set; } = new Dictionary<string, DBPracticeRes>();
 
         /// <summary>
         /// The list is empty when no awards arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(3, TypeName = @"UserAtno")]
+        [global::ProtoBuf.ProtoMember(3)]
         public List<UserAtno> award { get; set; } = new List<UserAtno>();
     }
 
@@ -672,7 +672,7 @@ namespace GameProto
         /// <summary>
         /// The list is empty when no awards arrive.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, TypeName = @"UserAtno")]
+        [global::ProtoBuf.ProtoMember(2)]
         public List<UserAtno> award { get; set; } = new List<UserAtno>();
     }
 

@@ -27,7 +27,7 @@ namespace GameProto
         /// Map from property name to value; an empty map decodes to the initialized empty
         /// dictionary, never null.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(6, Name=@"property", TypeName = "DBRaceMember.PropertyEntry")]
+        [global::ProtoBuf.ProtoMember(6, Name=@"property")]
         [global::ProtoBuf.ProtoMap()]
         public global::System.Collections.Generic.Dictionary<string, int> property = new global::System.Collections.Generic.Dictionary<string, int>();
         /// <summary>
@@ -115,7 +115,7 @@ namespace GameProto
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"mount", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string mount = "";
-        [global::ProtoBuf.ProtoMember(8, Name=@"property", TypeName = "DBParkour.PropertyEntry")]
+        [global::ProtoBuf.ProtoMember(8, Name=@"property")]
         [global::ProtoBuf.ProtoMap()]
         public global::System.Collections.Generic.Dictionary<string, int> property = new global::System.Collections.Generic.Dictionary<string, int>();
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -140,7 +140,7 @@ namespace GameProto
         /// </summary>
         [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"weektime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long weektime;
-        [global::ProtoBuf.ProtoMember(15, Name=@"weekreward", TypeName = "DBParkour.WeekrewardEntry")]
+        [global::ProtoBuf.ProtoMember(15, Name=@"weekreward")]
         [global::ProtoBuf.ProtoMap()]
         public global::System.Collections.Generic.Dictionary<int, bool> weekreward = new global::System.Collections.Generic.Dictionary<int, bool>();
         [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"weekintegral", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -167,7 +167,7 @@ namespace GameProto
         /// </summary>
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"innermost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int innermost;
-        [global::ProtoBuf.ProtoMember(6, Name=@"redmember", TypeName = "DBRaceMember")]
+        [global::ProtoBuf.ProtoMember(6, Name=@"redmember")]
         public global::System.Collections.Generic.List<DBRaceMember> redmember = new global::System.Collections.Generic.List<DBRaceMember>();
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"redscores", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int redscores;
@@ -175,7 +175,7 @@ namespace GameProto
         /// The field is spelt bulemember, and bulescores alike; tag 8 and 9 are what fixes them on
         /// the wire.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(8, Name=@"bulemember", TypeName = "DBRaceMember")]
+        [global::ProtoBuf.ProtoMember(8, Name=@"bulemember")]
         public global::System.Collections.Generic.List<DBRaceMember> bulemember = new global::System.Collections.Generic.List<DBRaceMember>();
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"bulescores", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int bulescores;

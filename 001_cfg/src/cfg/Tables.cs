@@ -247,7 +247,7 @@ public class Tables
     public cfg.Game.StoneBattle StoneBattle {get;}
     public cfg.Game.StoneStore StoneStore {get;}
     public cfg.Game.StoneStory StoneStory {get;}
-    public cfg.Game.StoneWeek StoneWeek {get;}
+    public cfg.Game.StroneWeek StoneWeek {get;}
     public cfg.Game.StoneTalent StoneTalent {get;}
     public cfg.Game.StoneTask StoneTask {get;}
     public cfg.Game.StoneIllustrated StoneIllustrated {get;}
@@ -312,16 +312,16 @@ public class Tables
     public cfg.Game.ConsumeIntegral ConsumeIntegral {get;}
     public cfg.Game.TDReward TDReward {get;}
     public cfg.Game.RepeatAll RepeatAll {get;}
-    public cfg.Game.TDMonster TDMonster {get;}
+    public cfg.TD.TDMonster TDMonster {get;}
     public cfg.Game.TDMonsterAppear TDMonsterAppear {get;}
-    public cfg.Game.TDLv TDLv {get;}
+    public cfg.TD.TDLv TDLv {get;}
     public cfg.Game.TDWeapon TDWeapon {get;}
     public cfg.Game.TDWeaponSkill TDWeaponSkill {get;}
     public cfg.Game.TDWeaponRandom TDWeaponRandom {get;}
-    public cfg.Game.TDHero TDHero {get;}
-    public cfg.Game.TDHeroGrowup TDHeroGrowup {get;}
-    public cfg.Game.TDBuff TDBuff {get;}
-    public cfg.Game.TDCard TDCard {get;}
+    public cfg.TD.TDHero TDHero {get;}
+    public cfg.TD.TDHeroGrowup TDHeroGrowup {get;}
+    public cfg.TD.TDBuff TDBuff {get;}
+    public cfg.TD.TDCard TDCard {get;}
     public cfg.Game.PuggsyIsLand PuggsyIsLand {get;}
     public cfg.Game.PuggsyEvent PuggsyEvent {get;}
     public cfg.Game.PuggsyFight PuggsyFight {get;}
@@ -866,7 +866,7 @@ public class Tables
         tables.Add("Game.StoneStore", StoneStore);
         StoneStory = new cfg.Game.StoneStory(loader("game_stonestory"));
         tables.Add("Game.StoneStory", StoneStory);
-        StoneWeek = new cfg.Game.StoneWeek(loader("game_stoneweek"));
+        StoneWeek = new cfg.Game.StroneWeek(loader("game_stoneweek"));
         tables.Add("Game.StoneWeek", StoneWeek);
         StoneTalent = new cfg.Game.StoneTalent(loader("game_stonetalent"));
         tables.Add("Game.StoneTalent", StoneTalent);
@@ -996,11 +996,11 @@ public class Tables
         tables.Add("Game.TDReward", TDReward);
         RepeatAll = new cfg.Game.RepeatAll(loader("game_repeatall"));
         tables.Add("Game.RepeatAll", RepeatAll);
-        TDMonster = new cfg.Game.TDMonster(loader("game_tdmonster"));
+        TDMonster = new cfg.TD.TDMonster(loader("game_tdmonster"));
         tables.Add("Game.TDMonster", TDMonster);
         TDMonsterAppear = new cfg.Game.TDMonsterAppear(loader("game_tdmonsterappear"));
         tables.Add("Game.TDMonsterAppear", TDMonsterAppear);
-        TDLv = new cfg.Game.TDLv(loader("game_tdlv"));
+        TDLv = new cfg.TD.TDLv(loader("game_tdlv"));
         tables.Add("Game.TDLv", TDLv);
         TDWeapon = new cfg.Game.TDWeapon(loader("game_tdweapon"));
         tables.Add("Game.TDWeapon", TDWeapon);
@@ -1008,13 +1008,13 @@ public class Tables
         tables.Add("Game.TDWeaponSkill", TDWeaponSkill);
         TDWeaponRandom = new cfg.Game.TDWeaponRandom(loader("game_tdweaponrandom"));
         tables.Add("Game.TDWeaponRandom", TDWeaponRandom);
-        TDHero = new cfg.Game.TDHero(loader("game_tdhero"));
+        TDHero = new cfg.TD.TDHero(loader("game_tdhero"));
         tables.Add("Game.TDHero", TDHero);
-        TDHeroGrowup = new cfg.Game.TDHeroGrowup(loader("game_tdherogrowup"));
+        TDHeroGrowup = new cfg.TD.TDHeroGrowup(loader("game_tdherogrowup"));
         tables.Add("Game.TDHeroGrowup", TDHeroGrowup);
-        TDBuff = new cfg.Game.TDBuff(loader("game_tdbuff"));
+        TDBuff = new cfg.TD.TDBuff(loader("game_tdbuff"));
         tables.Add("Game.TDBuff", TDBuff);
-        TDCard = new cfg.Game.TDCard(loader("game_tdcard"));
+        TDCard = new cfg.TD.TDCard(loader("game_tdcard"));
         tables.Add("Game.TDCard", TDCard);
         PuggsyIsLand = new cfg.Game.PuggsyIsLand(loader("game_puggsyisland"));
         tables.Add("Game.PuggsyIsLand", PuggsyIsLand);

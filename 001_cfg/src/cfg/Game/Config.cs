@@ -88,7 +88,7 @@ public sealed class EnchantShopData :  Bright.Config.BeanBase
         // Fields are read in the exact order the exporter wrote them. Reordering, inserting or
         // removing a read shifts every later field and every later row in the buffer.
         Buynum = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Need = new List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);Need.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Need = new List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);Need.Add(_e0);}}
     }
 
     public static EnchantShopData DeserializeEnchantShopData(ByteBuf _buf)
@@ -100,7 +100,7 @@ public sealed class EnchantShopData :  Bright.Config.BeanBase
     /// 购买数量
     /// </summary>
     public int Buynum { get; private set; }
-	public List<cfg.atn> Need { get; private set; }
+	public List<cfg.Game.atn> Need { get; private set; }
 
     /// <summary>
     /// Type id reported by GetTypeId for this bean. It must stay equal to the id the exporter uses
@@ -269,14 +269,14 @@ public sealed class EquipAtlasData :  Bright.Config.BeanBase
         Addlibrary = _buf.ReadInt();
         Ico = _buf.ReadString();
         UseSkip = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Sale = new List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);Sale.Add(_e0);}}
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);SmithySale = new List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);SmithySale.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Sale = new List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);Sale.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);SmithySale = new List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);SmithySale.Add(_e0);}}
         // Salecoef is the only float in this row. It is read with ReadFloat, and swapping it for
         // ReadInt would misread the bytes that follow.
         Salecoef = _buf.ReadFloat();
         EngravingBonus = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);EngravingNeed = new List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);EngravingNeed.Add(_e0);}}
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);ResetNeed = new List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);ResetNeed.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);EngravingNeed = new List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);EngravingNeed.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);ResetNeed = new List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);ResetNeed.Add(_e0);}}
     }
 
     public static EquipAtlasData DeserializeEquipAtlasData(ByteBuf _buf)
@@ -362,11 +362,11 @@ public sealed class EquipAtlasData :  Bright.Config.BeanBase
 	/// <summary>
     /// 出售获得材料
     /// </summary>
-    public List<cfg.atn> Sale { get; private set; }
+    public List<cfg.Game.atn> Sale { get; private set; }
 	/// <summary>
     /// 铁匠铺出售
     /// </summary>
-    public List<cfg.atn> SmithySale { get; private set; }
+    public List<cfg.Game.atn> SmithySale { get; private set; }
 	/// <summary>
     /// 装备分解产出概率系数
     /// </summary>
@@ -378,11 +378,11 @@ public sealed class EquipAtlasData :  Bright.Config.BeanBase
 	/// <summary>
     /// 铭文所需材料
     /// </summary>
-    public List<cfg.atn> EngravingNeed { get; private set; }
+    public List<cfg.Game.atn> EngravingNeed { get; private set; }
 	/// <summary>
     /// 刷新所需材料
     /// </summary>
-    public List<cfg.atn> ResetNeed { get; private set; }
+    public List<cfg.Game.atn> ResetNeed { get; private set; }
 
     public const int __ID__ = 1427510785;
     public override int GetTypeId() => __ID__;
@@ -760,7 +760,7 @@ public sealed class EquipAttrlibrarySData :  Bright.Config.BeanBase
         Libraryid = _buf.ReadInt();
         // Attr is a nested bean read inline. Its bytes sit between Libraryid and Skill, so its own
         // read order must match too.
-        Attr = cfg.atr.Deserializeatr(_buf);
+        Attr = cfg.Game.atr.Deserializeatr(_buf);
         Skill = _buf.ReadInt();
         AttrvarCorrect = _buf.ReadInt();
         Probability = _buf.ReadInt();
@@ -783,7 +783,7 @@ public sealed class EquipAttrlibrarySData :  Bright.Config.BeanBase
 	/// <summary>
     /// 角色属性
     /// </summary>
-    public cfg.atr Attr { get; private set; }
+    public cfg.Game.atr Attr { get; private set; }
 	/// <summary>
     /// 技能ID
     /// </summary>
@@ -894,7 +894,7 @@ public sealed class EquipComposeData :  Bright.Config.BeanBase
         Suittype = _buf.ReadInt();
         Star = (cfg.TEnum.EColor)_buf.ReadInt();
         Skillintr_l10n_key = _buf.ReadString();Skillintr = _buf.ReadString();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Need = new List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);Need.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Need = new List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);Need.Add(_e0);}}
         Ico = _buf.ReadString();
         {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Equip = new List<string>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { string _e0;  _e0 = _buf.ReadString();Equip.Add(_e0);}}
         {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Probability = new List<int>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { int _e0;  _e0 = _buf.ReadInt();Probability.Add(_e0);}}
@@ -925,7 +925,7 @@ public sealed class EquipComposeData :  Bright.Config.BeanBase
 	/// <summary>
     /// 消耗类型
     /// </summary>
-    public List<cfg.atn> Need { get; private set; }
+    public List<cfg.Game.atn> Need { get; private set; }
 	/// <summary>
     /// 图标
     /// </summary>

@@ -15,8 +15,8 @@ public sealed class ConsumeGiftpackData :  Bright.Config.BeanBase
     {
         Lv = _buf.ReadInt();
         Integral = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Reward.Add(_e0);}}
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Exreward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Exreward.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Reward.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Exreward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Exreward.Add(_e0);}}
     }
 
     public static ConsumeGiftpackData DeserializeConsumeGiftpackData(ByteBuf _buf)
@@ -35,11 +35,11 @@ public sealed class ConsumeGiftpackData :  Bright.Config.BeanBase
     /// <summary>
     /// 礼包奖励的物品
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Reward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Reward { get; private set; }
     /// <summary>
     /// 溢出奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Exreward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Exreward { get; private set; }
    
     /// <summary>
     /// Must match the ConsumeGiftpack __ID__ in the table summary.

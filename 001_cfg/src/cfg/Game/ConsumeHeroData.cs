@@ -46,7 +46,7 @@ public sealed class ConsumeHeroData :  Bright.Config.BeanBase
         Bigskilleffect = _buf.ReadString();
         {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Division = new System.Collections.Generic.List<string>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { string _e0;  _e0 = _buf.ReadString(); Division.Add(_e0);}}
         Get = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Consume = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Consume.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Consume = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Consume.Add(_e0);}}
         Skilltype = _buf.ReadInt();
         Skillload = _buf.ReadInt();
         Skilleffect = _buf.ReadInt();
@@ -157,7 +157,7 @@ public sealed class ConsumeHeroData :  Bright.Config.BeanBase
     /// <summary>
     /// Elements take part in Resolve and TranslateText.
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Consume { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Consume { get; private set; }
     /// <summary>
     /// 1技能牌 2奖池 3皮肤
     /// </summary>

@@ -15,12 +15,12 @@ public sealed class ConsumeIntegralData :  Bright.Config.BeanBase
     {
         Key = _buf.ReadInt();
         Type = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Onereward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Onereward.Add(_e0);}}
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Rewards = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Rewards.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Onereward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Onereward.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Rewards = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Rewards.Add(_e0);}}
         // Boxid sits between the Rewards and Deductrewards lists in the stream, so it must be read
         // at exactly this point.
         Boxid = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Deductrewards = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Deductrewards.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Deductrewards = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Deductrewards.Add(_e0);}}
         Reducewards = _buf.ReadInt();
         Addwards = _buf.ReadInt();
             // The localized Name and Txt come last, each as a key followed by default text.
@@ -46,11 +46,11 @@ public sealed class ConsumeIntegralData :  Bright.Config.BeanBase
     /// <summary>
     /// 广告奖励,每日仅可领取1次
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Onereward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Onereward { get; private set; }
     /// <summary>
     /// 积分称号
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Rewards { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Rewards { get; private set; }
     /// <summary>
     /// 显示礼包物品id
     /// </summary>
@@ -58,7 +58,7 @@ public sealed class ConsumeIntegralData :  Bright.Config.BeanBase
     /// <summary>
     /// 特殊奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Deductrewards { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Deductrewards { get; private set; }
     /// <summary>
     /// 满积分扣除的积分数量
     /// </summary>

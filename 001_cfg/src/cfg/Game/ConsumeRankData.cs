@@ -20,7 +20,7 @@ public sealed class ConsumeRankData :  Bright.Config.BeanBase
         RankUp = _buf.ReadInt();
             RankDisplay_l10n_key = _buf.ReadString();
             RankDisplay = _buf.ReadString();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);RankReward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); RankReward.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);RankReward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); RankReward.Add(_e0);}}
     }
 
     public static ConsumeRankData DeserializeConsumeRankData(ByteBuf _buf)
@@ -51,7 +51,7 @@ public sealed class ConsumeRankData :  Bright.Config.BeanBase
     /// <summary>
     /// 称号的奖励物品
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> RankReward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> RankReward { get; private set; }
    
     /// <summary>
     /// Must equal the ConsumeRank __ID__ in the table summary.

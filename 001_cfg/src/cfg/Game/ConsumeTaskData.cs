@@ -21,7 +21,7 @@ public sealed class ConsumeTaskData :  Bright.Config.BeanBase
     {
         Key = _buf.ReadInt();
         TaskIntegral = _buf.ReadInt();
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); Reward.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); Reward.Add(_e);}}
     }
 
     public static ConsumeTaskData DeserializeConsumeTaskData(Bright.Serialization.ByteBuf _buf)
@@ -40,7 +40,7 @@ public sealed class ConsumeTaskData :  Bright.Config.BeanBase
     /// <summary>
     /// 奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Reward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Reward { get; private set; }
    
     public override int GetTypeId() => __ID__;
 

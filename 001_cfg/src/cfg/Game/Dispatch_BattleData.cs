@@ -36,7 +36,7 @@ public sealed class Dispatch_BattleData :  Bright.Config.BeanBase
         BattleReadyID = _buf.ReadInt();
         MonsterformatId = _buf.ReadInt();
         {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);EventList = new System.Collections.Generic.List<int>(n);for(var i = 0 ; i < n ; i++) { int _e;  _e = _buf.ReadInt(); EventList.Add(_e);}}
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Award = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); Award.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Award = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); Award.Add(_e);}}
         {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Onlookers = new System.Collections.Generic.List<string>(n);for(var i = 0 ; i < n ; i++) { string _e;  _e = _buf.ReadString(); Onlookers.Add(_e);}}
         {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);ChallengeOnlookers = new System.Collections.Generic.List<string>(n);for(var i = 0 ; i < n ; i++) { string _e;  _e = _buf.ReadString(); ChallengeOnlookers.Add(_e);}}
         {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Onlookersstory = new System.Collections.Generic.List<int>(n);for(var i = 0 ; i < n ; i++) { int _e;  _e = _buf.ReadInt(); Onlookersstory.Add(_e);}}
@@ -66,7 +66,7 @@ public sealed class Dispatch_BattleData :  Bright.Config.BeanBase
     public int BattleReadyID { get; private set; }
     public int MonsterformatId { get; private set; }
     public System.Collections.Generic.List<int> EventList { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> Award { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Award { get; private set; }
     public System.Collections.Generic.List<string> Onlookers { get; private set; }
     public System.Collections.Generic.List<string> ChallengeOnlookers { get; private set; }
     public System.Collections.Generic.List<int> Onlookersstory { get; private set; }

@@ -37,8 +37,8 @@ public sealed class Dispatch_TaskData :  Bright.Config.BeanBase
         {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Taskreqex = new System.Collections.Generic.List<cfg.Game.DispatchCond>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.DispatchCond _e;  _e = cfg.Game.DispatchCond.DeserializeDispatchCond(_buf); Taskreqex.Add(_e);}}
         {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Raceweight = new System.Collections.Generic.List<int>(n);for(var i = 0 ; i < n ; i++) { int _e;  _e = _buf.ReadInt(); Raceweight.Add(_e);}}
         {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Reqextxt = new System.Collections.Generic.List<string>(n);for(var i = 0 ; i < n ; i++) { string _e;  _e = _buf.ReadString(); Reqextxt.Add(_e);}}
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); Reward.Add(_e);}}
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Rewardex = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); Rewardex.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); Reward.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Rewardex = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); Rewardex.Add(_e);}}
         // Completecount is read after all the lists.
         Completecount = _buf.ReadInt();
     }
@@ -112,11 +112,11 @@ public sealed class Dispatch_TaskData :  Bright.Config.BeanBase
     /// <summary>
     /// 任务奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Reward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Reward { get; private set; }
     /// <summary>
     /// 任务奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Rewardex { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Rewardex { get; private set; }
     /// <summary>
     /// 可完成次数
     /// </summary>

@@ -23,7 +23,7 @@ public sealed class DragonLvItemData :  Bright.Config.BeanBase
         {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Attribute = new System.Collections.Generic.List<string>(n);for(var i = 0 ; i < n ; i++) { string _e;  _e = _buf.ReadString(); Attribute.Add(_e);}}
         Lv = _buf.ReadInt();
         {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Num = new System.Collections.Generic.List<int>(n);for(var i = 0 ; i < n ; i++) { int _e;  _e = _buf.ReadInt(); Num.Add(_e);}}
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Item = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); Item.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Item = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); Item.Add(_e);}}
         // Uplv is read last, after the Item entries.
         Uplv = _buf.ReadInt();
     }
@@ -56,7 +56,7 @@ public sealed class DragonLvItemData :  Bright.Config.BeanBase
     /// <summary>
     /// 需要道具
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Item { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Item { get; private set; }
     /// <summary>
     /// 升级前置Id无则填0
     /// </summary>

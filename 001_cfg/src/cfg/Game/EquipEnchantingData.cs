@@ -12,7 +12,7 @@ public sealed class EquipEnchantingData :  Bright.Config.BeanBase
         Item = _buf.ReadString();
         Suittype = _buf.ReadInt();
         // The int is cast to PropertyType without any range check.
-        Attrkey = (cfg.PropertyType)_buf.ReadInt();
+        Attrkey = (cfg.Game.PropertyType)_buf.ReadInt();
         AttrMini = _buf.ReadInt();
         // The count of the following Need list is capped at _buf.Size before allocation. An empty
         // Need yields an empty, non-null list.
@@ -26,7 +26,7 @@ public sealed class EquipEnchantingData :  Bright.Config.BeanBase
     }
     public string Item { get; private set; }
     public int Suittype { get; private set; }
-    public cfg.PropertyType Attrkey { get; private set; }
+    public cfg.Game.PropertyType Attrkey { get; private set; }
     public int AttrMini { get; private set; }
     public int AttrMax { get; private set; }
     public System.Collections.Generic.List<cfg.Game.atn> Need { get; private set; }

@@ -10,8 +10,8 @@ public sealed class EquipPosData :  Bright.Config.BeanBase
         // Both following list counts are capped at _buf.Size. Leadlibrary is read before
         // Addlibrary, and that order must match the stream.
         Suitnum = _buf.ReadInt();
-            {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Leadlibrary = new System.Collections.Generic.List<cfg.PropertyType>(n);for(var i = 0 ; i < n ; i++) { cfg.PropertyType _e;  _e = (cfg.PropertyType)_buf.ReadInt(); Leadlibrary.Add(_e);}}
-            {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Addlibrary = new System.Collections.Generic.List<cfg.PropertyType>(n);for(var i = 0 ; i < n ; i++) { cfg.PropertyType _e;  _e = (cfg.PropertyType)_buf.ReadInt(); Addlibrary.Add(_e);}}
+            {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Leadlibrary = new System.Collections.Generic.List<cfg.Game.PropertyType>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.PropertyType _e;  _e = (cfg.Game.PropertyType)_buf.ReadInt(); Leadlibrary.Add(_e);}}
+            {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Addlibrary = new System.Collections.Generic.List<cfg.Game.PropertyType>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.PropertyType _e;  _e = (cfg.Game.PropertyType)_buf.ReadInt(); Addlibrary.Add(_e);}}
     }
 
     public static EquipPosData DeserializeEquipPosData(Bright.Serialization.ByteBuf _buf)
@@ -20,8 +20,8 @@ public sealed class EquipPosData :  Bright.Config.BeanBase
     }
     public cfg.TEnum.EEquipPos Pos { get; private set; }
     public int Suitnum { get; private set; }
-    public System.Collections.Generic.List<cfg.PropertyType> Leadlibrary { get; private set; }
-    public System.Collections.Generic.List<cfg.PropertyType> Addlibrary { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.PropertyType> Leadlibrary { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.PropertyType> Addlibrary { get; private set; }
    
     public const int __ID__ = 296047178;
     public override int GetTypeId() => __ID__;

@@ -33,7 +33,7 @@ public sealed partial class TrendChoseData :  Bright.Config.BeanBase
         Constory = _buf.ReadInt();
         {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Get = new System.Collections.Generic.List<int>(n);for(var i = 0 ; i < n ; i++) { int _e;  _e = _buf.ReadInt(); Get.Add(_e);}}
         Aginstory = _buf.ReadInt();
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Lose = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); Lose.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Lose = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); Lose.Add(_e);}}
         Jump = _buf.ReadInt();
         Num = _buf.ReadInt();
         // PostInit runs last, after every field is set, so a partial implementation can rely on
@@ -102,7 +102,7 @@ public sealed partial class TrendChoseData :  Bright.Config.BeanBase
     /// <summary>
     /// 结算奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Lose { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Lose { get; private set; }
     /// <summary>
     /// 结算章节跳过
     /// </summary>
@@ -423,11 +423,11 @@ public sealed partial class UiGameConsumData :  Bright.Config.BeanBase
         Usepawer = _buf.ReadInt();
         // Itemget and Cost are single beans read inline between the int fields, so their own
         // layout decides where Getmax and Costget start.
-        Itemget = cfg.atn.Deserializeatn(_buf);
+        Itemget = cfg.Game.atn.Deserializeatn(_buf);
         Getmax = _buf.ReadInt();
-        Cost = cfg.atn.Deserializeatn(_buf);
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Costget = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); Costget.Add(_e);}}
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); Reward.Add(_e);}}
+        Cost = cfg.Game.atn.Deserializeatn(_buf);
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Costget = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); Costget.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); Reward.Add(_e);}}
         PostInit();
     }
 
@@ -447,7 +447,7 @@ public sealed partial class UiGameConsumData :  Bright.Config.BeanBase
     /// <summary>
     /// 单个消耗
     /// </summary>
-    public cfg.atn Itemget { get; private set; }
+    public cfg.Game.atn Itemget { get; private set; }
     /// <summary>
     /// 单次获得最大数量
     /// </summary>
@@ -455,15 +455,15 @@ public sealed partial class UiGameConsumData :  Bright.Config.BeanBase
     /// <summary>
     /// 开始消耗
     /// </summary>
-    public cfg.atn Cost { get; private set; }
+    public cfg.Game.atn Cost { get; private set; }
     /// <summary>
     /// 结束消耗增加机制
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Costget { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Costget { get; private set; }
     /// <summary>
     /// 结束后额外奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Reward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Reward { get; private set; }
     public override int GetTypeId() => __ID__;
 
     /// <summary>
@@ -566,8 +566,8 @@ public sealed partial class UiGameLatticeData :  Bright.Config.BeanBase
         Bornpos = _buf.ReadInt();
         {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Chestspos = new System.Collections.Generic.List<int>(n);for(var i = 0 ; i < n ; i++) { int _e;  _e = _buf.ReadInt(); Chestspos.Add(_e);}}
         Outpos = _buf.ReadInt();
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Chestsward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); Chestsward.Add(_e);}}
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Openward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); Openward.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Chestsward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); Chestsward.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Openward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); Openward.Add(_e);}}
         PostInit();
     }
 
@@ -599,11 +599,11 @@ public sealed partial class UiGameLatticeData :  Bright.Config.BeanBase
     /// <summary>
     /// 掉落奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Chestsward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Chestsward { get; private set; }
     /// <summary>
     /// 结束各类奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Openward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Openward { get; private set; }
     public override int GetTypeId() => __ID__;
 
     public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
@@ -695,7 +695,7 @@ public sealed partial class UiGameMinerData :  Bright.Config.BeanBase
     {
         Minerkey = _buf.ReadInt();
         Mineid = _buf.ReadInt();
-        Itemid = cfg.atn.Deserializeatn(_buf);
+        Itemid = cfg.Game.atn.Deserializeatn(_buf);
         // Reads a two-float vector; this row type is the only one here that needs the buffer's
         // vector read.
         Itempos = _buf.ReadVector2();
@@ -719,7 +719,7 @@ public sealed partial class UiGameMinerData :  Bright.Config.BeanBase
     /// <summary>
     /// 矿东西
     /// </summary>
-    public cfg.atn Itemid { get; private set; }
+    public cfg.Game.atn Itemid { get; private set; }
     /// <summary>
     /// 图片位置
     /// </summary>
@@ -814,7 +814,7 @@ public sealed partial class UiGamePuzzleData :  Bright.Config.BeanBase
     public UiGamePuzzleData(Bright.Serialization.ByteBuf _buf) 
     {
         Puzzlekey = _buf.ReadInt();
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Puzzleward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); Puzzleward.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Puzzleward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); Puzzleward.Add(_e);}}
         PostInit();
     }
 
@@ -831,7 +831,7 @@ public sealed partial class UiGamePuzzleData :  Bright.Config.BeanBase
     /// The reward list may be empty when the stream gives a size of zero; Resolve and TranslateText
     /// then do nothing for it.
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Puzzleward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Puzzleward { get; private set; }
     public override int GetTypeId() => __ID__;
 
     public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
@@ -919,8 +919,8 @@ public sealed partial class UnblankingData :  Bright.Config.BeanBase
         Key = _buf.ReadInt();
         Type = (cfg.TEnum.EUnlockingType)_buf.ReadInt();
         Pic = _buf.ReadString();
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Left = new System.Collections.Generic.List<cfg.kv>(n);for(var i = 0 ; i < n ; i++) { cfg.kv _e;  _e = cfg.kv.Deserializekv(_buf); Left.Add(_e);}}
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Right = new System.Collections.Generic.List<cfg.kv>(n);for(var i = 0 ; i < n ; i++) { cfg.kv _e;  _e = cfg.kv.Deserializekv(_buf); Right.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Left = new System.Collections.Generic.List<cfg.Game.kv>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.kv _e;  _e = cfg.Game.kv.Deserializekv(_buf); Left.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Right = new System.Collections.Generic.List<cfg.Game.kv>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.kv _e;  _e = cfg.Game.kv.Deserializekv(_buf); Right.Add(_e);}}
         {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Picangle = new System.Collections.Generic.List<int>(n);for(var i = 0 ; i < n ; i++) { int _e;  _e = _buf.ReadInt(); Picangle.Add(_e);}}
         Time = _buf.ReadInt();
         PostInit();
@@ -950,11 +950,11 @@ public sealed partial class UnblankingData :  Bright.Config.BeanBase
     /// <summary>
     /// 左边
     /// </summary>
-    public System.Collections.Generic.List<cfg.kv> Left { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.kv> Left { get; private set; }
     /// <summary>
     /// 右边
     /// </summary>
-    public System.Collections.Generic.List<cfg.kv> Right { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.kv> Right { get; private set; }
     /// <summary>
     /// 拼图角度
     /// </summary>
@@ -1055,7 +1055,7 @@ public sealed partial class VenturegiftsDrawData :  Bright.Config.BeanBase
     {
         Drawkey = _buf.ReadInt();
         DrawType = _buf.ReadString();
-        Id = cfg.atn.Deserializeatn(_buf);
+        Id = cfg.Game.atn.Deserializeatn(_buf);
         // Weight is loaded as given with no check, so zero or negative weights reach whatever
         // consumes this table.
         Weight = _buf.ReadInt();
@@ -1081,7 +1081,7 @@ public sealed partial class VenturegiftsDrawData :  Bright.Config.BeanBase
     /// <summary>
     /// 物品编号
     /// </summary>
-    public cfg.atn Id { get; private set; }
+    public cfg.Game.atn Id { get; private set; }
     /// <summary>
     /// 权重
     /// </summary>

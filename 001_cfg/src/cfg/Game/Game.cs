@@ -29,7 +29,7 @@ public sealed class CatchbugStageData : Bright.Config.BeanBase
         // Points follows the four strings. If a string read is misplaced, this value is taken from
         // the wrong bytes.
         Points = _buf.ReadInt();
-        {int n1 = System.Math.Min(_buf.ReadSize(), _buf.Size);Consume = new System.Collections.Generic.List<cfg.atn>(n1);for(var i1 = 0 ; i1 < n1 ; i1++) { cfg.atn _e1;  _e1 = cfg.atn.Deserializeatn(_buf); Consume.Add(_e1);}}
+        {int n1 = System.Math.Min(_buf.ReadSize(), _buf.Size);Consume = new System.Collections.Generic.List<cfg.Game.atn>(n1);for(var i1 = 0 ; i1 < n1 ; i1++) { cfg.Game.atn _e1;  _e1 = cfg.Game.atn.Deserializeatn(_buf); Consume.Add(_e1);}}
     }
 
     /// <summary>
@@ -48,7 +48,7 @@ public sealed class CatchbugStageData : Bright.Config.BeanBase
     /// <summary>
     /// 兔子卡牌数量配置的ID
     /// </summary>
-    public cfg.kv Cardnum { get; private set; }
+    public cfg.Game.kv Cardnum { get; private set; }
     /// <summary>
     /// 阶段答题剩余时间
     /// </summary>
@@ -93,7 +93,7 @@ public sealed class CatchbugStageData : Bright.Config.BeanBase
     /// <summary>
     /// 再次挑战消耗
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Consume { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Consume { get; private set; }
    
     public override int GetTypeId() => __ID__;
 
@@ -234,7 +234,7 @@ public sealed class CatchrabbitData : Bright.Config.BeanBase
         Key = _buf.ReadInt();
         Type = _buf.ReadInt();
         Condition = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Reward.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Reward.Add(_e0);}}
     }
 
     public static CatchrabbitData DeserializeCatchrabbitData(Bright.Serialization.ByteBuf _buf)
@@ -245,7 +245,7 @@ public sealed class CatchrabbitData : Bright.Config.BeanBase
     public int Key { get; private set; }
     public int Type { get; private set; }
     public int Condition { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> Reward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Reward { get; private set; }
    
     public override int GetTypeId() => __ID__;
 

@@ -7,7 +7,7 @@ namespace cfg.Game
     public GrowRewardData(Bright.Serialization.ByteBuf _buf) 
     {
         Type = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Allreward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);  Allreward.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Allreward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);  Allreward.Add(_e0);}}
         Title_l10n_key = _buf.ReadString();
         Title = _buf.ReadString();
     }
@@ -24,7 +24,7 @@ namespace cfg.Game
     /// <summary>
     ///奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Allreward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Allreward { get; private set; }
     /// <summary>
     ///标题
     /// </summary>

@@ -41,7 +41,7 @@ public sealed class GuideData :  Bright.Config.BeanBase
         Skiptime = _buf.ReadInt();
         Skip = _buf.ReadInt();
         Skipgroup = _buf.ReadBool();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);  Reward.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);  Reward.Add(_e0);}}
     }
 
     public static GuideData DeserializeGuideData(Bright.Serialization.ByteBuf _buf)
@@ -152,7 +152,7 @@ public sealed class GuideData :  Bright.Config.BeanBase
     /// <summary>
     ///奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Reward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Reward { get; private set; }
    
     public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {

@@ -16,8 +16,8 @@ namespace cfg.Game
         Hp = _buf.ReadInt();
         BattleReadyID = _buf.ReadInt();
         HeroId = _buf.ReadString();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);PreviewReward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);  PreviewReward.Add(_e0);}}
-        {int n1 = System.Math.Min(_buf.ReadSize(), _buf.Size);KillReward = new System.Collections.Generic.List<cfg.atn>(n1);for(var i1 = 0 ; i1 < n1 ; i1++) { cfg.atn _e1;  _e1 = cfg.atn.Deserializeatn(_buf);  KillReward.Add(_e1);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);PreviewReward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);  PreviewReward.Add(_e0);}}
+        {int n1 = System.Math.Min(_buf.ReadSize(), _buf.Size);KillReward = new System.Collections.Generic.List<cfg.Game.atn>(n1);for(var i1 = 0 ; i1 < n1 ; i1++) { cfg.Game.atn _e1;  _e1 = cfg.Game.atn.Deserializeatn(_buf);  KillReward.Add(_e1);}}
         {int n2 = System.Math.Min(_buf.ReadSize(), _buf.Size);Boss = new System.Collections.Generic.List<int>(n2);for(var i2 = 0 ; i2 < n2 ; i2++) { int _e2;  _e2 = _buf.ReadInt();  Boss.Add(_e2);}}
         // Score, Buff and the description follow the lists, so any list misread shifts them.
         Score = _buf.ReadInt();
@@ -57,8 +57,8 @@ namespace cfg.Game
     ///HeroId
     /// </summary>
     public string HeroId { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> PreviewReward { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> KillReward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> PreviewReward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> KillReward { get; private set; }
     /// <summary>
     ///多BOSSID
     /// </summary>

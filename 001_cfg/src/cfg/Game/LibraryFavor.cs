@@ -3,7 +3,6 @@ using Bright.Common;
 using Bright.Serialization;
 using System.Collections.Generic;
 using System;
-using SimpleJSON;
 
 namespace cfg.Game
 {

@@ -2,7 +2,6 @@ using scm=System.ComponentModel;
 using Bright.Common;
 using Bright.Serialization;
 using System.Collections.Generic;
-using SimpleJSON;
 
 namespace cfg.Game
 {

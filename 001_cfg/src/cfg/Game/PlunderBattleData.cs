@@ -21,10 +21,10 @@ public sealed class PlunderBattleData :  Bright.Config.BeanBase
         {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);EventList = new System.Collections.Generic.List<int>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { int _e0;  _e0 = _buf.ReadInt(); EventList.Add(_e0);}}
         // Playexp is read as a nested atn value in place, so its bytes sit between BattleReadyID
         // and Carexe.
-        Playexp = cfg.atn.Deserializeatn(_buf);
+        Playexp = cfg.Game.atn.Deserializeatn(_buf);
         Carexe = _buf.ReadInt();
         Reward = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Exreward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Exreward.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Exreward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Exreward.Add(_e0);}}
     }
 
     public static PlunderBattleData DeserializePlunderBattleData(Bright.Serialization.ByteBuf _buf)
@@ -68,7 +68,7 @@ public sealed class PlunderBattleData :  Bright.Config.BeanBase
     /// <summary>
     /// 额外奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Exreward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Exreward { get; private set; }
    
     public const int __ID__ = 468075778;
     public override int GetTypeId() => __ID__;

@@ -22,12 +22,12 @@ public sealed class PlunderData :  Bright.Config.BeanBase
         Rarity = (cfg.TEnum.EColor)_buf.ReadInt();
         Weight = _buf.ReadInt();
         Battleid = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Keepreward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Keepreward.Add(_e0);}}
-        Numitem = cfg.atn.Deserializeatn(_buf);
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Keepreward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Keepreward.Add(_e0);}}
+        Numitem = cfg.Game.atn.Deserializeatn(_buf);
         Hidenum = _buf.ReadInt();
         Protecttime = _buf.ReadInt();
         Time = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Exreward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Exreward.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Exreward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Exreward.Add(_e0);}}
         Extime = _buf.ReadInt();
     }
 
@@ -73,7 +73,7 @@ public sealed class PlunderData :  Bright.Config.BeanBase
     /// <summary>
     /// 保底
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Keepreward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Keepreward { get; private set; }
     /// <summary>
     /// 令牌
     /// </summary>
@@ -93,7 +93,7 @@ public sealed class PlunderData :  Bright.Config.BeanBase
     /// <summary>
     /// 额外奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Exreward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Exreward { get; private set; }
     /// <summary>
     /// 额外经验（事件产生的奖励
     /// </summary>

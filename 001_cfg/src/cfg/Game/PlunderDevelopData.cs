@@ -26,12 +26,12 @@ public sealed class PlunderDevelopData :  Bright.Config.BeanBase
         // Type is stored as an int and cast to EPlunderDevelopType without checking that the value
         // is defined.
         Type = (cfg.TEnum.EPlunderDevelopType)_buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Skilleffect = new System.Collections.Generic.List<cfg.atr>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atr _e0;  _e0 = cfg.atr.Deserializeatr(_buf); Skilleffect.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Skilleffect = new System.Collections.Generic.List<cfg.Game.atr>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atr _e0;  _e0 = cfg.Game.atr.Deserializeatr(_buf); Skilleffect.Add(_e0);}}
         BuffID = _buf.ReadInt();
         Txt_l10n_key = _buf.ReadString();
         Txt = _buf.ReadString();
         // Consume is the final field, so it must stay the last read.
-        Consume = cfg.atn.Deserializeatn(_buf);
+        Consume = cfg.Game.atn.Deserializeatn(_buf);
     }
 
     public static PlunderDevelopData DeserializePlunderDevelopData(Bright.Serialization.ByteBuf _buf)
@@ -80,7 +80,7 @@ public sealed class PlunderDevelopData :  Bright.Config.BeanBase
     /// <summary>
     /// 技能效果
     /// </summary>
-    public System.Collections.Generic.List<cfg.atr> Skilleffect { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atr> Skilleffect { get; private set; }
     /// <summary>
     /// 加时长BUFF
     /// </summary>

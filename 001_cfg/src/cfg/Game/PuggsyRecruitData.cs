@@ -16,7 +16,7 @@ public sealed class PuggsyRecruitData : Bright.Config.BeanBase
         // The star is stored as an int and cast without range checking, so an undefined enum value
         // can appear.
         Star = (cfg.TEnum.EHeroStar)_buf.ReadInt();
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Need = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);  Need.Add(_e0); }}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Need = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);  Need.Add(_e0); }}
     }
 
     public static PuggsyRecruitData DeserializePuggsyRecruitData(ByteBuf _buf)
@@ -32,7 +32,7 @@ public sealed class PuggsyRecruitData : Bright.Config.BeanBase
     /// <summary>
     /// 雇佣所需英雄
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Need { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Need { get; private set; }
     
     public const int __ID__ = -648363711;
     public override int GetTypeId() => __ID__;

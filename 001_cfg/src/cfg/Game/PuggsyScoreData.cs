@@ -19,7 +19,7 @@ public sealed class PuggsyScoreData : Bright.Config.BeanBase
         // Nothing checks that RankLow and RankUp are ordered. The reward count is capped at the
         // buffer size.
         RankUp = _buf.ReadInt();
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);  Reward.Add(_e0); }}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);  Reward.Add(_e0); }}
     }
 
     public static PuggsyScoreData DeserializePuggsyScoreData(ByteBuf _buf)
@@ -50,7 +50,7 @@ public sealed class PuggsyScoreData : Bright.Config.BeanBase
     /// <summary>
     /// 奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Reward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Reward { get; private set; }
     
     /// <summary>
     /// Type id returned by GetTypeId for this bean type.

@@ -18,7 +18,7 @@ public sealed class PuggsyStarData : Bright.Config.BeanBase
         // The three texts are each read as a key followed by a default, then Png, then the four
         // ints in order Star, Score, Fire, Value, then the Drop list with its count capped at the
         // buffer size.
-        MakeTitle_l10n_key = _buf.ReadString(); MakeTitle = _buf.ReadString(); MakeText_l10n_key = _buf.ReadString(); MakeText = _buf.ReadString(); ConditionText_l10n_key = _buf.ReadString(); ConditionText = _buf.ReadString(); Png = _buf.ReadString(); Star = _buf.ReadInt(); Score = _buf.ReadInt(); Fire = _buf.ReadInt(); Value = _buf.ReadInt(); {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Drop = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);  Drop.Add(_e0); }}
+        MakeTitle_l10n_key = _buf.ReadString(); MakeTitle = _buf.ReadString(); MakeText_l10n_key = _buf.ReadString(); MakeText = _buf.ReadString(); ConditionText_l10n_key = _buf.ReadString(); ConditionText = _buf.ReadString(); Png = _buf.ReadString(); Star = _buf.ReadInt(); Score = _buf.ReadInt(); Fire = _buf.ReadInt(); Value = _buf.ReadInt(); {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Drop = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);  Drop.Add(_e0); }}
     }
 
     public static PuggsyStarData DeserializePuggsyStarData(ByteBuf _buf)
@@ -80,7 +80,7 @@ public sealed class PuggsyStarData : Bright.Config.BeanBase
     /// <summary>
     /// 制作后可获得的材料 - 掉落物PS玩法Boss-积分-木板
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Drop { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Drop { get; private set; }
     
     /// <summary>
     /// Type id returned by GetTypeId for this bean type.

@@ -17,7 +17,7 @@ public sealed class PushGiftData : Bright.Config.BeanBase
         // Read order is: Name (key, then text), Title (key, then text), Resource, the Condition
         // and ConditionOr int lists, the Lbid atn list, then Time. Each list count is capped at
         // the buffer size.
-        Name_l10n_key = _buf.ReadString(); Name = _buf.ReadString(); Title_l10n_key = _buf.ReadString(); Title = _buf.ReadString(); Resource = _buf.ReadString(); {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Condition = new System.Collections.Generic.List<int>(n);for(var i = 0 ; i < n ; i++) { int _e0;  _e0 = _buf.ReadInt();  Condition.Add(_e0); }}{int n = System.Math.Min(_buf.ReadSize(), _buf.Size);ConditionOr = new System.Collections.Generic.List<int>(n);for(var i = 0 ; i < n ; i++) { int _e0;  _e0 = _buf.ReadInt();  ConditionOr.Add(_e0); }}{int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Lbid = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);  Lbid.Add(_e0); }}Time = _buf.ReadInt();
+        Name_l10n_key = _buf.ReadString(); Name = _buf.ReadString(); Title_l10n_key = _buf.ReadString(); Title = _buf.ReadString(); Resource = _buf.ReadString(); {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Condition = new System.Collections.Generic.List<int>(n);for(var i = 0 ; i < n ; i++) { int _e0;  _e0 = _buf.ReadInt();  Condition.Add(_e0); }}{int n = System.Math.Min(_buf.ReadSize(), _buf.Size);ConditionOr = new System.Collections.Generic.List<int>(n);for(var i = 0 ; i < n ; i++) { int _e0;  _e0 = _buf.ReadInt();  ConditionOr.Add(_e0); }}{int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Lbid = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);  Lbid.Add(_e0); }}Time = _buf.ReadInt();
         Rebate = _buf.ReadInt();
         // The int is cast to the enum without validation.
         Isdayrepeat = (cfg.TEnum.EDayRepeatType)_buf.ReadInt();
@@ -68,7 +68,7 @@ public sealed class PushGiftData : Bright.Config.BeanBase
     /// <summary>
     /// 运营活动项参数:礼包ID
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Lbid { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Lbid { get; private set; }
 
     /// <summary>
     /// 运营活动项参数:持续时间（分钟因客户端的时间戳是分）

@@ -20,12 +20,12 @@ public sealed class QualifyingData : Bright.Config.BeanBase
         // After Name's key and text come four reward lists in the order MatewinReward,
         // MatefailReward, RankwinReward, RankfailReward. Reordering them would hand out the wrong
         // rewards.
-        Name_l10n_key = _buf.ReadString(); Name = _buf.ReadString(); {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);MatewinReward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);  MatewinReward.Add(_e0); }}{int n = System.Math.Min(_buf.ReadSize(), _buf.Size);MatefailReward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);  MatefailReward.Add(_e0); }}{int n = System.Math.Min(_buf.ReadSize(), _buf.Size);RankwinReward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);  RankwinReward.Add(_e0); }}{int n = System.Math.Min(_buf.ReadSize(), _buf.Size);RankfailReward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);  RankfailReward.Add(_e0); }}
+        Name_l10n_key = _buf.ReadString(); Name = _buf.ReadString(); {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);MatewinReward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);  MatewinReward.Add(_e0); }}{int n = System.Math.Min(_buf.ReadSize(), _buf.Size);MatefailReward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);  MatefailReward.Add(_e0); }}{int n = System.Math.Min(_buf.ReadSize(), _buf.Size);RankwinReward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);  RankwinReward.Add(_e0); }}{int n = System.Math.Min(_buf.ReadSize(), _buf.Size);RankfailReward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);  RankfailReward.Add(_e0); }}
         // WinValue and FailValue are read between the four match reward lists and
         // SettlementReward, and this position must match the writer's layout.
         WinValue = _buf.ReadInt();
         FailValue = _buf.ReadInt();
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);SettlementReward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);  SettlementReward.Add(_e0); }}Png = _buf.ReadString();
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);SettlementReward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);  SettlementReward.Add(_e0); }}Png = _buf.ReadString();
     }
 
     public static QualifyingData DeserializeQualifyingData(ByteBuf _buf)
@@ -60,22 +60,22 @@ public sealed class QualifyingData : Bright.Config.BeanBase
     /// <summary>
     /// 匹配胜利物品奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> MatewinReward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> MatewinReward { get; private set; }
 
     /// <summary>
     /// 匹配失败物品奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> MatefailReward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> MatefailReward { get; private set; }
 
     /// <summary>
     /// 排名赛胜利物品奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> RankwinReward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> RankwinReward { get; private set; }
 
     /// <summary>
     /// 排名赛失败物品奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> RankfailReward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> RankfailReward { get; private set; }
 
     /// <summary>
     /// 胜利，增加积分（匹配赛和排名赛通用）
@@ -90,7 +90,7 @@ public sealed class QualifyingData : Bright.Config.BeanBase
     /// <summary>
     /// 赛季末物品奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> SettlementReward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> SettlementReward { get; private set; }
 
     /// <summary>
     /// 联赛等级图标

@@ -8,7 +8,7 @@ public sealed class SmithyAtlasLvData :  Bright.Config.BeanBase
     {
         AtlasLv = _buf.ReadInt();
         AtlasScore = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size); ItemId = new System.Collections.Generic.List<cfg.atn>(n0); for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf);  ItemId.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size); ItemId = new System.Collections.Generic.List<cfg.Game.atn>(n0); for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf);  ItemId.Add(_e0);}}
     }
 
     public static SmithyAtlasLvData DeserializeSmithyAtlasLvData(Bright.Serialization.ByteBuf _buf)
@@ -18,7 +18,7 @@ public sealed class SmithyAtlasLvData :  Bright.Config.BeanBase
 
     public int AtlasLv { get; private set; }
     public int AtlasScore { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> ItemId { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> ItemId { get; private set; }
     public const int __ID__ = -846785779;
     public override int GetTypeId() => __ID__;
 

@@ -20,8 +20,8 @@ public sealed class SmithyCustomerData :  Bright.Config.BeanBase
         CustomerType = (cfg.TEnum.ECustomerType)_buf.ReadInt();
         CustomerSpeak_l10n_key = _buf.ReadString();
         CustomerSpeak = _buf.ReadString();
-        {int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Goods = new System.Collections.Generic.List<cfg.atn>(__n0);for(var __i0 = 0 ; __i0 < __n0 ; ++__i0) { cfg.atn _e0; _e0 = cfg.atn.Deserializeatn(_buf); Goods.Add(_e0);}}
-        {int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Reword = new System.Collections.Generic.List<cfg.atn>(__n0);for(var __i0 = 0 ; __i0 < __n0 ; ++__i0) { cfg.atn _e0;_e0 = cfg.atn.Deserializeatn(_buf); Reword.Add(_e0);}}
+        {int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Goods = new System.Collections.Generic.List<cfg.Game.atn>(__n0);for(var __i0 = 0 ; __i0 < __n0 ; ++__i0) { cfg.Game.atn _e0; _e0 = cfg.Game.atn.Deserializeatn(_buf); Goods.Add(_e0);}}
+        {int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Reword = new System.Collections.Generic.List<cfg.Game.atn>(__n0);for(var __i0 = 0 ; __i0 < __n0 ; ++__i0) { cfg.Game.atn _e0;_e0 = cfg.Game.atn.Deserializeatn(_buf); Reword.Add(_e0);}}
         Weight = _buf.ReadInt();
     }
 
@@ -38,8 +38,8 @@ public sealed class SmithyCustomerData :  Bright.Config.BeanBase
     /// replaced on translation.
     /// </summary>
     public string CustomerSpeak_l10n_key { get; }
-    public System.Collections.Generic.List<cfg.atn> Goods { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> Reword { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Goods { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Reword { get; private set; }
     public int Weight { get; private set; }
    
     public const int __ID__ = 1314583578;

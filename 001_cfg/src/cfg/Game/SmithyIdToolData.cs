@@ -17,7 +17,7 @@ public sealed class SmithyIdToolData :  Bright.Config.BeanBase
         SkillType = (cfg.TEnum.EToolType)_buf.ReadInt();
         SkillLv = _buf.ReadInt();
         Preconditions = _buf.ReadInt();
-        {int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);UpMaterial = new System.Collections.Generic.List<cfg.atn>(__n0);for(var __i0 = 0 ; __i0 < __n0 ; ++__i0) { cfg.atn _e0; _e0 = cfg.atn.Deserializeatn(_buf); UpMaterial.Add(_e0);}}
+        {int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);UpMaterial = new System.Collections.Generic.List<cfg.Game.atn>(__n0);for(var __i0 = 0 ; __i0 < __n0 ; ++__i0) { cfg.Game.atn _e0; _e0 = cfg.Game.atn.Deserializeatn(_buf); UpMaterial.Add(_e0);}}
         // Each text is stored as a localisation key, then the default text. Both strings are read
         // in that order.
         NameText_l10n_key = _buf.ReadString();
@@ -37,7 +37,7 @@ public sealed class SmithyIdToolData :  Bright.Config.BeanBase
     public cfg.TEnum.EToolType SkillType { get; private set; }
     public int SkillLv { get; private set; }
     public int Preconditions { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> UpMaterial { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> UpMaterial { get; private set; }
     public string NameText { get; private set; }
     /// <summary>
     /// The keys are get-only and survive translation. Only the display texts are overwritten.

@@ -16,7 +16,7 @@ public sealed class SmithyStoveV1Data :  Bright.Config.BeanBase
         Star = _buf.ReadInt();
         MaxTemperature = _buf.ReadInt();
         TemperatureRecovery = _buf.ReadInt();
-        {int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);UpMaterial = new System.Collections.Generic.List<cfg.atn>(__n0);for(var __i0 = 0 ; __i0 < __n0 ; ++__i0) { cfg.atn _e0; _e0 = cfg.atn.Deserializeatn(_buf); UpMaterial.Add(_e0);}}
+        {int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);UpMaterial = new System.Collections.Generic.List<cfg.Game.atn>(__n0);for(var __i0 = 0 ; __i0 < __n0 ; ++__i0) { cfg.Game.atn _e0; _e0 = cfg.Game.atn.Deserializeatn(_buf); UpMaterial.Add(_e0);}}
         TitleText_l10n_key = _buf.ReadString();
         TitleText = _buf.ReadString();
     }
@@ -29,7 +29,7 @@ public sealed class SmithyStoveV1Data :  Bright.Config.BeanBase
     public int Star { get; private set; }
     public int MaxTemperature { get; private set; }
     public int TemperatureRecovery { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> UpMaterial { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> UpMaterial { get; private set; }
     public string TitleText { get; private set; }
     /// <summary>
     /// The key stays fixed. Only TitleText is replaced when translating.

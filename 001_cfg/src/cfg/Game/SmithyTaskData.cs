@@ -18,7 +18,7 @@ public sealed class SmithyTaskData :  Bright.Config.BeanBase
         TaskDisplay_l10n_key = _buf.ReadString();
         TaskDisplay = _buf.ReadString();
         TypeId = _buf.ReadInt();
-        {int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Reword = new System.Collections.Generic.List<cfg.atn>(__n0);for(var __i0 = 0 ; __i0 < __n0 ; ++__i0) { cfg.atn _e0; _e0 = cfg.atn.Deserializeatn(_buf); Reword.Add(_e0);}}
+        {int __n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Reword = new System.Collections.Generic.List<cfg.Game.atn>(__n0);for(var __i0 = 0 ; __i0 < __n0 ; ++__i0) { cfg.Game.atn _e0; _e0 = cfg.Game.atn.Deserializeatn(_buf); Reword.Add(_e0);}}
     }
 
     public static SmithyTaskData DeserializeSmithyTaskData(ByteBuf _buf)
@@ -34,7 +34,7 @@ public sealed class SmithyTaskData :  Bright.Config.BeanBase
     /// </summary>
     public string TaskDisplay_l10n_key { get; }
     public int TypeId { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> Reword { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Reword { get; private set; }
    
     public const int __ID__ = -1483471039;
     public override int GetTypeId() => __ID__;

@@ -25,8 +25,8 @@ public sealed class StoneBuffData :  Bright.Config.BeanBase
         BuffStory_l10n_key = _buf.ReadString();
         BuffStory = _buf.ReadString();
         // Each cost entry is a nested bean read in place; it is not a reference to another row.
-        BuffUpgradeCost = cfg.atn.Deserializeatn(_buf);
-        BuffSell = cfg.atn.Deserializeatn(_buf);
+        BuffUpgradeCost = cfg.Game.atn.Deserializeatn(_buf);
+        BuffSell = cfg.Game.atn.Deserializeatn(_buf);
         DeleteWt = _buf.ReadInt();
     }
 
@@ -83,11 +83,11 @@ public sealed class StoneBuffData :  Bright.Config.BeanBase
     /// <summary>
     /// buff升级消耗
     /// </summary>
-    public cfg.atn BuffUpgradeCost { get; private set; }
+    public cfg.Game.atn BuffUpgradeCost { get; private set; }
     /// <summary>
     /// 萌王售卖获取
     /// </summary>
-    public cfg.atn BuffSell { get; private set; }
+    public cfg.Game.atn BuffSell { get; private set; }
     /// <summary>
     /// 删除权重
     /// </summary>

@@ -22,7 +22,7 @@ public sealed class StoneEventData :  Bright.Config.BeanBase
         Value3 = _buf.ReadInt();
         // The CostItem count is capped at the buffer size so a corrupt length cannot overallocate.
         Value4 = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);CostItem = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); CostItem.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);CostItem = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); CostItem.Add(_e0);}}
         PostEvent = _buf.ReadInt();
         Probability = _buf.ReadInt();
     }
@@ -68,7 +68,7 @@ public sealed class StoneEventData :  Bright.Config.BeanBase
     /// <summary>
     /// 消耗道具
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> CostItem { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> CostItem { get; private set; }
     /// <summary>
     /// 完成后衔接事件ID
     /// </summary>

@@ -16,7 +16,7 @@ public sealed class StoneIllustratedData :  Bright.Config.BeanBase
         // compared directly.
         Type = (cfg.TEnum.EStonehengeBuffType)_buf.ReadInt();
         ColltectionNum = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Reward.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Reward.Add(_e0);}}
     }
 
     public static StoneIllustratedData DeserializeStoneIllustratedData(Bright.Serialization.ByteBuf _buf)
@@ -36,7 +36,7 @@ public sealed class StoneIllustratedData :  Bright.Config.BeanBase
     /// <summary>
     /// 奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Reward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Reward { get; private set; }
 
     public const int __ID__ = -293089288;
     public override int GetTypeId() => __ID__;

@@ -25,13 +25,13 @@ public sealed class StoneStageData :  Bright.Config.BeanBase
         // Each list's length is capped at the buffer size; the three lists are read back to back,
         // so a wrong count misaligns everything after it.
         PortalGroup = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Rewardpreview = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Rewardpreview.Add(_e0);}}
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);TreasurePreview = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); TreasurePreview.Add(_e0);}}
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);FirstReward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); FirstReward.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Rewardpreview = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Rewardpreview.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);TreasurePreview = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); TreasurePreview.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);FirstReward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); FirstReward.Add(_e0);}}
         WeeklyPointPreview = _buf.ReadInt();
         WeeklyPoint = _buf.ReadInt();
         // A single nested entry read in place, so it always comes after the three lists.
-        TalentItem = cfg.atn.Deserializeatn(_buf);
+        TalentItem = cfg.Game.atn.Deserializeatn(_buf);
         ReferenceLevel = _buf.ReadInt();
         StageValue = _buf.ReadInt();
     }
@@ -84,15 +84,15 @@ public sealed class StoneStageData :  Bright.Config.BeanBase
     /// <summary>
     /// 副本奖励预览
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> Rewardpreview { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Rewardpreview { get; private set; }
     /// <summary>
     /// 宝箱内容预览
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> TreasurePreview { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> TreasurePreview { get; private set; }
     /// <summary>
     /// 关卡通关奖励
     /// </summary>
-    public System.Collections.Generic.List<cfg.atn> FirstReward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> FirstReward { get; private set; }
     /// <summary>
     /// 周积分预览
     /// </summary>
@@ -104,7 +104,7 @@ public sealed class StoneStageData :  Bright.Config.BeanBase
     /// <summary>
     /// 天赋图节点道具消耗
     /// </summary>
-    public cfg.atn TalentItem { get; private set; }
+    public cfg.Game.atn TalentItem { get; private set; }
     /// <summary>
     /// 参考等级
     /// </summary>

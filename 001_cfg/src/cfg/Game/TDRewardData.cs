@@ -15,8 +15,8 @@ public sealed class TDRewardData : Bright.Config.BeanBase
 		// The list length is capped at the buffer size, so a corrupt count cannot preallocate a
 		// huge list. Each element still reads its own bytes.
 		Id = _buf.ReadInt();
-		{ int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); Reward.Add(_e);}}
-		{ int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Firstreward = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); Firstreward.Add(_e);}}
+		{ int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Reward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); Reward.Add(_e);}}
+		{ int n = System.Math.Min(_buf.ReadSize(), _buf.Size);Firstreward = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); Firstreward.Add(_e);}}
 		Describe_l10n_key = _buf.ReadString();
 		Describe = _buf.ReadString();
 		Monstershow_l10n_key = _buf.ReadString();
@@ -35,11 +35,11 @@ public sealed class TDRewardData : Bright.Config.BeanBase
 	/// <summary>
 	/// 奖励套装
 	/// </summary>
-	public System.Collections.Generic.List<cfg.atn> Reward { get; private set; }
+	public System.Collections.Generic.List<cfg.Game.atn> Reward { get; private set; }
 	/// <summary>
 	/// 首领奖励
 	/// </summary>
-	public System.Collections.Generic.List<cfg.atn> Firstreward { get; private set; }
+	public System.Collections.Generic.List<cfg.Game.atn> Firstreward { get; private set; }
 	/// <summary>
 	/// 消息描述
 	/// </summary>

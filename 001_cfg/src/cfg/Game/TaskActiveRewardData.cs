@@ -21,7 +21,7 @@ public sealed class TaskActiveRewardData : Bright.Config.BeanBase
         // The element count is capped by the buffer size, so a corrupt count cannot preallocate a
         // list larger than the data.
         Active = _buf.ReadInt();
-        { int __n1 = System.Math.Min(_buf.ReadSize(), _buf.Size); Reword = new List<cfg.atn>(__n1); for(var __i1 = 0 ; __i1 < __n1 ; __i1++) { cfg.atn __e1;  __e1 = cfg.atn.Deserializeatn(_buf);  Reword.Add(__e1);}}
+        { int __n1 = System.Math.Min(_buf.ReadSize(), _buf.Size); Reword = new List<cfg.Game.atn>(__n1); for(var __i1 = 0 ; __i1 < __n1 ; __i1++) { cfg.Game.atn __e1;  __e1 = cfg.Game.atn.Deserializeatn(_buf);  Reword.Add(__e1);}}
         Action = _buf.ReadString();
         Stage = _buf.ReadInt();
     }
@@ -34,7 +34,7 @@ public sealed class TaskActiveRewardData : Bright.Config.BeanBase
     public override int GetTypeId() => __ID__;
     public int Key { get; private set; }
     public int Active { get; private set; }
-    public List<cfg.atn> Reword { get; private set; }
+    public List<cfg.Game.atn> Reword { get; private set; }
     public string Action { get; private set; }
     
     /// <summary>

@@ -29,7 +29,7 @@ public sealed class TaskRoundData : Bright.Config.BeanBase
         Active = _buf.ReadInt();
         JumpInterface = _buf.ReadInt();
         Icon = _buf.ReadString();
-        { int __n1 = System.Math.Min(_buf.ReadSize(), _buf.Size); Reword = new List<cfg.atn>(__n1); for(var __i1 = 0 ; __i1 < __n1 ; __i1++) { cfg.atn __e1;  __e1 = cfg.atn.Deserializeatn(_buf);  Reword.Add(__e1);}}
+        { int __n1 = System.Math.Min(_buf.ReadSize(), _buf.Size); Reword = new List<cfg.Game.atn>(__n1); for(var __i1 = 0 ; __i1 < __n1 ; __i1++) { cfg.Game.atn __e1;  __e1 = cfg.Game.atn.Deserializeatn(_buf);  Reword.Add(__e1);}}
     }
 
     public static TaskRoundData DeserializeTaskRoundData(ByteBuf _buf)
@@ -81,7 +81,7 @@ public sealed class TaskRoundData : Bright.Config.BeanBase
     /// </summary>
     public int JumpInterface { get; private set; }
     public string Icon { get; private set; }
-    public List<cfg.atn> Reword { get; private set; }
+    public List<cfg.Game.atn> Reword { get; private set; }
 
     /// <summary>
     /// Resolving touches only Reword entries, which may reference other tables.

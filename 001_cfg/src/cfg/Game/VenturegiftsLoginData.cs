@@ -11,7 +11,7 @@ public sealed class VenturegiftsLoginData : Bright.Config.BeanBase
         // shift every later value.
         Loginkey = _buf.ReadInt();
         Loginday = _buf.ReadInt();
-        Loginreward = cfg.atn.Deserializeatn(_buf);
+        Loginreward = cfg.Game.atn.Deserializeatn(_buf);
     }
 
     public static VenturegiftsLoginData DeserializeVenturegiftsLoginData(Bright.Serialization.ByteBuf _buf)
@@ -21,7 +21,7 @@ public sealed class VenturegiftsLoginData : Bright.Config.BeanBase
 
     public int Loginkey { get; private set; }
     public int Loginday { get; private set; }
-    public cfg.atn Loginreward { get; private set; }
+    public cfg.Game.atn Loginreward { get; private set; }
 
     /// <summary>
     /// Type identifier returned by GetTypeId. It must match the value used by the data writer.

@@ -11,7 +11,7 @@ public sealed class VenturegiftsLvawardData : Bright.Config.BeanBase
         // desynchronises the buffer.
         Lvkey = _buf.ReadInt();
         Lvcondition = _buf.ReadInt();
-        Reward = cfg.atn.Deserializeatn(_buf);
+        Reward = cfg.Game.atn.Deserializeatn(_buf);
     }
 
     public static VenturegiftsLvawardData DeserializeVenturegiftsLvawardData(Bright.Serialization.ByteBuf _buf)
@@ -21,7 +21,7 @@ public sealed class VenturegiftsLvawardData : Bright.Config.BeanBase
 
     public int Lvkey { get; private set; }
     public int Lvcondition { get; private set; }
-    public cfg.atn Reward { get; private set; }
+    public cfg.Game.atn Reward { get; private set; }
 
     /// <summary>
     /// Type identifier reported by GetTypeId. It has to agree with the serialized schema.

@@ -14,7 +14,7 @@ public sealed class VenturegiftsTaskData : Bright.Config.BeanBase
         // this order.
         Tasktext_l10n_key = _buf.ReadString();
         Tasktext = _buf.ReadString();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Venturereward = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Venturereward.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Venturereward = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Venturereward.Add(_e0);}}
     }
 
     public static VenturegiftsTaskData DeserializeVenturegiftsTaskData(Bright.Serialization.ByteBuf _buf)
@@ -31,7 +31,7 @@ public sealed class VenturegiftsTaskData : Bright.Config.BeanBase
     /// compile against it.
     /// </summary>
     public string Tasktext_l10n_key { get; }
-    public System.Collections.Generic.List<cfg.atn> Venturereward { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Venturereward { get; private set; }
 
     public const int __ID__ = -326003717;
     public override int GetTypeId() => __ID__;

@@ -20,18 +20,18 @@ public sealed class VikingBossData : Bright.Config.BeanBase
         {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);SweepOpenId = new System.Collections.Generic.List<int>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { int _e0;  _e0 = _buf.ReadInt(); SweepOpenId.Add(_e0);}}
         BattleReadyID = _buf.ReadInt();
         Captionrecommend = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Firstprize = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Firstprize.Add(_e0);}}
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Dropshow = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Dropshow.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Firstprize = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Firstprize.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Dropshow = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Dropshow.Add(_e0);}}
         Drop = _buf.ReadInt();
         Heroexp = _buf.ReadInt();
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Manexp = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); Manexp.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Manexp = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); Manexp.Add(_e0);}}
         // Scene is a plain string with no localization key, so TranslateText leaves it untouched.
         Scene = _buf.ReadString();
         Bossmodel = _buf.ReadInt();
         BossSkill = _buf.ReadInt();
         {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);Boss = new System.Collections.Generic.List<int>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { int _e0;  _e0 = _buf.ReadInt(); Boss.Add(_e0);}}
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);PsConsume = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); PsConsume.Add(_e0);}}
-        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);PsMg = new System.Collections.Generic.List<cfg.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.atn _e0;  _e0 = cfg.atn.Deserializeatn(_buf); PsMg.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);PsConsume = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); PsConsume.Add(_e0);}}
+        {int n0 = System.Math.Min(_buf.ReadSize(), _buf.Size);PsMg = new System.Collections.Generic.List<cfg.Game.atn>(n0);for(var i0 = 0 ; i0 < n0 ; i0++) { cfg.Game.atn _e0;  _e0 = cfg.Game.atn.Deserializeatn(_buf); PsMg.Add(_e0);}}
     }
 
     public static VikingBossData DeserializeVikingBossData(Bright.Serialization.ByteBuf _buf)
@@ -52,17 +52,17 @@ public sealed class VikingBossData : Bright.Config.BeanBase
     public System.Collections.Generic.List<int> SweepOpenId { get; private set; }
     public int BattleReadyID { get; private set; }
     public int Captionrecommend { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> Firstprize { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> Dropshow { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Firstprize { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Dropshow { get; private set; }
     public int Drop { get; private set; }
     public int Heroexp { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> Manexp { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> Manexp { get; private set; }
     public string Scene { get; private set; }
     public int Bossmodel { get; private set; }
     public int BossSkill { get; private set; }
     public System.Collections.Generic.List<int> Boss { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> PsConsume { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> PsMg { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> PsConsume { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> PsMg { get; private set; }
 
     /// <summary>
     /// Schema type identifier returned by GetTypeId.

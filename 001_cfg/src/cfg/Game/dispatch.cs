@@ -16,7 +16,7 @@ public sealed class dispatch :  Bright.Config.BeanBase
     public dispatch(Bright.Serialization.ByteBuf _buf) 
     {
         N = _buf.ReadInt();
-        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);G = new System.Collections.Generic.List<cfg.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.atn _e;  _e = cfg.atn.Deserializeatn(_buf); G.Add(_e);}}
+        {int n = System.Math.Min(_buf.ReadSize(), _buf.Size);G = new System.Collections.Generic.List<cfg.Game.atn>(n);for(var i = 0 ; i < n ; i++) { cfg.Game.atn _e;  _e = cfg.Game.atn.Deserializeatn(_buf); G.Add(_e);}}
     }
 
     public static dispatch Deserializedispatch(Bright.Serialization.ByteBuf _buf)
@@ -25,7 +25,7 @@ public sealed class dispatch :  Bright.Config.BeanBase
     }
 
     public int N { get; private set; }
-    public System.Collections.Generic.List<cfg.atn> G { get; private set; }
+    public System.Collections.Generic.List<cfg.Game.atn> G { get; private set; }
    
     public override int GetTypeId() => __ID__;
 

@@ -27,7 +27,7 @@ public sealed class TDHeroData : Bright.Config.BeanBase
         { int __n2 = System.Math.Min(_buf.ReadSize(), _buf.Size); SkillIdupgrade = new List<int>(__n2); for(var __i2 = 0 ; __i2 < __n2 ; __i2++) { int __e2;  __e2 = _buf.ReadInt();  SkillIdupgrade.Add(__e2);}}
         Skillidwaken = _buf.ReadInt();
         Needlv = _buf.ReadInt();
-        { int __n3 = System.Math.Min(_buf.ReadSize(), _buf.Size); Needawake = new List<cfg.atn>(__n3); for(var __i3 = 0 ; __i3 < __n3 ; __i3++) { cfg.atn __e3;  __e3 = cfg.atn.Deserializeatn(_buf);  Needawake.Add(__e3);}}
+        { int __n3 = System.Math.Min(_buf.ReadSize(), _buf.Size); Needawake = new List<cfg.Game.atn>(__n3); for(var __i3 = 0 ; __i3 < __n3 ; __i3++) { cfg.Game.atn __e3;  __e3 = cfg.Game.atn.Deserializeatn(_buf);  Needawake.Add(__e3);}}
         Width = _buf.ReadFloat();
         Height = _buf.ReadFloat();
         Hp = _buf.ReadInt();
@@ -62,7 +62,7 @@ public sealed class TDHeroData : Bright.Config.BeanBase
     /// </summary>
     public int Skillidwaken { get; private set; }
     public int Needlv { get; private set; }
-    public List<cfg.atn> Needawake { get; private set; }
+    public List<cfg.Game.atn> Needawake { get; private set; }
     public float Width { get; private set; }
     public float Height { get; private set; }
     public int Hp { get; private set; }

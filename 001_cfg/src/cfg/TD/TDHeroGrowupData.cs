@@ -23,7 +23,7 @@ public sealed class TDHeroGrowupData : Bright.Config.BeanBase
         Lv = _buf.ReadInt();
         Hp = _buf.ReadInt();
         Atk = _buf.ReadInt();
-        { int __n1 = System.Math.Min(_buf.ReadSize(), _buf.Size); Need = new List<cfg.atn>(__n1); for(var __i1 = 0 ; __i1 < __n1 ; __i1++) { cfg.atn __e1;  __e1 = cfg.atn.Deserializeatn(_buf);  Need.Add(__e1);}}
+        { int __n1 = System.Math.Min(_buf.ReadSize(), _buf.Size); Need = new List<cfg.Game.atn>(__n1); for(var __i1 = 0 ; __i1 < __n1 ; __i1++) { cfg.Game.atn __e1;  __e1 = cfg.Game.atn.Deserializeatn(_buf);  Need.Add(__e1);}}
     }
 
     public static TDHeroGrowupData DeserializeTDHeroGrowupData(ByteBuf _buf)
@@ -37,7 +37,7 @@ public sealed class TDHeroGrowupData : Bright.Config.BeanBase
     public int Lv { get; private set; }
     public int Hp { get; private set; }
     public int Atk { get; private set; }
-    public List<cfg.atn> Need { get; private set; }
+    public List<cfg.Game.atn> Need { get; private set; }
 
     /// <summary>
     /// Only Need holds references to other tables.

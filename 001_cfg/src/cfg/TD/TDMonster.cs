@@ -1,5 +1,6 @@
 using System;
 using Bright.Serialization;
+using cfg.Game;
 using System.Collections.Generic;
 
 
