@@ -11,4 +11,8 @@ public enum BattleType
 	  eve = 4,
 	  rtpvp = 5,
 	  lpev = 6,
+	  /// <summary>
+	  /// Named by the fight engine and new here; explicit values from 7 on.
+	  /// </summary>
+	  EnchantBoss = 7, // 附魔Boss战，登场英雄不随机
 }

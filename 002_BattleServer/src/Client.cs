@@ -46,7 +46,8 @@ namespace BattleServer
                 case "Check":
                     {
                        var report = ProtoDeSerialize<BattleReport>(msg.data.value);
-                       var ret = Singleton<FightRunnerMgr>.Instance.VerifyOnceFight(report);
+                       Action<bool> reply = ret =>
+                       {
                        msg.data = new Google.Protobuf.WellKnownTypes.Any()
                         {
                             type_url = "type.googleapis.com/BattleCheckResults",
@@ -54,6 +55,10 @@ namespace BattleServer
                         };
                         var _msg = ProtoSerialize(msg);
                         socket.Send(_msg);
+                       };
+                       // The replay answers through reply when it ends; a battle id already
+                       // running is answered false at once.
+                       Singleton<FightRunnerMgr>.Instance.VerifyOnceFight(report, started => { if (!started) reply(false); }, reply);
 
                     }
                     break;
@@ -174,16 +179,14 @@ namespace BattleServer
         }
 
         //战斗服战斗结算
-        void OnFinish(BattleCmd cmd)
+        void OnFinish(BattleReport report)
         {
-            ComEndFight fightcmd = FightCmdUtil.PasreCmd(cmd) as ComEndFight;
-
             BattleRpcMessage msg = new BattleRpcMessage();
             msg.method = "BattleFished";
             msg.data = new Google.Protobuf.WellKnownTypes.Any()
             {
                 type_url = "type.googleapis.com/BattleFinishPush",
-                value = ProtoSerialize(new BattleFinishPush() { battleid = fightcmd.fightId,winSide= fightcmd.winSide})
+                value = ProtoSerialize(new BattleFinishPush() { battleid = report.info.id,winSide= report.winSide})
             };
             var data = ProtoSerialize(msg);
 

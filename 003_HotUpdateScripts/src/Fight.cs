@@ -1,6 +1,5 @@
 using System;
 using Google.Protobuf;
-using GameFight;
 
 using System.Collections.Generic;
 using System.IO;

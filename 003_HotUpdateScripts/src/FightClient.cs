@@ -1,7 +1,6 @@
 using System;
 using Google.Protobuf;
 using cfg;
-using GameFight;
 namespace HotUpdateScripts
 {
     /// <summary>

@@ -32,7 +32,7 @@ namespace HotUpdateScripts
             // The wait command is added before the flush, so each batch handed to OutAction ends
             // with the wait command.
             cmds.Add(cmd);
-            if (cmd.cmdtype == CmdType.ComWaitInputSkill)
+            if (cmd.cmdtype == CmdType.EComWaitInputSkill)
             {
                 ComWaitInputSkill res = FightCmdUtil.PasreCmd(cmd) as ComWaitInputSkill;
                 currentWaitInputSide = res.side;
@@ -44,7 +44,7 @@ namespace HotUpdateScripts
             // Completion runs after the flush, so outputs reach OutAction before the fight goes
             // on.
             transfer.OnFightCmdCompleted(cmd);
-            if (cmd.cmdtype==CmdType.ComEndFight)
+            if (cmd.cmdtype==CmdType.EComEndFight)
             {
                 // Final flush, so the end command and anything since the last wait still reach
                 // OutAction before EndAction.
@@ -73,7 +73,7 @@ namespace HotUpdateScripts
         public void OnInputCmd(int inputSide,BattleCmd cmd,Action<bool> cb)
         {
             // Rejects anything but a skill input, and input from the side not being waited on.
-            if (cmd.cmdtype != CmdType.ComWaitInputSkill || inputSide != currentWaitInputSide)
+            if (cmd.cmdtype != CmdType.EComWaitInputSkill || inputSide != currentWaitInputSide)
             {
                 cb(false);
                 return;

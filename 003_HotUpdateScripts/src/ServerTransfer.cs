@@ -1,5 +1,4 @@
 using Google.Protobuf;
-using GameFight;
 using cfg;
 
 namespace HotUpdateScripts

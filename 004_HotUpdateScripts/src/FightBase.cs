@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Game;
 using cfg.Game;
 using System.Reflection;
 using cfg;
@@ -18,6 +17,8 @@ namespace HotUpdateScripts
         public FightRole LastActionRole;
         public FightAI FightAI;
         private long RandSeed;
+        // The seed the fight started from; end commands carry it so a replay can start from it.
+        private long StartRandSeed;
         public FightEventer Eventer;
         protected bool FightIng = false;
 
@@ -537,6 +538,7 @@ namespace HotUpdateScripts
             Roles.Clear();
             LastActionRole = null;
             TaskMgr?.Clear();
+            end.randSeed = (int)StartRandSeed;
             SendCmd(end);
         }
 
@@ -1172,7 +1174,7 @@ namespace HotUpdateScripts
         {
             switch (cmd.cmdtype)
             {
-                case CmdType.AutoAtk:
+                case CmdType.EComWaitInputSkill:
                     ComWaitInputSkill input = FightCmdUtil.PasreCmd(cmd) as ComWaitInputSkill;
                     FightDebug.Log($"当前回合数{TotalRound}");
                     FightDebug.Log($"指令验证 ComWaitInputSkill:auto ={input.auto},curRound = {input.curRound},skillId ={input.skillId}side ={input.side}");
@@ -1206,7 +1208,7 @@ namespace HotUpdateScripts
         {
             switch (cmd.cmdtype)
             {
-                case CmdType.AutoAtk:
+                case CmdType.EComWaitInputSkill:
                     ComWaitInputSkill input = FightCmdUtil.PasreCmd(cmd) as ComWaitInputSkill;
                     if (input.auto)
                     {
@@ -1229,11 +1231,11 @@ namespace HotUpdateScripts
             Random r = new Random();
             // The starting seed is drawn from 1 to 100000. SetRandSeed can overwrite it so that a
             // replay reproduces the same sequence.
-            RandSeed = r.Next(1, 100001);
+            RandSeed = StartRandSeed = r.Next(1, 100001);
         }
         public void SetRandSeed(long randSeed)
         {
-            this.RandSeed = randSeed;
+            this.RandSeed = StartRandSeed = randSeed;
         }
         //通过伪随机数产生随机数
         public int Rand(int min, int max)

@@ -1,4 +1,3 @@
-using Common.Utils;
 using cfg.Game;
 using Google.Protobuf;
 using Google.Protobuf.Collections;

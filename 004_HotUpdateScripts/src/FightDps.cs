@@ -1194,7 +1194,7 @@ namespace HotUpdateScripts
             // healed.
             if (afterSkill != null) afterSkill.EffectValue = dps.Overflow;
 
-            if (!noTre)dps.to.FightBase.Eventer.OnTreEnd.Emit(dps.from,dps.to,dps.BaseTre, dps.FinalTre,dps.FinalTre- dps.Overflow, afterSkill == null ? 0 : afterSkill.AfterSkillConf.Id, dps.SourceSkill);
+            if (!noTre)dps.to.FightBase.Eventer.OnTreEnd.Emit(dps.from,dps.to,dps.BaseTre, dps.FinalTre,dps.FinalTre- dps.Overflow, afterSkill == null ? 0 : afterSkill.AfterSkillConf.Id, dps.SourceSkill, 0, (int)ModifyHpType.None);
 
             // A heal counts as valid only when its final amount is positive.
             dps.Valid = dps.FinalTre > 0;

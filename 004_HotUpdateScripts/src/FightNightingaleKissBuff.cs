@@ -1,6 +1,5 @@
 using System.Linq;
 using cfg.Game;
-using cfg.Skill;
 
 namespace HotUpdateScripts
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Common.Utils;
 using cfg.Game;
 using Google.Protobuf;
 using Google.Protobuf.Collections;

@@ -1,5 +1,4 @@
 using System;
-using Common.Utils;
 using cfg.Game;
 using Google.Protobuf;
 using Google.Protobuf.Collections;

@@ -1,7 +1,6 @@
 using System;
 using cfg.Game;
 using GameProto;
-using GameProto.Cmd;
 
 namespace HotUpdateScripts
 {

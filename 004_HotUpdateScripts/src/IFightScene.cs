@@ -1,6 +1,5 @@
 using cfg.Game;
 using GameProto;
-using GameProto.Cmd;
 
 namespace HotUpdateScripts
 {

@@ -105,4 +105,37 @@ namespace HotUpdateScripts
         public int lv;
         public int param;
     }
+    /// <summary>
+    /// 种族, as a role's Race; each restrains the next (FightAI).
+    /// </summary>
+    public enum RaceEnum
+    {
+        APES = 1,
+        Beastman = 2,
+        Elf = 3
+    }
+    /// <summary>
+    /// 阵营, each restraining the next (FightDps.RestrainList).
+    /// </summary>
+    public enum RaceCampType
+    {
+        ATTACK = 1,
+        DEFEND = 2,
+        AUXILIARY = 3
+    }
+    /// <summary>
+    /// Buff flags for FightUtils.IsConformBuff: values below 20 are BuffEffectType values.
+    /// </summary>
+    public enum FlagType
+    {
+        Gain = (int)cfg.Game.BuffEffectType.GAIN,
+        Control = (int)cfg.Game.BuffEffectType.Control
+    }
+    /// <summary>
+    /// Config kinds for FightBase.GetSkillConfig's second argument.
+    /// </summary>
+    public static class FightCfgType
+    {
+        public const int Buff = (int)cfg.Game.SkillType.Buff;
+    }
 }

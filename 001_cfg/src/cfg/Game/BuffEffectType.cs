@@ -17,5 +17,6 @@ public enum BuffEffectType
     global_disable = 9, // 全局禁用
     BET_SHIELD = 10, // 护盾
     BE_SeriousWound = 11, // 重伤
+    Control = 12, // 控制
 }
 }

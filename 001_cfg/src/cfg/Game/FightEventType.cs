@@ -55,5 +55,42 @@ public enum FightEventType
     /// New events take the next free number after 36.
     /// </summary>
     OnPassiveTrigger = 36, // 齐天大圣
+    /// <summary>
+    /// The fight engine's names for members above: each keeps that member's value.
+    /// </summary>
+    FET_FIGHT_START = OnFightStart, // 战斗开始时
+    FET_ROUND = OnRoundStart, // 回合开始时
+    CastSkillEnd = OnSkillEnd, // 技能结束时
+    FET_KILL = OnKill, // 击杀时
+    FET_LOSEMYSHELD = OnLostShield, // 破盾时
+    Damage = OnDamage, // 造成伤害时
+    Dmg = OnDamage, // 造成伤害时
+    FET_DAMAGE = OnDamage, // 造成伤害时
+    OnReceiveDamage = OnDamage, // 受到伤害时
+    OnOwnerDmg = OnDamage, // 伤害时，按From判断
+    ProAfterChange = OnDamage, // 伤害结算后，读DpsValue/HpChangeValue
+    TreAfterSettle = OnTreEnd, // 治疗后
+    OnRemoveBuff = OnRemoveBuffEnd, // 移除buff后（驱散）
+    FET_REMOVE_BUFF = OnRemoveBuffEnd, // 移除buff后，读Succeed
+    DelBuff = OnRemoveBuffEnd, // 移除buff后
+    FET_IMREDONE_BUFF = OnAddBuffEnd, // 添加buff后，读Succeed
+    ModifiedBuff = OnAddBuffEnd, // 添加buff后
+    AfterTurnEnd = OnRoundEnd, // 回合结束时
+    RoundEnd = OnRoundEnd, // 回合结束时
+    RoundOver = OnRoundEnd, // 回合结束时
+    RefreshHp = OnCurHpChange, // 血量变化时
+    ProChange = OnRoleProChange, // 属性变化时
+    OnPropertyChanged = OnRoleProChange, // 属性变化时
+    FET_PROPERTY = OnRoleProChange, // 属性变化时
+    OnFightEnded = OnFightEnd, // 战斗结束时
+    FET_REVIVE = OnRebirthEnd, // 复活结束
+    SpecialShieldChange = OnAddShieldEnd, // 添加护盾，特殊护盾取护盾值
+    RemoveBuff = OnEnchantBossBuffChanged, // 附魔Boss的buff层数减少，积分计数
+    /// <summary>
+    /// Named by the fight engine and new here; explicit values from 37 on.
+    /// </summary>
+    FET_COOL_SHELD = 37, // 冻结buff减层，按Target判断
+    LoseHp = 38, // 损失血量时
+    ReceiveLinkDmg = 39, // 受到链接伤害时
 }
 }

@@ -155,5 +155,63 @@ public enum PropertyType
     /// go before it and Max moves up.
     /// </summary>
     Max = 129,
+    /// <summary>
+    /// The fight engine's names for members above: each keeps that member's value.
+    /// </summary>
+    ATK = Atk, // 攻击
+    DEF = Def, // 防御
+    SPD = Speed, // 速度
+    PT_RoleSpd = Speed, // 速度
+    HP = Hp, // 当前血量
+    CUR_HP = Hp, // 当前血量
+    CurHp = Hp, // 当前血量
+    BASE_ATK = Base_Atk, // 基础攻击
+    BASE_DEF = Base_Def, // 基础防御
+    LOST_HP = LostHp, // 损失的生命
+    PT_MaxHp = MaxHp, // 当前最大血量
+    MaxHpPer = MaxHp_Per, // 最大血量加成，改动时同步血量
+    HpPer = NowHpPer, // 当前血量比例
+    PT_ShieldValue = Shield, // 护盾值，特殊护盾增减
+    ShieldValue = Shield, // 护盾值，为0时不反弹
+    TotalShield = Shield, // 护盾总值，同步给客户端
+    OperateValue = Operate, // 行动值
+    Actvalue = Operate, // 行动值，吸取后增加
+    CRI_RATE = Crit, // 暴击率，千分比
+    CRI_POW = CritDam, // 暴击伤害，千分比
+    CRI_DEF_POW = CritDamRe, // 暴击伤害减免
+    CRI_TRE_POW = TreCrit, // 治疗暴击概率，千分比
+    TRE_CORRECTION = TreAdd, // 治疗量修正
+    BE_TRE_CORRECTION = BeTreAdd, // 受治疗量修正
+    REC_HP = SuckBlood_Per, // 吸血，伤害的千分比
+    REDUCE_HIT = DamRe, // 伤害减免
+    /// <summary>
+    /// Named by the fight engine and new here; explicit values from 130 on.
+    /// </summary>
+    MaxHpInit = 130, // 初始最大血量，战斗开始时赋给MaxHp
+    HIT_HP = 131, // 受击血量，伤害参数中用到时限伤7倍攻击
+    DEF_MINUSE = 132, // 减防，伤害参数中用到时限伤7倍攻击
+    CRI = 133, // 偏斜判定概率，千分比
+    LUK = 134, // 懂事判定概率，千分比
+    LUK_RATE = 135, // 幸运率，伤害参数中用到时限伤7倍攻击
+    LUK_POW = 136, // 幸运伤害，伤害参数中用到时限伤7倍攻击
+    LUK_DEF_POW = 137, // 幸运伤害减免，伤害参数中用到时限伤7倍攻击
+    TRE_RANDOM = 138, // 随机治疗，伤害参数中用到时限伤7倍攻击
+    TRE_RANDOM_POW = 139, // 随机治疗强度，伤害参数中用到时限伤7倍攻击
+    TRE_RANDOM_DEF_POW = 140, // 随机治疗减免，伤害参数中用到时限伤7倍攻击
+    REDUCE_HIT_CORRECTION = 141, // 攻击方伤害修正，千分比
+    WITH_SKILL_PROPERTY = 142, // 技能伤害加成，千分比
+    ReinforcementDmg = 143, // 战斗意志伤害加成，千分比
+    DmgPer = 144, // 增益buff数量带来的增伤
+    DamageedCorrect = 145, // 按属性的伤害修正
+    CelestialBody = 146, // 生死簿回血比例
+    ShieldRatioUp = 147, // 护盾放大，千分比
+    Pro_Acc = 148, // buff命中，减去目标Pro_Tre为千分概率
+    Pro_Tre = 149, // buff抵抗，见Pro_Acc
+    AddShieldPer = 150, // 按自身血量%给目标加护盾
+    AddShieldLostHp = 151, // 按自身已损失生命%给目标加护盾
+    AddShieldMaxHp = 152, // 按自身最大生命%给目标加护盾
+    LostHpAddPhyPerFix = 153, // 每损失最大生命%，物理免伤固定值
+    LostHpAddMagicPerFix = 154, // 每损失最大生命%，法术免伤固定值
+    LostHpAddDmgPerFix = 155, // 每损失最大生命%，全免伤固定值
 }
 }

@@ -64,5 +64,94 @@ public enum SkillEffectType
     TreByBuffNum = 41, //根据buff数量治疗，治疗时自身对估值有影响
     GetTargetBuffNum = 42, //获取目标当前类型的buff的数量，param1 :xxType的buff类型, param2 : 系数, param3 : 最大生命系数 param4 : 目标血量系数，适合于根据属性动态加减血逻辑效果，不可以用于动态治疗等替换DMG估值逻辑类效果。做效果时需要注意属性顺序以及属性补正值
     ReplaceBuff = 43, // 适用于动态替换技能逻辑，直接控制效果，计算估值时不处理，需要补技能考虑影响范围，param1 :技能id，param2: 替换原有的属性，param3 : 替换的属性
+    /// <summary>
+    /// The fight engine's names for members above: each keeps that member's value.
+    /// </summary>
+    FDamage = Dmg, // 造成伤害，FightDps.Exec_Dmg
+    DirectDamage = Dmg, // 造成伤害，FightDmgSkill
+    DIRECT_DAMGE = Dmg, // 造成伤害，参数[属性来源][属性类型][属性值]
+    MaxDamage = MaxDmg, // 生命百分比伤害，FightDps.Exec_MaxDmg
+    FDamageEffectNumMul = BuffDmg, // 按层数的buff伤害，FightDps.Exec_BuffDmg
+    BuffDmgChg = BuffDmg, // buff伤害，FightBuffDmgSkill
+    AddPassive = AddPas, // 添加被动，FightAddPasSkill
+    PASSIVE_SKILL = AddPas, // 添加被动，参数[passiveId][回合数][CD]
+    ADD_STATE = AddBuff, // 添加buff，参数[buffid,概率,层数,回合数]
+    ShieldAddBuff = AddShieldBuff, // 添加护盾buff，FightAddShieldBuffSkill
+    Drain = RobPro, // 抢夺属性，FightRobProSkill
+    REMOVE_STATE_BY_PROB = RemoveDebuff, // 按概率移除buff，参数[buff效果][数量][概率][层数]
+    BackTreatment = AveTre, // 平均血量，FightAveTreSkill
+    TRANFORM_STATES_TO_ENEMY_BY_COUNT = ShiftBuff, // 按数量把自身buff转给目标，参数[buff效果类型][数量]
+    AddOperate = AddActValue, // 增加行动值，FightAddActValueSkill
+    BuffAddOperate = BuffAddActValue, // buff增加行动值，FightBuffAddActValueSkill
+    ReduceOperate = DrawActValue, // 吸取行动值，FightDrawActValueSkill
+    AddRandBuff = RandBuff, // 随机赋予buff，FightRandBuffSkill
+    DpsAddBuff = DpsByAddBuff, // 按来源技能效果值加buff，FightDpsByAddBuffSkill
+    AddRound = Round, // 回合数影响，FightRoundSkill
+    STEAL_STATE = StealBuff, // 偷取buff，参数[buff效果类型][单目标数量][总数量]
+    ShiftOurBuff = ShiftOurAllBuff, // 转移我方所有buff，FightShiftOurAllBuffSkill
+    DrawEnemyActValueToSelf = DrawActValueToTeam, // 吸取行动值分给我方，FightDrawActValueToTeamSkill
+    RampBuffs = RandChildSkill, // 概率触发子技能，FightRandSkill
+    ActValueByEffect = AddActValueByEffect, // 按buff数量加行动值，FightAddActValueByEffectSkill
+    CountBuff = GetTargetBuffNum, // 获取目标buff数量，FightGetTargetBuffNumSkill
+    /// <summary>
+    /// Named by the fight engine and new here; explicit values from 44 on.
+    /// </summary>
+    DDI_DI_Add_Buff = 44, // 伤害类，FightDmgSkill
+    HddBuff_cha = 45, // 伤害类，FightDmgSkill
+    HddBuff_jue = 46, // 伤害类，FightDmgSkill
+    HddBuff_xue = 47, // 伤害类，FightDmgSkill
+    HddBuff_zu = 48, // 伤害类，FightDmgSkill
+    HddBuff_mang = 49, // 伤害类，FightDmgSkill
+    HddBuff_tong = 50, // 伤害类，FightDmgSkill
+    HddBuff_ling = 51, // 伤害类，FightDmgSkill
+    HddBuff_hun = 52, // 伤害类，FightDmgSkill
+    HddBuff_mei = 53, // 伤害类，FightDmgSkill
+    CertainDmg = 54, // 伤害类，FightDmgSkill
+    HpChg = 55, // 治疗类，FightTreSkill
+    NotCollTre = 56, // 不可被吸收的治疗，FightTreSkill
+    MaxHpChg = 57, // 治疗类，FightTreSkill
+    ShieldTreatment = 58, // 治疗类，FightTreSkill
+    DpsOnAddBuff = 59, // 按来源技能效果值加buff，FightDpsByAddBuffSkill
+    CureAtkPro = 60, // 按属性治疗，FightDps.Exec_Tre
+    CureDefPro = 61, // 按属性治疗，FightDps.Exec_Tre
+    CureHpPro = 62, // 按属性治疗，FightDps.Exec_Tre
+    CureSpdPro = 63, // 按属性治疗，FightDps.Exec_Tre
+    SE_TRE_EXTRA_PER_LOSE = 64, // 治疗量取来源技能的效果值，FightTreSkill
+    AddPartAtk = 65, // 加部分攻击，全局禁疗时屏蔽
+    AddPartAtkInc = 66, // 加部分攻击提升，全局禁疗时屏蔽
+    AddPartHP = 67, // 加部分生命，全局禁疗时屏蔽
+    PHYSICAL_DAMAGE_RATIO = 68, // 物理伤害比例，参数[属性来源][属性类型][属性值]
+    HARVEST_EFFECT = 69, // 收割，参数第一组为最大伤害限制
+    INCREASE_ATTR_EACH_TIME = 70, // 每次提高属性，参数[属性来源][属性类型][属性值]
+    DECREASE_ATTR_EACH_TIME = 71, // 每次降低属性，参数[属性来源][属性类型][属性值]
+    INCREASE_DAMAGE_RATIO = 72, // 提高伤害比例，参数[属性来源][属性类型][属性值]
+    INCREASE_STATE_DURATION = 73, // 延长buff持续时间，参数[属性来源][属性类型][属性值]
+    CHECK_INCREASE_STATE_DURATION = 74, // 检查后延长buff，参数[buff效果类型][千分比][buffid,概率,层数,回合数]
+    ADD_STATE_SGNEE_BY_SGER = 75, // 按施加者给受者加buff，只能跟在INCREASE_STATE_DURATION后
+    CHANGE_STATE_PROCESS = 76, // 按取值加buff，参数[buffid,概率,层数,回合数,千分数]，跟在伤害后
+    CLEAN_STATE = 77, // 清除buff
+    IMMUNITY_RANDOM_CONTROL_EFFECT = 78, // 免疫随机控制效果
+    TRANFORM_STATE_TO_ENEMY = 79, // 把buff转给敌人
+    TRANFORM_STATE_TO_SELF_BY_COUNT = 80, // 按数量把buff转给自己，参数[buff效果类型][数量]
+    INCREASE_HARM_STATE = 81, // 增伤状态，参数[千分数]
+    REDUCE_HARM_STATE = 82, // 减伤状态，参数[千分数]
+    DISPELLABLE_STATUS_REBOUND = 83, // 可驱散状态反弹，参数[千分数]
+    REVIVE = 84, // 复活类，参数[技能编号][cd]成对
+    REPLACE_DEAD_HERO = 85, // 替换阵亡英雄，参数[技能编号][cd]成对
+    INCREASE_CRIT = 86, // 提高暴击，跟在伤害后
+    ADD_AFTERSKILL = 87, // 追加子技能
+    ADD_AFTERSKILL_WHEN_HURT = 88, // 受伤时追加子技能
+    INCREASE_GENERATE_RAGE_DELTA = 89, // 增加怒气产生量，跟在伤害后
+    DECREASE_GENERATE_RAGE_DELTA = 90, // 减少怒气产生量，跟在伤害后
+    GENERATE_TIMES = 91, // 产生次数，跟在伤害后
+    INCREASE_GENERATE_TIMES = 92, // 增加产生次数，参数[千分数]
+    KEEP_ALIVE_HARVEST = 93, // 保命收割，参数[千分数]
+    HEAL_SUB_HP = 94, // 治疗并扣血，跟在伤害后
+    SUB_HEAL = 95, // 减少治疗，跟在伤害后
+    HEAL_SUB_HP_BY_PRO = 96, // 按属性治疗并扣血，跟在伤害后
+    SUB_HEAL_BY_PRO = 97, // 按属性减少治疗，跟在伤害后
+    CHECK_RANDOM_BUFF = 98, // 随机buff检查，参数未定，校验总是失败
+    PHYSICAL_COUNTER_DAMAGE = 99, // 物理反击伤害，参数[千分数]
+    TRIGGERS_SUBSKILL = 100, // 触发子技能，参数[子技能Id]...
 }
 }

@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using cfg.Game;
+
+namespace HotUpdateScripts
+{
+    /// <summary>
+    /// 全体伤害：自身技能命中敌人后，对该敌人的其他存活队友溅射本次伤害X‰
+    /// </summary>
+    class FightAOEDmgBuff : FightBuff
+    {
+        //EffectArgu[0] 溅射伤害占本次伤害的千分比（每层）
+
+        protected override void AddEventer()
+        {
+            Register(FightEventType.OnDamage, OnDamage);
+        }
+
+        /// <summary>
+        /// Each after-skill hit by the owner on an enemy deals damage * stacks * args[0] / 1000 as
+        /// a precise hit to every other living role on that enemy's side. The splash has this
+        /// buff as its source, so it does not splash again.
+        /// </summary>
+        private void OnDamage(EventChecker checker, ISkill skill)
+        {
+            if (!(skill is FightAfterSkill) || BuffConf.EffectArgu.Count == 0)
+                return;
+            FightRole target = checker.Target;
+            if (checker.From == null || checker.From.Data.Rid != OwnerRole.Data.Rid)
+                return;
+            if (target == null || target.Data.Side == OwnerRole.Data.Side)
+                return;
+            // Read before dealing damage: nested damage events reset this checker.
+            float dmg = checker.DpsValue * EffectNum * (BuffConf.EffectArgu[0] / 1000f);
+            if (dmg <= 0)
+                return;
+
+            List<FightRole> others = OwnerRole.FightBase.Roles.FindAll(role =>
+                role.Data.Side == target.Data.Side && role.Data.Rid != target.Data.Rid && role.Data.ALive);
+            bool valid = false;
+            foreach (var role in others)
+            {
+                // A previous splash may have killed it.
+                if (!role.Data.ALive)
+                    continue;
+                DpsData dpsData = new DpsData();
+                dpsData.DmgType = 2;
+                dpsData.from = OwnerRole;
+                dpsData.to = role;
+                dpsData.SourceSkill = this;
+                dpsData.BreakFromBuffCheck = true;
+                dpsData.BaseDmg = dmg;
+                FightDps.DmgFormulas(dpsData);
+                valid |= dpsData.Valid;
+            }
+            if (valid) SendExtraEffect();
+        }
+    }
+}

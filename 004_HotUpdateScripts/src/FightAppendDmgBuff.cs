@@ -1,0 +1,47 @@
+using cfg.Game;
+
+namespace HotUpdateScripts
+{
+    /// <summary>
+    /// 附加伤害：自身技能命中敌人后，对同一目标追加本次伤害X‰的伤害
+    /// </summary>
+    class FightAppendDmgBuff : FightBuff
+    {
+        //EffectArgu[0] 追加伤害占本次伤害的千分比（每层）
+
+        protected override void AddEventer()
+        {
+            Register(FightEventType.OnDamage, OnDamage);
+        }
+
+        /// <summary>
+        /// Each after-skill hit by the owner on a living enemy is followed by a separate precise
+        /// hit of damage * stacks * args[0] / 1000, e.g. 800 * 1 * 250 / 1000 = 200. The appended
+        /// hit has this buff as its source, so it never appends again.
+        /// </summary>
+        private void OnDamage(EventChecker checker, ISkill skill)
+        {
+            if (!(skill is FightAfterSkill) || BuffConf.EffectArgu.Count == 0)
+                return;
+            FightRole target = checker.Target;
+            if (checker.From == null || checker.From.Data.Rid != OwnerRole.Data.Rid)
+                return;
+            if (target == null || target.Data.Side == OwnerRole.Data.Side || !target.Data.ALive)
+                return;
+            float dmg = checker.DpsValue * EffectNum * (BuffConf.EffectArgu[0] / 1000f);
+            if (dmg <= 0)
+                return;
+
+            DpsData dpsData = new DpsData();
+            dpsData.DmgType = 2;
+            dpsData.from = OwnerRole;
+            dpsData.to = target;
+            dpsData.SourceSkill = this;
+            // The hit it follows already had the attacker's bonuses.
+            dpsData.BreakFromBuffCheck = true;
+            dpsData.BaseDmg = dmg;
+            FightDps.DmgFormulas(dpsData);
+            if (dpsData.Valid) SendExtraEffect();
+        }
+    }
+}
