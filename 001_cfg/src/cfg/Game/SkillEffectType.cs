@@ -114,7 +114,7 @@ public enum SkillEffectType
     DpsOnAddBuff = 59, // 按来源技能效果值加buff，FightDpsByAddBuffSkill
     CureAtkPro = 60, // 按属性治疗，FightDps.Exec_Tre
     CureDefPro = 61, // 按属性治疗，FightDps.Exec_Tre
-    CureHpPro = 62, // 按属性治疗，FightDps.Exec_Tre
+    CureHpPro = HpChg, // 按属性治疗，FightDps.Exec_Tre；FightTreSkill 以 HpChg 创建
     CureSpdPro = 63, // 按属性治疗，FightDps.Exec_Tre
     SE_TRE_EXTRA_PER_LOSE = 64, // 治疗量取来源技能的效果值，FightTreSkill
     AddPartAtk = 65, // 加部分攻击，全局禁疗时屏蔽
