@@ -6,12 +6,16 @@ using Xunit;
 
 namespace BattleServer.Tests
 {
-    public class FightTests
+    public class FightTests : IDisposable
     {
-        static FightTests()
+        readonly string config = TestConfig.Write();
+
+        public FightTests()
         {
-            FightRunnerMgr.Instance.Init(Path.Combine(AppContext.BaseDirectory, "GameConfig") + "/");
+            FightRunnerMgr.Instance.Init(config);
         }
+
+        public void Dispose() => Directory.Delete(config, true);
 
         [Fact]
         public void RunOnceFightFightsABattleToItsEnd()

@@ -21,7 +21,6 @@ namespace BattleServer.Tests
 
         static ServerTests()
         {
-            FightRunnerMgr.Instance.Init(Path.Combine(AppContext.BaseDirectory, "GameConfig") + "/");
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             Address = "ws://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -31,6 +30,7 @@ namespace BattleServer.Tests
 
         public ServerTests()
         {
+            FightRunnerMgr.Instance.Init(Path.Combine(AppContext.BaseDirectory, "GameConfig") + "/");
             socket.ConnectAsync(new Uri(Address), CancellationToken.None).Wait(5000);
         }
 
