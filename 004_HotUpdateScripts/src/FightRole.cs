@@ -501,9 +501,9 @@ namespace HotUpdateScripts
 
         public void Dead(ISkill skill)
         {
-            Data.ALive = false;
             if (!Data.ALive)
                 return;
+            Data.ALive = false;
 
             FightDebug.Log(Data.UniqueId + "死亡");
             //1.删除自己所有的buff

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using cfg.Game;
 using HotUpdateScripts;
 using Xunit;
 
@@ -61,6 +62,25 @@ namespace BattleServer.Tests
 
             Assert.True(own);
             Assert.False(other);
+        }
+    
+        [Fact]
+        public void PropertiesFollowTheirTermsAndHpStaysWithinMaxHp()
+        {
+            var role = Battles.Make("props", new[] { "h1" }, new[] { "h3" }).redflist[0].team[0];
+            role.currhp = 900;
+            var pros = FightBase.BattleRoleToRoleData(role, 1, 0, 1, 0).propertys;
+
+            Assert.Equal(1000, pros[PropertyType.MaxHp].Value);
+            Assert.Equal(900, pros[PropertyType.Hp].Value);
+            pros[PropertyType.Atk_Per].AddValue(500);
+            pros[PropertyType.Atk_Fix].AddValue(7);
+            Assert.Equal(100 * 1.5f + 7, pros[PropertyType.Atk].Value);
+            // Healing past max hp is lost and returned; damage stops at 0.
+            Assert.Equal(50, pros[PropertyType.Hp].AddValue(150));
+            Assert.Equal(1000, pros[PropertyType.Hp].Value);
+            pros[PropertyType.Hp].AddValue(-5000);
+            Assert.Equal(0, pros[PropertyType.Hp].Value);
         }
     }
 }

@@ -121,6 +121,11 @@ namespace BattleServer.Tests
             Assert.Contains(info.outCmds, c => c.cmdtype == CmdType.EComSkillAtk);
             Send("GetInfo", new BattleGetInfoReq { battleid = "srv-unknown" });
             Assert.Null(Receive<BattleGetInfoResp>("GetInfo").info);
+            Send("InCmd", new BattleInCmdReq { battleid = "srv-unknown", side = next.side, @in = input });
+            Assert.False(Receive<BattleInCmdResp>("InCmd").issucc);
+            // A battle id that is still being fought cannot be checked.
+            Send("Check", new BattleReport { info = info.info, winSide = 1 });
+            Assert.False(Receive<BattleCheckResults>("Check").ischeck);
         }
 
         [Fact]
