@@ -42,15 +42,7 @@ namespace HotUpdateScripts
                 // A previous splash may have killed it.
                 if (!role.Data.ALive)
                     continue;
-                DpsData dpsData = new DpsData();
-                dpsData.DmgType = 2;
-                dpsData.from = OwnerRole;
-                dpsData.to = role;
-                dpsData.SourceSkill = this;
-                dpsData.BreakFromBuffCheck = true;
-                dpsData.BaseDmg = dmg;
-                FightDps.DmgFormulas(dpsData);
-                valid |= dpsData.Valid;
+                valid |= PreciseHit(OwnerRole, role, dmg, true);
             }
             if (valid) SendExtraEffect();
         }

@@ -32,16 +32,8 @@ namespace HotUpdateScripts
             if (dmg <= 0)
                 return;
 
-            DpsData dpsData = new DpsData();
-            dpsData.DmgType = 2;
-            dpsData.from = OwnerRole;
-            dpsData.to = target;
-            dpsData.SourceSkill = this;
             // The hit it follows already had the attacker's bonuses.
-            dpsData.BreakFromBuffCheck = true;
-            dpsData.BaseDmg = dmg;
-            FightDps.DmgFormulas(dpsData);
-            if (dpsData.Valid) SendExtraEffect();
+            if (PreciseHit(OwnerRole, target, dmg, true)) SendExtraEffect();
         }
     }
 }

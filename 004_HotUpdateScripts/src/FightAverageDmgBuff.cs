@@ -34,18 +34,9 @@ namespace HotUpdateScripts
             float each = shared / (allies.Count + 1);
             dps.FinalDmg = dps.FinalDmg - shared + each;
 
+            // The attacker's bonuses are already in the hit being shared.
             foreach (var ally in allies)
-            {
-                DpsData dpsData = new DpsData();
-                dpsData.DmgType = 2;
-                dpsData.from = dps.from;
-                dpsData.to = ally;
-                dpsData.SourceSkill = this;
-                // The attacker's bonuses are already in the hit being shared.
-                dpsData.BreakFromBuffCheck = true;
-                dpsData.BaseDmg = each;
-                FightDps.DmgFormulas(dpsData);
-            }
+                PreciseHit(dps.from, ally, each, true);
             SendExtraEffect();
         }
     }

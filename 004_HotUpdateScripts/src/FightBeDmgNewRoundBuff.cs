@@ -43,14 +43,7 @@ namespace HotUpdateScripts
             if (dmg <= 0)
                 return;
 
-            DpsData dpsData = new DpsData();
-            dpsData.DmgType = 2;
-            dpsData.from = FromRole;
-            dpsData.to = OwnerRole;
-            dpsData.SourceSkill = this;
-            dpsData.BaseDmg = dmg;
-            FightDps.DmgFormulas(dpsData);
-            if (dpsData.Valid) SendExtraEffect();
+            if (PreciseHit(FromRole, OwnerRole, dmg, false)) SendExtraEffect();
         }
     }
 }

@@ -41,6 +41,24 @@ namespace HotUpdateScripts
             GId = id;
         }
 
+        /// <summary>
+        /// Deals a precise hit (DmgType 2) with this buff as its source, so the hit never sets the
+        /// buff off again. skipFromBuffs leaves out the attacker's bonuses, for a hit made from one
+        /// that already had them. Returns whether the hit was valid.
+        /// </summary>
+        protected bool PreciseHit(FightRole from, FightRole to, float dmg, bool skipFromBuffs)
+        {
+            DpsData dpsData = new DpsData();
+            dpsData.DmgType = 2;
+            dpsData.from = from;
+            dpsData.to = to;
+            dpsData.SourceSkill = this;
+            dpsData.BreakFromBuffCheck = skipFromBuffs;
+            dpsData.BaseDmg = dmg;
+            FightDps.DmgFormulas(dpsData);
+            return dpsData.Valid;
+        }
+
         //初始化 事件监听
         public override void Init()
         {
