@@ -43,9 +43,9 @@ namespace HotUpdateScripts
                 transfer.OnFightCmdCompleted(data);
                 if (inCmds.Count == 0)
                 {
-                    // Runs out of recorded inputs: the error is only logged and no input is sent,
-                    // so the fight gets no further input.
+                    // Runs out of recorded inputs: the replay ends here as a failed check.
                     FightDebug.Error("战斗校验出错,输入指令个数不匹配");
+                    OnCallback(false);
                 }
                 else
                 {
@@ -74,7 +74,9 @@ namespace HotUpdateScripts
 
         void OnCallback(bool value)
         {
-           
+            if (value) return;
+            endAction(false);
+            FightRunnerMgr.Instance.OnFightEnd(FightId);
         }
     }
 }

@@ -65,6 +65,21 @@ namespace BattleServer.Tests
         }
     
         [Fact]
+        public void VerifyOnceFightFailsAndFreesTheIdWhenTheInputsRunOut()
+        {
+            BattleReport report = null;
+            FightRunnerMgr.Instance.RunOnceFight(Battles.Make("verify-2", new[] { "h2", "h3" }, new[] { "h1", "h1" }), ok => { }, r => report = r);
+            report.incmd.RemoveAt(report.incmd.Count - 1);
+            bool? result = null, restarted = null;
+
+            FightRunnerMgr.Instance.VerifyOnceFight(report, ok => { }, ok => result = ok);
+            FightRunnerMgr.Instance.VerifyOnceFight(report, ok => restarted = ok, ok => { });
+
+            Assert.False(result);
+            Assert.True(restarted);
+        }
+
+        [Fact]
         public void PropertiesFollowTheirTermsAndHpStaysWithinMaxHp()
         {
             var role = Battles.Make("props", new[] { "h1" }, new[] { "h3" }).redflist[0].team[0];
