@@ -229,9 +229,7 @@ namespace HotUpdateScripts
             int overlapNum = 0;
             if (!dps.BuffCfg.SameID && buff.Count > 0)
             {
-                // With OverlayTimes at 0 or below the limit is 1, but the clamp below writes
-                // OverlayTimes itself. For example, with OverlayTimes = 0 and a stack of 1 plus 1
-                // = 2, the stack ends at 0.
+                // With OverlayTimes at 0 or below the limit is 1.
                 var maxOver = Math.Max((int)dps.BuffCfg.OverlayTimes, 1);
                 foreach (var temp in buff)
                 {
@@ -240,7 +238,7 @@ namespace HotUpdateScripts
                     temp.OverlapNum += dps.OverlapNum;
                     if (temp.OverlapNum > maxOver)
                     {
-                        temp.OverlapNum = dps.BuffCfg.OverlayTimes;
+                        temp.OverlapNum = maxOver;
                     }
                     overlapNum = temp.OverlapNum;
                     // Stacking replaces the remaining duration; it does not add to it.

@@ -31,7 +31,7 @@ namespace HotUpdateScripts
                 ComTeachTask task = new ComTeachTask {id = id, target =  conf.Count, complete = conf.ResultInv};
                 // Only teach-task events are listed, so the client can show the total number of
                 // steps from the start.
-                teachTaskList.tasks[id] = task;
+                teachTaskList.tasks.Add(task);
             }
 
             // The list is sent even when it is empty.

@@ -19,7 +19,8 @@ namespace HotUpdateScripts
         {
             if (!base.CheckEmit()) return false;
             float hp = OwnerRole.GetProperty(PropertyType.HP).Scalar;
-            float befHP = hp - Checker.HpChangeValue;
+            // A hit's change is the damage taken, a heal's the HP gained.
+            float befHP = PassiveConf.When == FightEventType.OnDamage ? hp + Checker.HpChangeValue : hp - Checker.HpChangeValue;
             float hpStep = OwnerRole.MaxHP * 1.0f / Math.Max(1, PassiveConf.Callback[0]);
             int curReduceHPStep = (int)(hp / hpStep);
             int befReduceHPStep = (int)(befHP / hpStep);

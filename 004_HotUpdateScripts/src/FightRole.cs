@@ -489,7 +489,8 @@ namespace HotUpdateScripts
         {
             var a = Data.BuffStore.HasBuffTypes;
             var canAtkByStone = (a.Contains(BuffType.Condemn) || a.Contains(BuffType.KnowledgeConfusion) || a.Contains(BuffType.IsLowering) || a.Contains(BuffType.ESCAPING)
-                || a.Contains(BuffType.Conspiracy) || a.Contains(BuffType.XingZhenBuff) || a.Contains(BuffType.Silence) || a.Contains(BuffType.Dormancy));
+                || a.Contains(BuffType.Conspiracy) || a.Contains(BuffType.XingZhenBuff) || a.Contains(BuffType.Silence) || a.Contains(BuffType.Dormancy)
+                || a.Contains(BuffType.Stun) || a.Contains(BuffType.ChaosStun) || a.Contains(BuffType.Sleep) || a.Contains(BuffType.Chaos) || a.Contains(BuffType.Immobilize) || a.Contains(BuffType.CanNotAtk));
             var pmzs = a.Contains(BuffType.ChaoFeng);
             return canAtkByStone || pmzs;
         }

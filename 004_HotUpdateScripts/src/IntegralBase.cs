@@ -91,13 +91,13 @@ namespace HotUpdateScripts
             var socreCfg = GetBattleScoreByDmg(TotalSocre);
             if(socreCfg != currentScoreCfg)
             {
-                // Fires when the grade first reaches the in-battle cap; the command carries the
-                // previous grade, because currentScoreCfg is not yet updated.
+                // Fires when the grade first reaches the in-battle cap; the command carries that
+                // grade.
                 if(socreCfg.Grade == inBattleMax.Grade)
                 {
                     ComInBattleMaxScore cmdMax = new ComInBattleMaxScore();
-                    cmdMax.groupId = currentScoreCfg.Id;
-                    cmdMax.grade = currentScoreCfg.Grade;
+                    cmdMax.groupId = socreCfg.Id;
+                    cmdMax.grade = socreCfg.Grade;
                     FightBase.SendCmd(cmdMax);
                 }
             }

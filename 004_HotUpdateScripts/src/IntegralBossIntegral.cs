@@ -21,7 +21,7 @@ namespace HotUpdateScripts
             {
                 foreach (var item in buff)
                 {
-                    IntegralBuffData integralBuff = FightBase.GC.IntegralBuff.Get(item);
+                    IntegralBuffData integralBuff = FightBase.GC.IntegralBuff.GetOrDefault(item);
                     if (integralBuff == null)
                     {
                         continue;

@@ -36,7 +36,7 @@ namespace BattleServer.Tests
             // SkillAfteratk: From 4 is the chosen target, 2 every enemy; Type 1 damage, 55 heal, 3 add buff.
             Table(dir, "game_skillafteratk", After(2001, 4, 1, 1, 4, 1500), After(2002, 4, 55, 1, 4, 1000), After(2003, 4, 3, 3001, 1000, 1, 2), After(2004, 2, 1, 1, 4, 700));
             // SkillBuff 3001: PropertyPro, +200 Atk_Per.
-            Table(dir, "game_skillbuff", Row(3001, "", "Rally", "", "", 161, L(22, 200), 2, L(), L(), L(1), 0, 0, 1, 0, 1, 1, "", "rally", "", "", 0, "", "", "", 0, 0));
+            Table(dir, "game_skillbuff", Row(3001, "", "Rally", "", "", 161, L(22, 200), 2, L(), L(), L(4), 0, 0, 1, 0, 1, 1, "", "rally", "", "", 0, "", "", "", 0, 0));
             // FightGlobalEvent 15, which every fight registers: on fight end, no action.
             Table(dir, "game_fightglobalevent", Row(15, 0, 0, 0, "", "", 25, "", "", "", "", "", "", "", L(), 0, L()));
             return dir;

@@ -6,10 +6,10 @@ namespace cfg.Game
 /// </summary>
 public enum BuffEffectType
 {
-    GAIN = 1, // 增益
+    DebuffCount = 1, // 计入减益数
     Benefit = 2, // 收益
     BuffCount = 3, // 计入增益数
-    DebuffCount = 4, // 计入减益数
+    GAIN = 4, // 增益
     Stun = 5, // 眩晕
     Silence = 6, // 沉默
     IsSleep = 7, // 睡眠
