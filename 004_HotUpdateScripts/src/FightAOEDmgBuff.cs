@@ -22,15 +22,9 @@ namespace HotUpdateScripts
         /// </summary>
         private void OnDamage(EventChecker checker, ISkill skill)
         {
-            if (!(skill is FightAfterSkill) || BuffConf.EffectArgu.Count == 0)
-                return;
-            FightRole target = checker.Target;
-            if (checker.From == null || checker.From.Data.Rid != OwnerRole.Data.Rid)
-                return;
-            if (target == null || target.Data.Side == OwnerRole.Data.Side)
-                return;
             // Read before dealing damage: nested damage events reset this checker.
-            float dmg = checker.DpsValue * EffectNum * (BuffConf.EffectArgu[0] / 1000f);
+            FightRole target = checker.Target;
+            float dmg = OwnHitShare(checker, skill);
             if (dmg <= 0)
                 return;
 

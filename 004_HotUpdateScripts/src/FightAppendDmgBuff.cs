@@ -21,15 +21,9 @@ namespace HotUpdateScripts
         /// </summary>
         private void OnDamage(EventChecker checker, ISkill skill)
         {
-            if (!(skill is FightAfterSkill) || BuffConf.EffectArgu.Count == 0)
-                return;
             FightRole target = checker.Target;
-            if (checker.From == null || checker.From.Data.Rid != OwnerRole.Data.Rid)
-                return;
-            if (target == null || target.Data.Side == OwnerRole.Data.Side || !target.Data.ALive)
-                return;
-            float dmg = checker.DpsValue * EffectNum * (BuffConf.EffectArgu[0] / 1000f);
-            if (dmg <= 0)
+            float dmg = OwnHitShare(checker, skill);
+            if (dmg <= 0 || !target.Data.ALive)
                 return;
 
             // The hit it follows already had the attacker's bonuses.

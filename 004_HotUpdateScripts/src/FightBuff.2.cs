@@ -59,6 +59,19 @@ namespace HotUpdateScripts
             return dpsData.Valid;
         }
 
+        /// <summary>
+        /// For the owner's after-skill hit on an enemy: damage * stacks * args[0] / 1000. Any other
+        /// hit, or no args, gives 0.
+        /// </summary>
+        protected float OwnHitShare(EventChecker checker, ISkill skill)
+        {
+            FightRole target = checker.Target;
+            if (!(skill is FightAfterSkill) || BuffConf.EffectArgu.Count == 0 || checker.From == null || checker.From.Data.Rid != OwnerRole.Data.Rid
+                || target == null || target.Data.Side == OwnerRole.Data.Side)
+                return 0;
+            return checker.DpsValue * EffectNum * (BuffConf.EffectArgu[0] / 1000f);
+        }
+
         //初始化 事件监听
         public override void Init()
         {

@@ -10,11 +10,11 @@ namespace BattleServer.Tests
 {
     /// <summary>
     /// Fight rules, each in a battle fought through RunOnceFight with the test's own rows on top of
-    /// TestConfig. Red (rid 100) is faster than blue (rid 200) unless a test says otherwise.
+    /// TestConfig. Red (rid 100) is faster than blue (rid 200).
     /// </summary>
     public class RulesTests
     {
-        const int Red = 100, Blue = 200;
+        const int Blue = 200;
 
         static BattleReport Fight(BattleInfo info, params (string, object[])[] rows)
         {
@@ -75,7 +75,7 @@ namespace BattleServer.Tests
             // Blue starts immune to poison and gives itself Rally (a gain); red casts a poison and a
             // harmful Atk cut at blue.
             var report = Fight(Duel("immunity", 1103, 1102),
-                ("game_skillatk", Skill(1102, 1, 1, new[] { 2102 }, L(2103))),
+                ("game_skillatk", Skill(1102, 1, new[] { 2102 }, L(2103))),
                 ("game_skillatk", Skill(1103, 2, 2104, 2105, 2001)),
                 ("game_skillafteratk", After(2102, 3, 3, 3001, 1000, 1, 2)),
                 ("game_skillafteratk", After(2103, 3, 3, 3102, 1000, 1, 99)),
@@ -112,7 +112,7 @@ namespace BattleServer.Tests
         {
             // Blue's passive 4001 has 4 steps of 250 HP and answers damage with Rally.
             var report = Fight(Duel("passive", 1001, 1105),
-                ("game_skillatk", Skill(1105, 1, 2, new[] { 2001 }, L(2107))),
+                ("game_skillatk", Skill(1105, 2, new[] { 2001 }, L(2107))),
                 ("game_skillafteratk", After(2107, 3, 2, 4001, 99, 0)),
                 ("game_skillafteratk", After(2108, 3, 3, 3001, 1000, 1, 2)),
                 ("game_skillpassive", Row(4001, "", "Steps", "", (int)FightEventType.OnDamage, "", "", "", "", "", "", L(), 1000, 0, "", "FightHpChangePas", 0, 0, 0, L(4, 2108))));

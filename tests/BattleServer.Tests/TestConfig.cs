@@ -60,14 +60,14 @@ namespace BattleServer.Tests
         public static object[] Ready(int id, int scoreGroup) =>
             Row(id, 0, 5, "", L("scene"), "", 0, 0, 0, "", "", "", "", L(), scoreGroup, 1, 0, L(), L(), 0, L(), L(), L(), L(), 0, 0, 0, 0, 1, 0, 0);
 
-        public static object[] Hero(string id, int skill) => Row(id, "", id, 5, 1, 1, 1, 1, 0, 1, 0, "", "", 0, L(), "", "", L(), "", "", "", "", "", L(),
+        static object[] Hero(string id, int skill) => Row(id, "", id, 5, 1, 1, 1, 1, 0, 1, 0, "", "", 0, L(), "", "", L(), "", "", "", "", "", L(),
             0, 0, 0, 0, skill, 0, 0, 0, 0, 0, 0, "", "", 1, 0, L(), 0, 0, 1, L(), 0, L(), L(), 0, "", "", 0);
 
-        public static object[] Skill(int id, int target, params int[] children) => Skill(id, 1, target, children, L());
+        public static object[] Skill(int id, int target, params int[] children) => Skill(id, target, children, L());
 
-        /// <summary>SkillAtk: Type 1 is cast in turn, 2 before the fight; pass are the sub-skills fired at the start.</summary>
-        public static object[] Skill(int id, int type, int target, int[] children, List<object> pass) =>
-            Row(id, 1, 1, L(), 1, 1, 1, "", "skill" + id, "", 0, 1, "", type, 0, L(), target, L(children), pass, "", "", L(), "");
+        /// <summary>SkillAtk, cast in turn (Type 1); pass are the sub-skills fired at the fight's start.</summary>
+        public static object[] Skill(int id, int target, int[] children, List<object> pass) =>
+            Row(id, 1, 1, L(), 1, 1, 1, "", "skill" + id, "", 0, 1, "", 1, 0, L(), target, L(children), pass, "", "", L(), "");
 
         public static object[] After(int id, int from, int type, params int[] argu) =>
             Row(id, 1000, from, L(), "", 0, 1, "", type, L(argu), L(), L(), L(), 1, 0, "", "", L());
