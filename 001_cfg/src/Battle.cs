@@ -18,9 +18,9 @@
     public global::System.Collections.Generic.List<global::DBBattleFormt> buleflist = new global::System.Collections.Generic.List<global::DBBattleFormt>();
   
     /// <summary>
-    /// IsPacked is applied to a message-typed list, and messages cannot be packed on the wire.
+    /// A message-typed list is not packed, since messages cannot be packed on the wire.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(13, Name = @"roundresult", DataFormat = global::ProtoBuf.DataFormat.Default, IsPacked = true)]
+    [global::ProtoBuf.ProtoMember(13, Name = @"roundresult", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::DBBattleComp> roundresult = new global::System.Collections.Generic.List<global::DBBattleComp>();
   
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"btype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
