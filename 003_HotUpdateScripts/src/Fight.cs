@@ -15,6 +15,25 @@ namespace HotUpdateScripts
     public class FightRunnerMgr:Singleton<FightRunnerMgr>
     {
         public Dictionary<string,IFightScene> fights = new Dictionary<string, IFightScene>();
+        private bool TryGetFight(string battleId, out IFightScene fight)
+        {
+            lock (fights)
+            {
+                return fights.TryGetValue(battleId, out fight);
+            }
+        }
+        private bool TryRegisterFight(string battleId, IFightScene fight)
+        {
+            lock (fights)
+            {
+                if (fights.ContainsKey(battleId))
+                {
+                    return false;
+                }
+                fights.Add(battleId, fight);
+                return true;
+            }
+        }
         public void Init(string path)
         {
             // Config tables load from path plus table name plus ".bytes", so path must end with a
@@ -39,7 +58,7 @@ namespace HotUpdateScripts
             FightDebug.Log("运行一场战斗");
             var battleInfo = report.info;
             IFightScene fight;
-            if(!fights.TryGetValue(battleInfo.id,out fight))
+            if(!TryGetFight(battleInfo.id,out fight))
             {
                 ServerTransfer serverTransfer = new ServerTransfer();
                 FightBase fb = new FightBase();
@@ -52,7 +71,11 @@ namespace HotUpdateScripts
                 fb.SetRandSeed(report.randSeed);
                 // Registered before StartFight, since the fight may run to its end inside
                 // StartFight and OnFightEnd must find the id.
-                fights.Add(battleInfo.id, client);
+                if (!TryRegisterFight(battleInfo.id, client))
+                {
+                    cb(false);
+                    return;
+                }
                 // cb(true) runs before the fight starts; endAction may fire inside StartFight,
                 // after cb.
                 cb(true);
@@ -66,7 +89,7 @@ namespace HotUpdateScripts
         public void StartPvp(BattleInfo info,Action<string,List<BattleCmd>> outAction, Action<BattleReport> endAction,Action<bool> cb)
         {
             IFightScene fight;
-            if (!fights.TryGetValue(info.id, out fight))
+            if (!TryGetFight(info.id, out fight))
             {
                 ServerTransfer serverTransfer = new ServerTransfer();
                 FightBase fb = new FightBase();
@@ -74,7 +97,11 @@ namespace HotUpdateScripts
                 client.OutAction = outAction;
                 client.EndAction = endAction;
                 serverTransfer.Init(info, client, fb);
-                fights.Add(info.id, client);
+                if (!TryRegisterFight(info.id, client))
+                {
+                    cb(false);
+                    return;
+                }
                 cb(true);
                 serverTransfer.StartFight(false);
             }
@@ -87,14 +114,18 @@ namespace HotUpdateScripts
         {
             FightDebug.Log("运行一场战斗");          
             IFightScene fight;
-            if (!fights.TryGetValue(battleInfo.id, out fight))
+            if (!TryGetFight(battleInfo.id, out fight))
             {
                 ServerTransfer serverTransfer = new ServerTransfer();
                 FightBase fb = new FightBase();
                 FightClient client = new FightClient();
                 client.SeCallBack(endAction);
                 serverTransfer.Init(battleInfo, client, fb);
-                fights.Add(battleInfo.id, client);
+                if (!TryRegisterFight(battleInfo.id, client))
+                {
+                    cb(false);
+                    return;
+                }
                 cb(true);
                 serverTransfer.StartFight(false);
             }
@@ -106,7 +137,7 @@ namespace HotUpdateScripts
         public void PvpInput(string battleId,int side,BattleCmd cmd,Action<bool> cb)
         {
             IFightScene fight;
-            if (fights.TryGetValue(battleId, out fight))
+            if (TryGetFight(battleId, out fight))
             {
                 // The cast yields null if the id holds a non-PvP fight, so only PvP ids should be
                 // passed here.
@@ -121,7 +152,7 @@ namespace HotUpdateScripts
         public void InitiativeFail(string battleId, int side,Action<bool>cb)
         {
             IFightScene fight;
-            if (fights.TryGetValue(battleId, out fight))
+            if (TryGetFight(battleId, out fight))
             {
                 FightPvp res = fight as FightPvp;
                 // Success is reported before the failure is applied to the fight.
@@ -136,7 +167,7 @@ namespace HotUpdateScripts
         public BattleStateInfo GetPvpStateInfo(string battleId)
         {
             IFightScene fight;
-            if (!fights.TryGetValue(battleId, out fight))
+            if (!TryGetFight(battleId, out fight))
             {
                 // Null means no fight with this id, including one that has already ended.
                 return null;
@@ -146,7 +177,10 @@ namespace HotUpdateScripts
         }
         public void OnFightEnd(string battleId)
         {
-            fights.Remove(battleId);
+            lock (fights)
+            {
+                fights.Remove(battleId);
+            }
         }
     }
 }
