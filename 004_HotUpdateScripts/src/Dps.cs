@@ -320,7 +320,8 @@ namespace HotUpdateScripts
                     afterSkill.SourceSkillId = OnlyId;
                     afterSkill.EffectSkill = true;
                     //不需要做再次选择目标 和 过滤目标
-                    afterSkill.Emit(new List<FightRole>{ target });
+                    if (!afterSkill.Emit(new List<FightRole>{ target }))
+                        afterSkill.EffectSkill = false;
                 }
             }
         }
@@ -334,7 +335,8 @@ namespace HotUpdateScripts
                     afterSkill.SourceSkillId = OnlyId;
                     afterSkill.EffectSkill = true;
                     //不需要做再次选择目标 和 过滤目标
-                    afterSkill.Emit(new List<FightRole>() { target });
+                    if (!afterSkill.Emit(new List<FightRole>() { target }))
+                        afterSkill.EffectSkill = false;
                 }
             }
         }
