@@ -12,8 +12,8 @@ namespace HotUpdateScripts
         int removeOverlapNum;
         int Stage;
         /// <summary>
-        /// Bonus rate added when each stage is reached, indexed by stage. Stages above 6 run past
-        /// the array and throw.
+        /// Bonus rate added when each stage is reached, indexed by stage. Stage stops at the last
+        /// index of the array.
         /// </summary>
         int[] stagOverlapNums = { 0,1,2,2,4,4,4 };
         int extraSocre;
@@ -97,7 +97,7 @@ namespace HotUpdateScripts
         /// </summary>
         void CalculateStag()
         {
-            int nextStage = removeOverlapNum < 8 * (Stage + 1) ? Stage : Stage + 1;
+            int nextStage = removeOverlapNum < 8 * (Stage + 1) || Stage + 1 >= stagOverlapNums.Length ? Stage : Stage + 1;
             if(nextStage != Stage)
             {
                 Stage = nextStage;
