@@ -152,15 +152,15 @@ namespace HotUpdateScripts
             foreach (BattleRole br in enemy.team)
             {
                 if (string.IsNullOrEmpty(br.heroID)) continue;
-                // Enemy roles receive the own formation's leadpos. A captain is flagged wherever
+                // Enemy roles receive the enemy formation's leadpos. A captain is flagged wherever
                 // battleRole.pos equals it.
-                roles.Add(BattleRoleToRoleData(br, ReadyCfg.PropertyGroupID, own.leadpos, 2, this.PlayType));
+                roles.Add(BattleRoleToRoleData(br, ReadyCfg.PropertyGroupID, enemy.leadpos, 2, this.PlayType));
                 initFight.roles.Add(br);
             }
             foreach (BattleRole br in enemy.systeam)
             {
                 if (string.IsNullOrEmpty(br.heroID)) continue;
-                roles.Add(BattleRoleToRoleData(br, ReadyCfg.PropertyGroupID, own.leadpos, 2, this.PlayType));
+                roles.Add(BattleRoleToRoleData(br, ReadyCfg.PropertyGroupID, enemy.leadpos, 2, this.PlayType));
                 initFight.roles.Add(br);
             }
 
