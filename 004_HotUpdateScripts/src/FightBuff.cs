@@ -104,8 +104,9 @@ namespace HotUpdateScripts
                  || checker.HpChangeValue == 0) return;
             // Example: DpsValue 200, EffectArgu[1] 150 (percent 0.15), 2 stacks gives 200 * 0.15 *
             // 2 = 60.
-            buffValue = checker.DpsValue * percent * EffectNum;
-            OwnerRole.AddProperty(property, buffValue);
+            float value = checker.DpsValue * percent * EffectNum;
+            buffValue += value;
+            OwnerRole.AddProperty(property, value);
         }
 
         protected override void OnEnd(ISkill skill)
@@ -256,7 +257,7 @@ namespace HotUpdateScripts
             // Negative values are clamped to zero, so the else branch only ever adds zero.
             int dmg = Math.Max(0, EffectNum * BuffConf.EffectArgu[0]);
             if (dmg > 0)
-                dps.ReduceDmg_Per.Add(dmg);
+                dps.SkillCorrection_Per.Add(dmg);
             else
                 dps.ReduceDmg_Per.Add(-dmg);
         }
