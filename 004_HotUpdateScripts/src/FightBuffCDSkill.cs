@@ -32,7 +32,7 @@ namespace HotUpdateScripts
 						}
 						else
 						{
-							buff.MinusDuration(round);
+							buff.MinusDuration(-round);
 						}
 						cnt++;
 						takeEffect = true;
