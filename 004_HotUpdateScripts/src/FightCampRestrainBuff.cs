@@ -41,7 +41,7 @@ namespace HotUpdateScripts
                 return;
             }
 
-            bool restrain = FightAI.GetHeroCampRestraint(OwnerRole.Data.Race, dps.to.Data.Race) == 1;
+            bool restrain = FightAI.GetHeroCampRestraint(OwnerRole.Data.Race, dps.from.Data.Race) == 1;
             if (!restrain)
             {
                 return;
