@@ -721,8 +721,8 @@ namespace HotUpdateScripts
 
             foreach (var r in roles)
             {
-                // This counts roles on the target's side for which ALive is true.
-                if (r.Data.Side == dps.to.Data.Side && r.Data.ALive) deathRoleCnt++;
+                // This counts roles on the target's side for which ALive is false.
+                if (r.Data.Side == dps.to.Data.Side && !r.Data.ALive) deathRoleCnt++;
             }
 
             if (deathRoleCnt == 0) return;
