@@ -115,9 +115,8 @@ namespace HotUpdateScripts
             foreach (var role in roles)
             {
                 FightAfterSkill skill = role.GetAfterAtk(skillID);
-                // A role without this after-skill ends the whole loop, so the roles that follow
-                // are skipped as well.
-                if (skill == null) return;
+                // A role without this after-skill is skipped, and the roles that follow still run.
+                if (skill == null) continue;
                 FightDebug.Log($"{role.Data.Rid}执行触发事件执行子技能{skillID}");
                 if (skill.Emit(null))
                 {
