@@ -24,9 +24,9 @@ namespace HotUpdateScripts
             if (skill == this || checker.From == null ||
                 checker.From.Data.Rid != OwnerRole.Data.Rid)
                 return;
-            if (checker.ProType != (int) property)
+            if (checker.ProType != (int) overflowType)
                 return;
-            // Recomputes the bonus when the owner's target property changes.
+            // Recomputes the bonus when the owner's overflow property changes.
             Activate(0);
         }
 
