@@ -62,7 +62,7 @@ namespace HotUpdateScripts
 			for (int i = 0; i < SkillArgs.Count; i++)
 			{
 				float max = pr * (i + 1);
-				if (randVal < max)
+				if (randVal <= max)
 				{
 					// Records the 1-based slot that was picked before the sub-skill is fetched.
 					OwnerRole.FightBase.SetMainSkillParam(i + 1);
