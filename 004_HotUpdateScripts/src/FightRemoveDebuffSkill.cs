@@ -74,7 +74,7 @@ namespace HotUpdateScripts
 							}
 							OwnerRole.FightBase.Eventer.OnRemoveBuffEnd.Emit(OwnerRole, target, buff.BuffConf.Id, succ, AfterSkillConf.Id, buff.EffectNum, this);
 						}
-						else
+						else if ((buff.BuffConf.RemoveType || OwnerRole.Data.Rid == target.Data.Rid) && Rand(prob))
 						{
 							// 减少层数
 							buff.OverlapNum -= overlapNum;
