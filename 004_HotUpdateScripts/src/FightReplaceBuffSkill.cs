@@ -22,13 +22,12 @@ namespace HotUpdateScripts
 			{
 				bool takeEffect = false;
 				int cnt = 0;
-				// The total limit is only checked before each target, so one target can run past
-				// it.
+				// The total limit is checked before each target and again for each buff.
 				if (curCnt < totalCnt)
 				{
 					target.Data.BuffStore.ForEach(buff =>
 					{
-						if (buff.IsConformBuff(effectType) && cnt < singleCnt)
+						if (buff.IsConformBuff(effectType) && cnt < singleCnt && curCnt < totalCnt)
 						{
 							OwnerRole.FightBase.Eventer.OnPreAddBuff.Emit(OwnerRole, target, buff.BuffConf.Id, AfterSkillConf.Id, this);
 							var effect = target.Data.BuffStore.Attach(this, buff.BuffConf.ReplaceBuffID, 1000, buff.OverlapNum, buff.AlwaysExist ? -1 : buff.Round, 0f, true);
