@@ -27,9 +27,9 @@ namespace HotUpdateScripts
 			Targets.ForEach(target =>
 			{
 				bool takeEffect = false;
-				// With cnt -1, index can exceed the list size once there are more targets than
+				// With cnt -1, index is still bounded by the list size when there are more targets than
 				// buffs.
-				if ((cnt == -1 || (index < buffList.Count && index < cnt)) && buffList.Count > 0)
+				if (index < buffList.Count && (cnt == -1 || index < cnt) && buffList.Count > 0)
 				{
 					FightBuff curBuff = buffList[index++];
 					OwnerRole.FightBase.Eventer.OnPreAddBuff.Emit(OwnerRole, target, curBuff.BuffConf.Id, AfterSkillConf.Id, this);
