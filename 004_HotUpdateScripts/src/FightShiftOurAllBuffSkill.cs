@@ -35,7 +35,7 @@ namespace HotUpdateScripts
 			Targets.ForEach(target =>
 			{
 				bool takeEffect = false;
-				if ((cnt == -1 || (index < buffList.Count && index < cnt)) && buffList.Count > 0)
+				if (index < buffList.Count && (cnt == -1 || index < cnt) && buffList.Count > 0)
 				{
 					FightBuff curBuff = buffList[index++];
 					OwnerRole.FightBase.Eventer.OnPreAddBuff.Emit(OwnerRole, target, curBuff.BuffConf.Id, AfterSkillConf.Id, this);
