@@ -32,7 +32,7 @@ namespace HotUpdateScripts
                     {
                         // The per-target cap is checked per buff, so a target yields at most
                         // singleCnt matching buffs.
-                        if (buff.IsConformBuff(effectType) && cnt < singleCnt)
+                        if (buff.IsConformBuff(effectType) && cnt < singleCnt && curCnt < totalCnt)
                         {
                             OwnerRole.FightBase.Eventer.OnPreAddBuff.Emit(OwnerRole, target, buff.BuffConf.Id, AfterSkillConf.Id, this);
 
