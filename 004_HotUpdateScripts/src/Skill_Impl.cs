@@ -70,6 +70,24 @@ namespace HotUpdateScripts
 					OwnerRole.FightBase.PacketAfterSkillLog();
 				}
 			}
+			while (insertSkills.Count > 0)
+			{
+				FightAfterSkill skill = OwnerRole.GetAfterAtk(insertSkills.Dequeue());
+				if (skill == null)
+				{
+					continue;
+				}
+				skill.SourceSkillId = SkillConf.Id;
+				bool can = skill.CheckEmit();
+				CurChildTargets.Clear();
+				if (skill.Targets != null) CurChildTargets.AddRange(skill.Targets);
+				for (int j = 0; j < skill.DoVal; j++)
+				{
+					OwnerRole.FightBase.CreateAfterSkillLog(skill.Targets);
+					if (can) skill.DirectEmit();
+					OwnerRole.FightBase.PacketAfterSkillLog();
+				}
+			}
 			// Clear runs before DoBeatBackFollows, so the follow-ups see BeatBack false and
 			// EffectCoef back at 1000.
 			Clear();
