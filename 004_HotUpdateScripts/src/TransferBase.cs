@@ -166,8 +166,12 @@ namespace HotUpdateScripts
             BattleStateInfo info = new BattleStateInfo();
             info.info = BattleInfo;
             info.outCmds.AddRange(outCmds);
-            // The state includes commands still waiting in the queue as well as finished ones, so
-            // no produced command is missing from it.
+            // The state includes the command being shown and commands still waiting in the queue
+            // as well as finished ones, so no produced command is missing from it.
+            if (currentCmd != null && !outCmds.Contains(currentCmd))
+            {
+                info.outCmds.Add(currentCmd);
+            }
             info.outCmds.AddRange(cacheCmds);
             info.inputCmds.AddRange(inputCmds);
             return info;
