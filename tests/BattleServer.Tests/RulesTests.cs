@@ -175,5 +175,53 @@ namespace BattleServer.Tests
             Assert.Equal((20, 3), (task.id, task.target));
             Assert.Equal(new[] { 20 }, End(report).completeTasks);
         }
+
+        [Fact]
+        public void ACaptainSkillIsCastByTheRoleAtItsOwnFormationsLeadPos()
+        {
+            // Blue's lead is its second role (rid 201), whose captain skill 1201 (Type 3) gives it Rally.
+            var info = Battles.Make("captain", new[] { "h1" }, new[] { "h1", "h1" });
+            info.buleflist[0].leadpos = 1;
+            info.buleflist[0].team[1].captainSkill = 1201;
+            var captain = Skill(1201, 1, 2201);
+            captain[13] = 3;
+            var report = Fight(info, ("game_skillatk", captain), ("game_skillafteratk", After(2201, 3, 3, 3001, 1000, 1, 2)));
+
+            Assert.Contains(Commands<ComSkillAtk>(report), a => a.skillid == 1201 && a.from == Blue + 1);
+        }
+
+        [Fact]
+        public void AnInsertSkillPassiveRunsItsSkillAfterTheMainSkillsOwn()
+        {
+            // Red's passive 4501 inserts 2502 (Rally on the caster) into the skill of every hit.
+            var report = Fight(Duel("insert", 1501, 1001),
+                ("game_skillatk", Skill(1501, 2, new[] { 2001 }, L(2501))),
+                ("game_skillafteratk", After(2501, 3, 2, 4501, 99, 0)),
+                ("game_skillafteratk", After(2502, 3, 3, 3001, 1000, 1, 2)),
+                ("game_skillpassive", Row(4501, "", "Insert", "", (int)FightEventType.OnDamage, "", "", "", "", "", "", L(), 1000, 0, "", "InsertSkill", 0, 0, 0, L(2502))));
+
+            Assert.Contains(Commands<ComMondifyBuff>(report), b => b.buffId == 3001 && b.operate == 1);
+        }
+
+        [Fact]
+        public void BuffSkillsMoveOrShortenOnlyTheBuffsThere()
+        {
+            // Red gives itself Rally and shifts every gain it has (-1) to each of two blues: one moves.
+            var info = Battles.Make("shift", new[] { "h1" }, new[] { "h1", "h1" });
+            info.redflist[0].team[0].normalSkill[0].skillID = 1601;
+            info.redflist[0].team[0].property[40] = 200;
+            var report = Fight(info,
+                ("game_skillatk", Skill(1601, 2, 2601, 2602)),
+                ("game_skillafteratk", After(2601, 3, 3, 3001, 1000, 1, 2)),
+                ("game_skillafteratk", After(2602, 2, (int)SkillEffectType.ShiftBuff, (int)BuffEffectType.GAIN, -1)));
+            Assert.Contains(Commands<ComMondifyBuff>(report), b => b.buffId == 3001 && b.to != 100 && b.operate == 1);
+
+            // Red gives itself Rally for 2 rounds and then takes 2 rounds off every buff it has: Rally ends.
+            report = Fight(Duel("buffcd", 1701, 1001),
+                ("game_skillatk", Skill(1701, 2, 2001, 2701, 2702)),
+                ("game_skillafteratk", After(2701, 3, 3, 3001, 1000, 1, 2)),
+                ("game_skillafteratk", After(2702, 3, (int)SkillEffectType.BuffCD, -1, 1, -2)));
+            Assert.Equal(new[] { 1, 0 }, Commands<ComMondifyBuff>(report).Where(b => b.buffId == 3001).Take(2).Select(b => b.operate));
+        }
     }
 }
