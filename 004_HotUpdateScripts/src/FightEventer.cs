@@ -1,572 +1,622 @@
-using cfg.Game;
 using System;
-using System.Collections.Generic;
-using System.Linq;
+using cfg.Game;
+using GameProto;
 
 namespace HotUpdateScripts
 {
     /// <summary>
-    /// 事件检测
+    /// Central hub for battle moments. Each event has one public channel object, and callers
+    /// register, emit and unregister through it. A channel for a new FightEventType must also be
+    /// added to all four switches below, or registering it fails and unregistering it does nothing.
     /// </summary>
-    public class EventChecker
+    public class FightEventer
     {
         /// <summary>
-        /// -1 means no skill position was supplied. Reset restores this value after every check.
+        /// Handed to every checker by SetValue, so subscribers can reach the battle they belong to.
         /// </summary>
-        public int MainSkillPos = -1;
+        private FightBase FightBase;
+        public OnFightStart OnFightStart = new OnFightStart();
+        public OnRoundStart OnRoundStart = new OnRoundStart();
+        public OnSkillStart OnSkillStart = new OnSkillStart();
 
         /// <summary>
-        /// 是否赢
+        /// The Pre events fire before the matching action takes effect, while the End events below
+        /// fire after it.
         /// </summary>
-        public bool Win = false;
+        public OnPreDamage OnPreDamage = new OnPreDamage();
+        public OnPreAddBuff OnPreAddBuff = new OnPreAddBuff();
+        public OnPreRemoveBuff OnPreRemoveBuff = new OnPreRemoveBuff();
+        public OnPreTre OnPreTre = new OnPreTre();
 
         /// <summary>
-        /// 当前检测是From在触发还是Tatget触发
+        /// Several of these damage-stage channels subclass OnPreDamage and so share its emit
+        /// signature and checker type.
         /// </summary>
-        public FightRole From;
-        /// <summary>
-        /// The fields below hold the payload of the current event. They are filled in before Check
-        /// and cleared by Reset afterwards.
-        /// </summary>
-        public FightRole Target;
-        public int PassiveId;
-        public int MainSkillId;
-        public int AfterSkillId;
-        public int BuffId;
-        /// <summary>
-        /// 技能和buff效果是否成功释放
-        /// </summary>
-        public bool Succeed;
-        public int OverlayNum;
-        public float DpsValue;
-        public float HpChangeValue;
-        public int ProType;
-        public int ChangNum;
-        public float BaseDpsValue;
-        public int DpsType;
-        public int ModifyHp;
-
-        protected FightBase FightBase;
-        /// <summary>
-        /// Called only when every configured condition matches. It is ignored when CustomHander is
-        /// set.
-        /// </summary>
-        protected Action<ISkill> Hander;
-
-        //自定义事件回调,用完记得移除
-        protected Action<EventChecker, ISkill> CustomHander;
-
-        protected FightRole OwnerRole;
-        protected Func<bool> preCheck;
+        public OnNormalDmg OnNormalDmg = new OnNormalDmg();
+        public OnLostHold OnLostHold = new OnLostHold();
+        public OnCriCal OnCriCal = new OnCriCal();
+        public OnUnderStand OnUnderStand = new OnUnderStand();
+        public OnCalcDmgEffect OnCalcDmgEffect = new OnCalcDmgEffect();
+        public OnLostShield OnLostShield = new OnLostShield();
+        public OnDeathDmg OnDeathDmg = new OnDeathDmg();
 
         /// <summary>
-        /// Side values for friend and enemy, and the owner's role id. AddCon Self/Enemy/Friend keys
-        /// use them to pick roles.
+        /// Result events. They fire once the action has been applied.
         /// </summary>
-        byte friendSide;
-        byte enemySide;
-        int selfRid;
-
-
+        public OnKill OnKill = new OnKill();
+        public OnDamage OnDamage = new OnDamage();
+        public OnTreEnd OnTreEnd = new OnTreEnd();
+        public OnRemoveBuffEnd OnRemoveBuffEnd = new OnRemoveBuffEnd();
+        public OnAddBuffEnd OnAddBuffEnd = new OnAddBuffEnd();
+        public OnSkillEnd OnSkillEnd = new OnSkillEnd();
+        public OnRoundEnd OnRoundEnd = new OnRoundEnd();
+        public OnShieldEnd OnShieldEnd = new OnShieldEnd();
+        public OnCurHpChange OnCurHpChange = new OnCurHpChange();
+        public OnRoleProChange OnRoleProChange = new OnRoleProChange();
+        public OnFightEnd OnFightEnd = new OnFightEnd();
+        public OnWaitInputSkill OnWaitInputSkill = new OnWaitInputSkill();
+        public OnBuffOverlayNumChange OnBuffOverlayNumChange = new OnBuffOverlayNumChange();
+        public OnCleanSkillExecute OnCleanSkillExecute = new OnCleanSkillExecute();
+        public OnStealBuffEnd OnStealBuffEnd = new OnStealBuffEnd();
+        public OnRebirthEnd OnRebirthEnd = new OnRebirthEnd();
+        public OnShiftBuffEnd OnShiftBuffEnd = new OnShiftBuffEnd();
+        public OnAddShieldEnd OnAddShieldEnd = new OnAddShieldEnd();
+        public OnBuffEnd OnBuffEnd = new OnBuffEnd();
+        public OnDrawActValue OnDrawActValue = new OnDrawActValue();
+        public OnEnchantBossBuffChanged OnEnchantBossBuffChanged = new OnEnchantBossBuffChanged();
+        public OnPassiveTrigger OnPassiveTrigger = new OnPassiveTrigger();
+        
         /// <summary>
-        /// Each AddCon entry is a separate group of conditions. All of the groups must pass.
+        /// The hub is bound to one battle for its whole life. Channels are created with the hub, so
+        /// subscribers never outlive it.
         /// </summary>
-        protected List<Dictionary<string,string>> AddConArgs = new List<Dictionary<string, string>>();
-        protected Dictionary<string, string> FromArgs = new Dictionary<string, string>();
-        protected Dictionary<string, string> TargetArgs = new Dictionary<string, string>();
-        protected Dictionary<string, string> MainSkillArgs = new Dictionary<string, string>();
-        protected Dictionary<string, string> PassiveSkillArgs = new Dictionary<string, string>();
-        protected Dictionary<string, string> AfterSkillArgs = new Dictionary<string, string>();
-        protected Dictionary<string, string> BuffArgs = new Dictionary<string, string>();
-        protected Dictionary<string, string> DpsArgs = new Dictionary<string, string>();
-        protected Dictionary<string, string> FightEndArgs = new Dictionary<string, string>();
-        public FightEventType EventType;
-        string log = string.Empty;
-        public void SetValue(FightBase fightBase,FightEventType eventType)
+        public FightEventer(FightBase fightBase)
         {
             FightBase = fightBase;
-            EventType = eventType;
-        }
-
-        public void Init(Action<EventChecker, ISkill> customHander)
-        {
-            CustomHander = customHander;
-            
         }
 
         /// <summary>
-        /// Sets up a passive-skill listener owned by a role. The enemy side is the opposite of the
-        /// owner's side: side 1 gives enemy 2, and any other side gives enemy 1.
+        /// 注册
         /// </summary>
-        public void Init(SkillPassiveData cfg, Func<bool> preEmitCheck, Action<ISkill> hander, FightRole role)
+        public EventChecker Register(FightEventType type, Action<EventChecker, ISkill> customHander)
         {
-            foreach (var item in cfg.AddCon)
+            // This stays null for FightEventType.None and for any value missing from the switch.
+            // That null is what triggers the error log below.
+            EventChecker checker = null;
+
+            switch (type)
             {
-                AddConArgs.Add(FightUtils.StrToKV(item));
+                case FightEventType.None:
+                    break;
+                case FightEventType.OnFightStart:
+                    checker = OnFightStart.On(customHander);
+                    break;
+                case FightEventType.OnRoundStart:
+                    checker = OnRoundStart.On(customHander);
+                    break;
+                case FightEventType.OnSkillStart:
+                    checker = OnSkillStart.On(customHander);
+                    break;
+                case FightEventType.OnPreDamage:
+                    checker = OnPreDamage.On(customHander);
+                    break;
+                case FightEventType.OnPreAddBuff:
+                    checker = OnPreAddBuff.On(customHander);
+                    break;
+                case FightEventType.OnPreRemoveBuff:
+                    checker = OnPreRemoveBuff.On(customHander);
+                    break;
+                case FightEventType.OnPreTre:
+                    checker = OnPreTre.On(customHander);
+                    break;
+                case FightEventType.OnNormalDmg:
+                    checker = OnNormalDmg.On(customHander);
+                    break;
+                case FightEventType.OnLostHold:
+                    checker = OnLostHold.On(customHander);
+                    break;
+                case FightEventType.OnCriCal:
+                    checker = OnCriCal.On(customHander);
+                    break;
+                case FightEventType.OnUnderStand:
+                    checker = OnUnderStand.On(customHander);
+                    break;
+                case FightEventType.OnCalcDmgEffect:
+                    checker = OnCalcDmgEffect.On(customHander);
+                    break;
+                case FightEventType.OnLostShield:
+                    checker = OnLostShield.On(customHander);
+                    break;
+                case FightEventType.OnDeathDmg:
+                    checker = OnDeathDmg.On(customHander);
+                    break;
+                case FightEventType.OnKill:
+                    checker = OnKill.On(customHander);
+                    break;
+                case FightEventType.OnDamage:
+                    checker = OnDamage.On(customHander);
+                    break;
+                case FightEventType.OnTreEnd:
+                    checker = OnTreEnd.On(customHander);
+                    break;
+                case FightEventType.OnRemoveBuffEnd:
+                    checker = OnRemoveBuffEnd.On(customHander);
+                    break;
+                case FightEventType.OnAddBuffEnd:
+                    checker = OnAddBuffEnd.On(customHander);
+                    break;
+                case FightEventType.OnSkillEnd:
+                    checker = OnSkillEnd.On(customHander);
+                    break;
+                case FightEventType.OnRoundEnd:
+                    checker = OnRoundEnd.On(customHander);
+                    break;
+                case FightEventType.OnShieldEnd:
+                    checker = OnShieldEnd.On(customHander);
+                    break;
+                case FightEventType.OnCurHpChange:
+                    checker = OnCurHpChange.On(customHander);
+                    break;
+                case FightEventType.OnRoleProChange:
+                    checker = OnRoleProChange.On(customHander);
+                    break;
+                case FightEventType.OnFightEnd:
+                    checker = OnFightEnd.On(customHander);
+                    break;
+                case FightEventType.OnWaitInputSkill:
+                    checker = OnWaitInputSkill.On(customHander);
+                    break;
+                case FightEventType.OnBuffOverlayNumChange:
+                    checker = OnBuffOverlayNumChange.On(customHander);
+                    break;
+                case FightEventType.OnCleanSkillExecute:
+                    checker = OnCleanSkillExecute.On(customHander);
+                    break;
+                case FightEventType.OnStealBuffEnd:
+                    checker = OnStealBuffEnd.On(customHander);
+                    break;
+                case FightEventType.OnRebirthEnd:
+                    checker = OnRebirthEnd.On(customHander);
+                    break;
+                case FightEventType.OnShiftBuffEnd:
+                    checker = OnShiftBuffEnd.On(customHander);
+                    break;
+                case FightEventType.OnAddShieldEnd:
+                    checker = OnAddShieldEnd.On(customHander);
+                    break;
+                case FightEventType.OnBuffEnd:
+                    checker = OnBuffEnd.On(customHander);
+                    break;
+                case FightEventType.OnDrawActValue:
+                    checker = OnDrawActValue.On(customHander);
+                    break;
+                case FightEventType.OnEnchantBossBuffChanged:
+                    checker = OnEnchantBossBuffChanged.On(customHander);
+                    break;
+                case FightEventType.OnPassiveTrigger:
+                    checker = OnPassiveTrigger.On(customHander);
+                    break;
+                default:
+                    break;
             }
-            FromArgs = FightUtils.StrToKV(cfg.FromCheck);
-            TargetArgs = FightUtils.StrToKV(cfg.TargetCheck);
-            MainSkillArgs = FightUtils.StrToKV(cfg.MainSkillCheck);
-            AfterSkillArgs = FightUtils.StrToKV(cfg.AfterSkillCheck);
-            BuffArgs = FightUtils.StrToKV(cfg.BuffCheck);
-            DpsArgs = FightUtils.StrToKV(cfg.DpsCheck);
-            Hander = hander;
-            OwnerRole = role;
-            preCheck = preEmitCheck;
 
-            friendSide = OwnerRole.Data.Side;
-            // Only sides 1 and 2 are handled. Any other friend side still gives enemy side 1.
-            enemySide = (byte)(friendSide == 1 ? 2 :1);
-            selfRid = OwnerRole.Data.Rid;
-            log = $"被动{cfg.Id}事件{cfg.When}";
-        }
-
-        /// <summary>
-        /// Sets up a global listener with no owner. Friend side is fixed to 1, enemy side to 2, and
-        /// selfRid to 0. OwnerRole stays null.
-        /// </summary>
-        public void Init(FightGlobalEventData cfg, Action<ISkill> hander)
-        {
-            foreach (var item in cfg.AddCon)
+            // SetValue records the battle and the event type on the checker. UnRegister later
+            // dispatches on that recorded type, so a checker must not be reused across types.
+            if (checker != null)
             {
-                AddConArgs.Add(FightUtils.StrToKV(item));
-            }
-            FromArgs = FightUtils.StrToKV(cfg.FromCheck);
-            TargetArgs = FightUtils.StrToKV(cfg.TargetCheck);
-            PassiveSkillArgs = FightUtils.StrToKV(cfg.PassiveCheck);
-            MainSkillArgs = FightUtils.StrToKV(cfg.MainSkillCheck);
-            AfterSkillArgs = FightUtils.StrToKV(cfg.AfterSkillCheck);
-            BuffArgs = FightUtils.StrToKV(cfg.BuffCheck);
-            FightEndArgs = FightUtils.StrToKV(cfg.FightEndCheck);
-            Hander = hander;
-            friendSide = 1;
-            enemySide = 2;
-            selfRid = 0;
-            log = $"全局{cfg.Id}事件{cfg.When}";
-        }
-
-        /// <summary>
-        /// 事件检测入口
-        /// </summary>
-        protected void Check(ISkill skill = null)
-        {
-            //自定义事件入口,自定义事件由外部检测
-            if (CustomHander != null)
-            {
-                CustomHander(this, skill);
+                checker.SetValue(FightBase, type);
             }
             else
             {
-                // Conditions are evaluated in order and stop at the first failure. preCheck runs
-                // first, then the payload filters, then the AddCon groups.
-                if ( (preCheck == null || preCheck())
-                    && OnCheck() && AddConCheck())
-                {
-                    OnEvent(skill);
-                }
+                // On failure the method logs the error and returns null. Callers must check for
+                // null before keeping the handle.
+                FightDebug.Error($"注册事件{type}失败");
             }
-            // Runs after every check, matched or not, so values from one event never carry over
-            // into the next.
-            Reset();
+
+            return checker;
+        }
+        /// <summary>
+        /// 注册
+        /// </summary>
+        public EventChecker Register(FightGlobalEventData cfg, Action<ISkill> hander)
+        {
+            EventChecker checker = null;
+
+            // Mirrors the switch in the first overload. Keep the case lists identical so that
+            // every event type can be registered through all three paths.
+            switch (cfg.When)
+            {
+                case FightEventType.None:
+                    break;
+                case FightEventType.OnFightStart:
+                    checker = OnFightStart.On(cfg, hander);
+                    break;
+                case FightEventType.OnRoundStart:
+                    checker = OnRoundStart.On(cfg, hander);
+                    break;
+                case FightEventType.OnSkillStart:
+                    checker = OnSkillStart.On(cfg, hander);
+                    break;
+                case FightEventType.OnPreDamage:
+                    checker = OnPreDamage.On(cfg, hander);
+                    break;
+                case FightEventType.OnPreAddBuff:
+                    checker = OnPreAddBuff.On(cfg, hander);
+                    break;
+                case FightEventType.OnPreRemoveBuff:
+                    checker = OnPreRemoveBuff.On(cfg, hander);
+                    break;
+                case FightEventType.OnPreTre:
+                    checker = OnPreTre.On(cfg, hander);
+                    break;
+                case FightEventType.OnNormalDmg:
+                    checker = OnNormalDmg.On(cfg, hander);
+                    break;
+                case FightEventType.OnLostHold:
+                    checker = OnLostHold.On(cfg, hander);
+                    break;
+                case FightEventType.OnCriCal:
+                    checker = OnCriCal.On(cfg, hander);
+                    break;
+                case FightEventType.OnUnderStand:
+                    checker = OnUnderStand.On(cfg, hander);
+                    break;
+                case FightEventType.OnCalcDmgEffect:
+                    checker = OnCalcDmgEffect.On(cfg, hander);
+                    break;
+                case FightEventType.OnLostShield:
+                    checker = OnLostShield.On(cfg, hander);
+                    break;
+                case FightEventType.OnDeathDmg:
+                    checker = OnDeathDmg.On(cfg, hander);
+                    break;
+                case FightEventType.OnKill:
+                    checker = OnKill.On(cfg, hander);
+                    break;
+                case FightEventType.OnDamage:
+                    checker = OnDamage.On(cfg, hander);
+                    break;
+                case FightEventType.OnTreEnd:
+                    checker = OnTreEnd.On(cfg, hander);
+                    break;
+                case FightEventType.OnRemoveBuffEnd:
+                    checker = OnRemoveBuffEnd.On(cfg, hander);
+                    break;
+                case FightEventType.OnAddBuffEnd:
+                    checker = OnAddBuffEnd.On(cfg, hander);
+                    break;
+                case FightEventType.OnSkillEnd:
+                    checker = OnSkillEnd.On(cfg, hander);
+                    break;
+                case FightEventType.OnRoundEnd:
+                    checker = OnRoundEnd.On(cfg, hander);
+                    break;
+                case FightEventType.OnShieldEnd:
+                    checker = OnShieldEnd.On(cfg, hander);
+                    break;
+                case FightEventType.OnCurHpChange:
+                    checker = OnCurHpChange.On(cfg, hander);
+                    break;
+                case FightEventType.OnRoleProChange:
+                    checker = OnRoleProChange.On(cfg, hander);
+                    break;
+                case FightEventType.OnFightEnd:
+                    checker = OnFightEnd.On(cfg, hander);
+                    break;
+                case FightEventType.OnWaitInputSkill:
+                    checker = OnWaitInputSkill.On(cfg, hander);
+                    break;
+                case FightEventType.OnBuffOverlayNumChange:
+                    checker = OnBuffOverlayNumChange.On(cfg, hander);
+                    break;
+                case FightEventType.OnCleanSkillExecute:
+                    checker = OnCleanSkillExecute.On(cfg, hander);
+                    break;
+                case FightEventType.OnStealBuffEnd:
+                    checker = OnStealBuffEnd.On(cfg, hander);
+                    break;
+                case FightEventType.OnRebirthEnd:
+                    checker = OnRebirthEnd.On(cfg, hander);
+                    break;
+                case FightEventType.OnShiftBuffEnd:
+                    checker = OnShiftBuffEnd.On(cfg, hander);
+                    break;
+                case FightEventType.OnAddShieldEnd:
+                    checker = OnAddShieldEnd.On(cfg, hander);
+                    break;
+                case FightEventType.OnBuffEnd:
+                    checker = OnBuffEnd.On(cfg, hander);
+                    break;
+                case FightEventType.OnDrawActValue:
+                    checker = OnDrawActValue.On(cfg, hander);
+                    break;
+                case FightEventType.OnEnchantBossBuffChanged:
+                    checker = OnEnchantBossBuffChanged.On(cfg, hander);
+                    break;
+                case FightEventType.OnPassiveTrigger:
+                    checker = OnPassiveTrigger.On(cfg, hander);
+                    break;
+                default:
+                    break;
+            }
+
+            if (checker != null)
+            {
+                // Uses cfg.When, the same value the switch chose the channel with, so that
+                // UnRegister finds the checker on the right channel.
+                checker.SetValue(FightBase, cfg.When);
+            }
+            else
+            {
+                FightDebug.Error($"注册事件{cfg.When}失败");
+            }
+
+            return checker;
+        }
+        /// <summary>
+        /// 注册
+        /// </summary>
+        public EventChecker Register(SkillPassiveData cfg, Func<bool> preEmitCheck, Action<ISkill> hander, FightRole role)
+        {
+            EventChecker checker = null;
+
+            // Cases are the same as in the other overloads. None and unknown values fall through
+            // to the error log.
+            switch (cfg.When)
+            {
+                case FightEventType.None:
+                    break;
+                case FightEventType.OnFightStart:
+                    checker = OnFightStart.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnRoundStart:
+                    checker = OnRoundStart.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnSkillStart:
+                    checker = OnSkillStart.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnPreDamage:
+                    checker = OnPreDamage.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnPreAddBuff:
+                    checker = OnPreAddBuff.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnPreRemoveBuff:
+                    checker = OnPreRemoveBuff.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnPreTre:
+                    checker = OnPreTre.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnNormalDmg:
+                    checker = OnNormalDmg.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnLostHold:
+                    checker = OnLostHold.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnCriCal:
+                    checker = OnCriCal.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnUnderStand:
+                    checker = OnUnderStand.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnCalcDmgEffect:
+                    checker = OnCalcDmgEffect.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnLostShield:
+                    checker = OnLostShield.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnDeathDmg:
+                    checker = OnDeathDmg.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnKill:
+                    checker = OnKill.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnDamage:
+                    checker = OnDamage.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnTreEnd:
+                    checker = OnTreEnd.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnRemoveBuffEnd:
+                    checker = OnRemoveBuffEnd.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnAddBuffEnd:
+                    checker = OnAddBuffEnd.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnSkillEnd:
+                    checker = OnSkillEnd.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnRoundEnd:
+                    checker = OnRoundEnd.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnShieldEnd:
+                    checker = OnShieldEnd.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnCurHpChange:
+                    checker = OnCurHpChange.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnRoleProChange:
+                    checker = OnRoleProChange.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnFightEnd:
+                    checker = OnFightEnd.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnWaitInputSkill:
+                    checker = OnWaitInputSkill.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnBuffOverlayNumChange:
+                    checker = OnBuffOverlayNumChange.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnCleanSkillExecute:
+                    checker = OnCleanSkillExecute.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnStealBuffEnd:
+                    checker = OnStealBuffEnd.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnRebirthEnd:
+                    checker = OnRebirthEnd.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnShiftBuffEnd:
+                    checker = OnShiftBuffEnd.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnAddShieldEnd:
+                    checker = OnAddShieldEnd.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnBuffEnd:
+                    checker = OnBuffEnd.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnDrawActValue:
+                    checker = OnDrawActValue.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnEnchantBossBuffChanged:
+                    checker = OnEnchantBossBuffChanged.On(cfg, preEmitCheck,hander, role);
+                    break;
+                case FightEventType.OnPassiveTrigger:
+                    checker = OnPassiveTrigger.On(cfg, preEmitCheck,hander, role);
+                    break;
+                default:
+                    break;
+            }
+
+            if (checker != null)
+            {
+                checker.SetValue(FightBase, cfg.When);
+            }
+            else
+            {
+                FightDebug.Error($"注册事件{cfg.When}失败");
+            }
+
+            return checker;
         }
 
         /// <summary>
-        /// FightEndCheck is not part of this chain.
+        /// Removes a checker from the channel recorded by SetValue during registration. Checkers
+        /// with type None, or with a type missing here, are silently ignored.
         /// </summary>
-        protected virtual bool OnCheck()
+        public void UnRegister(EventChecker checker)
         {
-            if (!FromCheck()) return false;
-            if (!TargetCheck()) return false;
-            if (!PassiveCheck()) return false;
-            if (!MainSkillCheck()) return false;
-            if (!AfterSkillCheck()) return false;
-            if (!BuffCheck()) return false;
-            if (!DpsCheck()) return false;
-            return true;
-        }
-
-        protected bool FromCheck()
-        {
-            // When the event has no From role, the From conditions are treated as met.
-            if (From == null)
-                return true;
-            FightDebug.Log("FromCheck: From=" + From.Data.UniqueId);
-            return FightTarget.RoleCheck(From, FromArgs, OwnerRole);
-        }
-
-        protected bool TargetCheck()
-        {
-            if (Target == null)
-                return true;
-            FightDebug.Log("TargetCheck: Target=" + Target.Data.UniqueId);
-
-            return FightTarget.RoleCheck(Target, TargetArgs, OwnerRole);
-        }
-
-        protected bool PassiveCheck()
-        {
-            FightDebug.Log($"PassiveCheck: PassiveID={PassiveId}");
-
-            // Keys are trimmed and blank keys are skipped. Values that are not integers are logged
-            // and ignored, not treated as a failure. Unknown keys pass.
-            foreach (var kv in PassiveSkillArgs)
+            // The checker is dereferenced directly, so a null handle from a failed Register must
+            // not be passed in.
+            switch (checker.EventType)
             {
-                var Key = kv.Key.Trim();
-                if (string.IsNullOrEmpty(Key))
-                {
-                    continue;
-                }
-
-                var Value = kv.Value;
-
-                if (!int.TryParse(Value, out int intValue))
-                {
-                    FightDebug.Error("MainSkillCheck参数格式不对" + Key + "=" + Value);
-                    continue;
-                }
-                switch (Key)
-                {
-                    case "PassiveID":
-                        if (PassiveId != intValue)
-                            return false;
-                        break;            
-                }
-            }
-            return true;
-        }
-
-        protected bool MainSkillCheck()
-        {
-            FightDebug.Log($"MainSkillCheck: MainSkillID={MainSkillId},MainSkillPos ={MainSkillPos}");
-
-            foreach (var kv in MainSkillArgs)
-            {
-                var Key = kv.Key.Trim();
-                if (string.IsNullOrEmpty(Key))
-                {
-                    continue;
-                }
-
-                var Value = kv.Value;
-
-                if (!int.TryParse(Value, out int intValue))
-                {
-                    FightDebug.Error("MainSkillCheck参数格式不对" + Key + "=" + Value);
-                    continue;
-                }
-                switch (Key)
-                {
-                    case "MainSkillID":
-                        if (MainSkillId != intValue)
-                            return false;
-                        break;
-                    case "SkillPos":
-                        if (MainSkillPos != intValue)
-                            return false;
-                        break;
-                   
-                }
-            }
-            return true;
-        }
-
-        protected bool AfterSkillCheck()
-        {
-            FightDebug.Log($"AfterSkillCheck： AfterSkillId={AfterSkillId}");
-
-            foreach (var kv in AfterSkillArgs)
-            {
-                var Key = kv.Key.Trim();
-                if (string.IsNullOrEmpty(Key))
-                {
-                    continue;
-                }
-
-                var Value = kv.Value;
-
-                if (!int.TryParse(Value, out int intValue))
-                {
-                    FightDebug.Error("AfterSkillCheck参数格式不对" + Key + "=" + Value);
-                    continue;
-                }
-                switch (Key)
-                {
-                    case "SkillID":
-                        if (AfterSkillId != intValue)
-                            return false;
-                        break;
-                    case "SkillEffect":
-                        // Reads From without a null check, so a SkillEffect condition requires
-                        // that the event carries a From role. A missing after-skill effect passes
-                        // the condition.
-                        var effect = From.GetAfterAtk(AfterSkillId);
-                        if (effect != null && (int)effect.AfterSkillConf.Type != intValue)
-                            return false;
-                        break;
-                }
-            }
-            return true;
-        }
-
-        protected bool BuffCheck()
-        {
-            FightDebug.Log($"BuffCheck： BuffId={BuffId}");
-            foreach (var kv in BuffArgs)
-            {
-                var Key = kv.Key.Trim();
-                if (string.IsNullOrEmpty(Key))
-                {
-                    continue;
-                }
-
-                var Value = kv.Value;
-
-                // If parsing fails, intValue stays 0 and is still compared, unlike the other
-                // checks, which skip bad values. BuffType is compared as text against the raw
-                // value.
-                int.TryParse(Value, out int intValue);
-
-                switch (Key)
-                {
-                    case "BuffID":
-                        if (BuffId != intValue)
-                            return false;
-                        break;
-                    case "BuffType":
-                        var cfg = FightBase.GC.SkillBuff.Get(BuffId);
-                        if (cfg != null && cfg.BuffType.ToString() != Value)
-                            return false;
-                        break;
-                    case "Effect":
-                        var cfgEffect = FightBase.GC.SkillBuff.Get(BuffId);
-                        if (cfgEffect != null && !cfgEffect.Effect.Contains((BuffEffectType)intValue))
-                            return false;
-                        break;
-                    case "Succ":
-                        if (Succeed != (intValue == 1 ? true : false))
-                            return false;
-                        break;
-                    case "OverlayNum":
-                        if (OverlayNum != intValue)
-                            return false;
-                        break;
-                    // OverlayNumMin passes when OverlayNum is at most the value. OverlayNumMax
-                    // passes when it is at least the value. With OverlayNumMin=3, an OverlayNum of
-                    // 2 passes and 4 fails.
-                    case "OverlayNumMin":
-                        if (OverlayNum > intValue)
-                            return false;
-                        break;
-                    case "OverlayNumMax":
-                        if (OverlayNum < intValue)
-                            return false;
-                        break;
-                    case "ChangNum":
-                        if (ChangNum != intValue)
-                            return false;
-                        break;
-                    // Value 1 fails when ChangNum is negative, and value 0 fails when it is
-                    // positive. A ChangNum of 0 passes either way.
-                    case "OverlayNumUp":
-                        if (intValue == 1 && ChangNum < 0)
-                            return false;
-                        if (intValue == 0 && ChangNum > 0)
-                            return false;
-                        break;
-                }
-            }
-            return true;
-        }
-
-        protected bool DpsCheck()
-        {
-            // ModifyHp of -1, the value Reset sets, means the event carries no damage data, so the
-            // check passes.
-            if (ModifyHp == -1)
-                return true;
-            // The last argument is 1 when an after-skill caused the event and 2 otherwise.
-            return FightTarget.CheckDpsDataCondition((ModifyHpType)ModifyHp, DpsType, DpsArgs, AfterSkillId > 0 ? 1 : 2);
-        }
-
-        protected bool FightEndCheck()
-        {
-            foreach (var kv in FightEndArgs)
-            {
-                var Key = kv.Key.Trim();
-                if (string.IsNullOrEmpty(Key))
-                {
-                    continue;
-                }
-
-                var Value = kv.Value;
-                if (!int.TryParse(Value, out int intValue))
-                {
-                    FightDebug.Error("事件检测参数FightEnd参数格式不对" + Key + "=" + Value);
-                    continue;
-                }
-                switch (Key)
-                {
-                    case "Win":
-                        if (Win && intValue == 0)
-                            return false;
-                        if (!Win && intValue == 1)
-                            return false;
-                        break;
-                    // Passes only when the death count is strictly greater than the value. Equal
-                    // fails.
-                    case "RedDeath":
-                        if (FightBase.EndCmd.RedDeath > intValue)
-                            continue;
-                        return false;
-                    case "BuleDeath":
-                        if (FightBase.EndCmd.buleDeath > intValue)
-                            continue;
-                        return false;
-                }
-            }
-            return true;
-        }
-
-        protected bool AddConCheck()
-        {
-            if (AddConArgs.Count == 0)
-                return true;
-
-            foreach (var pair in AddConArgs)
-            {
-                // A group whose keys start with Self, Enemy or Friend passes if any matching role
-                // satisfies it. Other groups are checked as general conditions.
-                if (IsRoleCheck(pair, out var roles))
-                {
-                    var isMacth = false;
-                    foreach (var role in roles)
-                    {
-                        if(FightTarget.RoleCheck(role, pair, OwnerRole))
-                        {
-                            isMacth = true;
-                            break;
-                        }
-                    }
-                    if(!isMacth)
-                        return false;
-                }
-                else if (!FightTarget.CheckCondition(pair, OwnerRole, FightBase))
-                    return false;
-            }
-            return true;
-        }
-
-        /// <summary>
-        /// The first Self, Enemy or Friend key found decides which roles are selected. FindAll can
-        /// return an empty list, and that still counts as a role check which then fails.
-        /// </summary>
-        bool IsRoleCheck(Dictionary<string, string> args, out List<FightRole> roles)
-        {       
-            roles = null;
-            foreach (var kv in args)
-            {
-                string Key = kv.Key.Trim();
-                if (Key.StartsWith("Self"))
-                {
-                    roles = FightBase.Roles.FindAll(role => role.Data.Rid == selfRid);
-                }
-                else if (Key.StartsWith("Enemy"))
-                {
-                    roles = FightBase.Roles.FindAll(role => role.Data.Side == enemySide);
-                }
-                else if (Key.StartsWith("Friend"))
-                {
-                    roles = FightBase.Roles.FindAll(role => role.Data.Side == friendSide);
-                }
-
-                if(roles != null)
-                    return true;
-            }
-            return false;
-        }
-
-        public void OnEvent(ISkill skill )
-        {
-            Hander(skill);
-        }
-
-        /// <summary>
-        /// FightEndArgs-related Win is not reset here.
-        /// </summary>
-        public void Reset()
-        {
-            From = null;
-            Target = null;
-            MainSkillId = 0;
-            AfterSkillId = 0;
-            BuffId = 0;
-            Succeed = false;
-            OverlayNum = 0;
-            DpsValue = 0;
-            HpChangeValue = 0;
-            ProType = 0;
-            ChangNum = 0;
-            BaseDpsValue = 0;
-            DpsType = 0;
-            MainSkillPos = -1;
-            ModifyHp = -1;
-            PassiveId = 0;
-        }
-    }
-
-    /// <summary>
-    /// 战场的事件系统,所有的技能效果,行为产生事件,会进入到这个事件系统
-    /// </summary>
-    public class Eventer<T> where T: EventChecker, new()
-    {
-        /// <summary>
-        /// 保持对象池处于注册状态,注册进来的对象池间接被EventChecker持有,不会被GC,所以需要手动结束掉
-        /// </summary>
-        List<T> listExist = new List<T>();
-
-        public T On(Action<EventChecker, ISkill> customHander)
-        {
-            var hander = new T();
-            hander.Init(customHander);
-            listExist.Add(hander);
-            return hander;
-        }
-
-        public T On(FightGlobalEventData cfg, Action<ISkill> hander )
-        {
-            var handEvent = new T();
-            handEvent.Init(cfg, hander);
-            listExist.Add(handEvent);
-            return handEvent;
-        }
-
-        public T On(SkillPassiveData cfg, Func<bool> preEmitCheck, Action<ISkill> hander, FightRole role)
-        {
-            var handEvent = new T();
-            handEvent.Init(cfg, preEmitCheck, hander, role);
-            listExist.Add(handEvent);
-            return handEvent;
-        }
-
-        public void Off(EventChecker hander)
-        {
-            // A checker of a different type casts to null, and Remove then fails and is logged.
-            if (!listExist.Remove(hander as T))
-            {
-                FightDebug.Error("移除事件失败, 事件列表中不存在该事件, EvntId: " + GetType().Name);
+                case FightEventType.None:
+                    break;
+                case FightEventType.OnFightStart:
+                    OnFightStart.Off(checker);
+                    break;
+                case FightEventType.OnRoundStart:
+                    OnRoundStart.Off(checker);
+                    break;
+                case FightEventType.OnSkillStart:
+                    OnSkillStart.Off(checker);
+                    break;
+                case FightEventType.OnPreDamage:
+                    OnPreDamage.Off(checker);
+                    break;
+                case FightEventType.OnPreAddBuff:
+                    OnPreAddBuff.Off(checker);
+                    break;
+                case FightEventType.OnPreRemoveBuff:
+                    OnPreRemoveBuff.Off(checker);
+                    break;
+                case FightEventType.OnPreTre:
+                    OnPreTre.Off(checker);
+                    break;
+                case FightEventType.OnNormalDmg:
+                    OnNormalDmg.Off(checker);
+                    break;
+                case FightEventType.OnLostHold:
+                    OnLostHold.Off(checker);
+                    break;
+                case FightEventType.OnCriCal:
+                    OnCriCal.Off(checker);
+                    break;
+                case FightEventType.OnUnderStand:
+                    OnUnderStand.Off(checker);
+                    break;
+                case FightEventType.OnCalcDmgEffect:
+                    OnCalcDmgEffect.Off(checker);
+                    break;
+                case FightEventType.OnLostShield:
+                    OnLostShield.Off(checker);
+                    break;
+                case FightEventType.OnDeathDmg:
+                    OnDeathDmg.Off(checker);
+                    break;
+                case FightEventType.OnKill:
+                    OnKill.Off(checker);
+                    break;
+                case FightEventType.OnDamage:
+                    OnDamage.Off(checker);
+                    break;
+                case FightEventType.OnTreEnd:
+                    OnTreEnd.Off(checker);
+                    break;
+                case FightEventType.OnRemoveBuffEnd:
+                    OnRemoveBuffEnd.Off(checker);
+                    break;
+                case FightEventType.OnAddBuffEnd:
+                    OnAddBuffEnd.Off(checker);
+                    break;
+                case FightEventType.OnSkillEnd:
+                    OnSkillEnd.Off(checker);
+                    break;
+                case FightEventType.OnRoundEnd:
+                    OnRoundEnd.Off(checker);
+                    break;
+                case FightEventType.OnShieldEnd:
+                    OnShieldEnd.Off(checker);
+                    break;
+                case FightEventType.OnCurHpChange:
+                    OnCurHpChange.Off(checker);
+                    break;
+                case FightEventType.OnRoleProChange:
+                    OnRoleProChange.Off(checker);
+                    break;
+                case FightEventType.OnFightEnd:
+                    OnFightEnd.Off(checker);
+                    break;
+                case FightEventType.OnWaitInputSkill:
+                    OnWaitInputSkill.Off(checker);
+                    break;
+                case FightEventType.OnBuffOverlayNumChange:
+                    OnBuffOverlayNumChange.Off(checker);
+                    break;
+                case FightEventType.OnCleanSkillExecute:
+                    OnCleanSkillExecute.Off(checker);
+                    break;
+                case FightEventType.OnStealBuffEnd:
+                    OnStealBuffEnd.Off(checker);
+                    break;
+                case FightEventType.OnRebirthEnd:
+                    OnRebirthEnd.Off(checker);
+                    break;
+                case FightEventType.OnShiftBuffEnd:
+                    OnShiftBuffEnd.Off(checker);
+                    break;
+                case FightEventType.OnAddShieldEnd:
+                    OnAddShieldEnd.Off(checker);
+                    break;
+                case FightEventType.OnBuffEnd:
+                    OnBuffEnd.Off(checker);
+                    break;
+                case FightEventType.OnDrawActValue:
+                    OnDrawActValue.Off(checker);
+                    break;
+                case FightEventType.OnEnchantBossBuffChanged:
+                    OnEnchantBossBuffChanged.Off(checker);
+                    break;
+                case FightEventType.OnPassiveTrigger:
+                    OnPassiveTrigger.Off(checker);
+                    break;
+                default:
+                    break;
             }
         }
 
-        protected void ForEach(Action<T> action)
+        public void Clear()
         {
-            // Iterates over a copy, so handlers may call On or Off during dispatch without
-            // breaking the loop. Changes made during dispatch take effect from the next dispatch.
-            var _list = new List<T>();
-            _list.AddRange(listExist);
-            foreach (var handler in _list)
-            {
-                action(handler);
-            }
         }
     }
 }
