@@ -1,1005 +1,272 @@
-using System;
 using System.Collections.Generic;
+using System.Linq;
 using cfg.Game;
-using GameProto;
 
 namespace HotUpdateScripts
 {
-    internal class FightModifyProByParamBuff : FightBuff
+    /// <summary>
+    /// buff
+    /// </summary>
+    public class FightBuff: FightBuffBase
     {
-        private float limit;
-        private PropertyType property;
-        private float percent;
-        private float addProValue;
+        public long GId { get; private set; }
 
-        public override void OnActivate(float param)
-        {
-            // addProValue is cumulative across activations, so the total bonus never exceeds
-            // limit; a zero param adds nothing and is skipped.
-            if (param == 0 || addProValue >= limit) return;
-            // Example: limit 500, already added 420, param 1000 at percent 0.2 gives value 200,
-            // clamped to the remaining 80.
-            float addValue = limit - addProValue;
-            float value = param * percent;
-            addValue = Math.Min(addValue, value);
-            OwnerRole.AddProperty(property, addValue);
-            addProValue += addValue;
-        }
+        /// <summary>
+        /// Counter shared by every FightBuff. Each construction takes the next value as GId, which
+        /// the client uses to address this buff instance.
+        /// </summary>
+        static long id = 0;
 
-        protected override void OnEnd(ISkill skill)
+        //血量千分比的属性（监控血量相关属性的变化）
+        protected List<PropertyType> HpPropertys = new List<PropertyType>()
         {
-            OwnerRole.AddProperty(property, -addProValue);
-            base.OnEnd(skill);
+            PropertyType.Hp, //固定血量
+            PropertyType.MaxHpPer, //最大血量百分比
+            PropertyType.AddShieldPer, //给目标附加【自身血量】%的护盾
+            PropertyType.AddShieldLostHp, //给目标附加【自身已损失生命】%的护盾
+            PropertyType.AddShieldMaxHp, //给目标附加【自身最大生命】%的护盾
+            PropertyType.LostHpAddPhyPerFix, //受到伤害，每损失最大生命值【百分比】%，物理免伤固定值
+            PropertyType.LostHpAddMagicPerFix, //受到伤害，每损失最大生命值【百分比】%，法术免伤固定值
+            PropertyType.LostHpAddDmgPerFix, //受到伤害，每损失最大生命值【百分比】%，全免伤固定值
+        };
+        public SkillBuffData BuffConf; //buff配置
+
+        public int AddRound; //添加时的回合数
+
+        public int EffectAmplify; //效果倍数计数
+
+        public FightBuff()
+        {
+            id++;
+            GId = id;
         }
 
         /// <summary>
-        /// EffectArgu layout: [0] property to raise, [1] per-mille of param, [2] property that sets
-        /// the cap, [3] per-mille of that property. The cap is read once here, so later changes to
-        /// the base property do not move it.
+        /// Deals a precise hit (DmgType 2) with this buff as its source, so the hit never sets the
+        /// buff off again. skipFromBuffs leaves out the attacker's bonuses, for a hit made from one
+        /// that already had them. Returns whether the hit was valid.
         /// </summary>
-        public override void OnInit()
+        protected bool PreciseHit(FightRole from, FightRole to, float dmg, bool skipFromBuffs)
         {
-            property = (PropertyType)BuffConf.EffectArgu[0];
-            percent = BuffConf.EffectArgu[1] / 1000f;
-            PropertyType baseProType = (PropertyType)BuffConf.EffectArgu[2];
-            float baseRatio = BuffConf.EffectArgu[3] / 1000f;
-            OwnerRole.TryGetProperty(baseProType, out var baseValue);
-            limit = baseValue * baseRatio;
-        }
-
-        public override bool NeedShieldSync() => HpPropertys.Contains(property);
-    }
-
-    internal class FightModifyProByProBuff : FightBuff
-    {
-        private float buffValue = 0;
-
-        public override void OnActivate()
-        {
-            var effects = BuffConf.EffectArgu;
-            float value = 0;
-            int i = 1;
-            while (i < effects.Count)
-            {
-                var type = effects[i++];
-                var proType = effects[i++];
-                var rate = effects[i++];
-                FightRole owner = type == 1 ? OwnerRole : FromRole;
-                // A missing property skips only its own triple; i has already advanced past it.
-                if (!owner.TryGetProperty(proType, out var pro)) continue;
-                // Example: 2 stacks, property 3000, rate 50 gives 2 * 150000 / 1000 = 300.
-                value += EffectNum * (pro * rate) / 1000;
-            }
-
-            buffValue = value;
-            OwnerRole.AddProperty(effects[0], value);
+            DpsData dpsData = new DpsData();
+            dpsData.DmgType = 2;
+            dpsData.from = from;
+            dpsData.to = to;
+            dpsData.SourceSkill = this;
+            dpsData.BreakFromBuffCheck = skipFromBuffs;
+            dpsData.BaseDmg = dmg;
+            FightDps.DmgFormulas(dpsData);
+            return dpsData.Valid;
         }
 
         /// <summary>
-        /// Removes exactly the value granted at activation, not a recomputed one, so source stats
-        /// that changed in between do not leave a remainder.
+        /// For the owner's after-skill hit on an enemy: damage * stacks * args[0] / 1000. Any other
+        /// hit, or no args, gives 0.
         /// </summary>
-        protected override void Restore()
+        protected float OwnHitShare(EventChecker checker, ISkill skill)
         {
-            OwnerRole.AddProperty(BuffConf.EffectArgu[0], -buffValue);
-            buffValue = 0;
-        }
-    }
-
-    internal class FightModifyProByRealDmgBuff : FightBuff
-    {
-        private PropertyType property;
-        private float percent;
-        private float buffValue;
-
-        protected override void AddEventer()
-        {
-            Register(FightEventType.ProAfterChange, OnDamage);
+            FightRole target = checker.Target;
+            if (!(skill is FightAfterSkill) || BuffConf.EffectArgu.Count == 0 || checker.From == null || checker.From.Data.Rid != OwnerRole.Data.Rid
+                || target == null || target.Data.Side == OwnerRole.Data.Side)
+                return 0;
+            return checker.DpsValue * EffectNum * (BuffConf.EffectArgu[0] / 1000f);
         }
 
-        private void OnDamage(EventChecker checker, ISkill skill)
+        //初始化 事件监听
+        public override void Init()
         {
-            if (checker.Target.Data.Rid != OwnerRole.Data.Rid
-                 || checker.DpsType != 1
-                 || checker.HpChangeValue == 0) return;
-            // Example: DpsValue 200, EffectArgu[1] 150 (percent 0.15), 2 stacks gives 200 * 0.15 *
-            // 2 = 60.
-            float value = checker.DpsValue * percent * EffectNum;
-            buffValue += value;
-            OwnerRole.AddProperty(property, value);
+            AddEventer();
+            OnAdd();
+            OnInit();
         }
 
-        protected override void OnEnd(ISkill skill)
+        protected virtual void OnAdd()
         {
-            OwnerRole.AddProperty(property, -buffValue);
-            base.OnEnd(skill);
-        }
-
-        public override void OnInit()
-        {
-            property = (PropertyType)BuffConf.EffectArgu[0];
-            percent = BuffConf.EffectArgu[1] / 1000f;
-        }
-
-        public override bool NeedShieldSync() => HpPropertys.Contains(property);
-    }
-
-    internal class FightModifyProEmitSkillBuff : FightBuff
-    {
-        public override void OnActivate()
-        {
-            var effects = BuffConf.EffectArgu;
-            int i = 1;
-            while (i < effects.Count)
-            {
-                var proType = effects[i++];
-                var baseProValue = effects[i++];
-                float value = baseProValue * EffectNum;
-                OwnerRole.AddProperty(proType, value);
-            }
-
-            CheckFullOverlapNum();
-        }
-
-        private void CheckFullOverlapNum()
-        {
-            int skillId = BuffConf.EffectArgu[0];
-            if (skillId == 0) return; //ID=0时表示：只处理增加属性值
-            // Fires only when the stack count exactly equals the overlay cap; the buff then ends,
-            // which removes its stacks.
-            if (OverlapNum == BuffConf.OverlayTimes)
-            {
-                var skill = OwnerRole.GetAfterAtk(skillId);
-                // Cleared so the follow-up is not counted as coming from another skill.
-                skill.SourceSkillId = 0;
-                if (skill.Emit(null))
-                {
-                    skill.SendExtraEffect();
-                }
-
-                End(null);
-            }
-        }
-
-        protected override void Restore()
-        {
-            var effects = BuffConf.EffectArgu;
-            int i = 1;
-            while (i < effects.Count)
-            {
-                var proType = effects[i++];
-                var baseProValue = effects[i++];
-                float value = baseProValue * EffectNum;
-                OwnerRole.AddProperty(proType, -value);
-            }
-        }
-
-        public override bool NeedHpSync()
-        {
-            var effects = BuffConf.EffectArgu;
-            int i = 1;
-            while (i < effects.Count)
-            {
-                var proType = effects[i++];
-                var baseProValue = effects[i++];
-                if (HpPropertys.Contains((PropertyType)proType))
-                {
-                    return true;
-                }
-            }
-
-            return false;
-        }
-    }
-
-    internal class FightNoBuffEffectAddDmgBuff : FightBuff
-    {
-        public override void OnAttackCheck(DpsData dps)
-        {
-            if (!(dps.SourceSkill is FightAfterSkill))
-                return;
-            bool has = false;
-            dps.to.Data.BuffStore.ForEach(buff =>
-            {
-                if (IsConformBuff(buff))
-                    has = true;
-            });
-            if (!has)
-            {
-                AddDmg(dps);
-            }
-        }
-
-        private void AddDmg(DpsData dps)
-        {
-            int dmg = EffectNum * BuffConf.EffectArgu[0];
-            if (dmg > 0)
-                dps.SkillCorrection_Per.Add(dmg);
-            else
-                dps.ReduceDmg_Per.Add(-dmg);
-        }
-
-        private bool IsConformBuff(FightBuff buff)
-        {
-            var configs = BuffConf.EffectArgu;
-            for (int i = 1; i < configs.Count; i++)
-            {
-                if (buff.IsConformBuff(configs[i]))
-                    return true;
-            }
-
-            return false;
-        }
-    }
-
-    internal class FightNoSelfTurnAddDmgBuff : FightBuff
-    {
-        public override void OnBeHitCheck(DpsData dps)
-        {
-            // Skipped when the owner itself was the last role to act; with no last actor recorded,
-            // the bonus applies.
-            if (!(dps.SourceSkill is FightAfterSkill) || OwnerRole.FightBase.LastActionRole != null && OwnerRole.FightBase.LastActionRole.Data.Rid == OwnerRole.Data.Rid)
-                return;
-            int dmg = EffectNum * BuffConf.EffectArgu[0];
-            if (dmg > 0)
-                dps.SkillCorrection_Per.Add(dmg);
-            else
-                dps.ReduceDmg_Per.Add(-dmg);
-        }
-    }
-
-    internal class FightOnBeCritAddDmgBuff : FightBuff
-    {
-        public override void OnBeHitCheck(DpsData dps)
-        {
-            if (dps.ModifyHpType != ModifyHpType.CriCal || BuffConf.EffectArgu.Count == 0)
-                return;
-            // Negative values are clamped to zero, so the else branch only ever adds zero.
-            int dmg = Math.Max(0, EffectNum * BuffConf.EffectArgu[0]);
-            if (dmg > 0)
-                dps.SkillCorrection_Per.Add(dmg);
-            else
-                dps.ReduceDmg_Per.Add(-dmg);
-        }
-    }
-
-    internal class FightProEffectAmplifyBuff : FightBuff
-    {
-        public override void OnBeAddBuff(BuffDps dps)
-        {
-            if (BuffConf.EffectArgu.Count == 0)
-                return;
-            // The loop starts at 0, so EffectArgu[0] is both the amplify amount and the first buff
-            // filter.
-            for (int i = 0; i < BuffConf.EffectArgu.Count; i++)
-            {
-                var configId = BuffConf.EffectArgu[i];
-                if (FightUtils.IsConformBuff(configId, dps.BuffCfg))
-                {
-                    // Only the first matching filter sets the amplify and sends the effect tip.
-                    dps.EffectAmplify = BuffConf.EffectArgu[0] * EffectNum;
-                    SendExtraEffect();
-                    return;
-                }
-            }
-        }
-    }
-
-    internal class FightProHighIgnoreImmunityBuff : FightBuff
-    {
-        public override void OnAddBuff(BuffDps dps)
-        {
-            // Reaching the threshold in EffectArgu[1] marks the incoming add as one that bypasses
-            // the immunity checks; see FightResistBuff, which returns early on this flag.
-            if (OwnerRole.TryGetProperty(BuffConf.EffectArgu[0], out var proValue) && proValue >= BuffConf.EffectArgu[1])
-            {
-                dps.CheckImmunity = true;
-            }
-        }
-    }
-
-    internal class FightProHighModifyBuffProbBuff : FightBuff
-    {
-        public override void OnAddBuff(BuffDps dps)
-        {
-            var configs = BuffConf.EffectArgu;
-            //第一个是属性类型
-            for (int i = 1; i < configs.Count; i++)
-            {
-                if (FightUtils.IsConformBuff(configs[i], dps.BuffCfg))
-                {
-                    AddProb(dps);
-                    return;
-                }
-            }
-        }
-
-        private void AddProb(BuffDps dps)
-        {
-            int proType = BuffConf.EffectArgu[0];
-            dps.from.TryGetProperty(proType, out float fromPro);
-            dps.to.TryGetProperty(proType, out float toPro);
-            // The chance rises only when the source's stat is strictly below the target's; an
-            // equal value does nothing.
-            if (fromPro >= toPro)
-                return;
-            // The probability added is read from EffectArgu[0], the same slot as the property
-            // type.
-            int prob = BuffConf.EffectArgu[0];
-            dps.Prob += prob;
-        }
-    }
-
-    internal class FightProLowModifyBuffProbBuff : FightBuff
-    {
-        public override void OnAddBuff(BuffDps dps)
-        {
-            var configs = BuffConf.EffectArgu;
-            //第一个是属性类型
-            for (int i = 1; i < configs.Count; i++)
-            {
-                if (FightUtils.IsConformBuff(configs[i], dps.BuffCfg))
-                {
-                    AddProb(dps);
-                    return;
-                }
-            }
-        }
-
-        private void AddProb(BuffDps dps)
-        {
-            int proType = BuffConf.EffectArgu[0];
-            dps.from.TryGetProperty(proType, out float fromPro);
-            dps.to.TryGetProperty(proType, out float toPro);
-            // The mirror of the High variant: it applies only when the target's stat is strictly
-            // below the source's.
-            if (toPro >= fromPro)
-                return;
-            int prob = BuffConf.EffectArgu[0];
-            dps.Prob += prob;
-        }
-    }
-
-    internal class FightPropertyHighAddDmgBuff : FightBuff
-    {
-        public override void OnAttackCheck(DpsData dps)
-        {
-            if (!(dps.SourceSkill is FightAfterSkill))
-                return;
-            var proId = BuffConf.EffectArgu[0];
-            dps.from.TryGetProperty(proId, out var fromPro);
-            dps.to.TryGetProperty(proId, out var toPro);
-            // The bonus applies only when the attacker's stat is strictly lower than the target's.
-            // EffectArgu[2], if present, is a follow-up skill cast at that target.
-            if (fromPro >= toPro)
-                return;
-            int ratio = EffectNum * BuffConf.EffectArgu[1];
-            if (ratio > 0)
-                dps.SkillCorrection_Per.Add(ratio);
-            else
-                dps.ReduceDmg_Per.Add(-ratio);
-            // With exactly two arguments there is no follow-up skill.
-            if (BuffConf.EffectArgu.Count == 2)
-                return;
-            var after = OwnerRole.GetAfterAtk(BuffConf.EffectArgu[2]);
-            after.SourceSkillId = 0;
-            if (after.Emit(new List<FightRole> {dps.to}))
-            {
-                after.SendExtraEffect();
-            }
-        }
-    }
-
-    internal class FightPropertyLowAddDmgBuff : FightBuff
-    {
-        public override void OnAttackCheck(DpsData dps)
-        {
-            if (!(dps.SourceSkill is FightAfterSkill))
-                return;
-            var proId = BuffConf.EffectArgu[0];
-            dps.from.TryGetProperty(proId, out var fromPro);
-            dps.to.TryGetProperty(proId, out var toPro);
-            // The mirror of the High variant: it applies only when the target's stat is strictly
-            // lower.
-            if (toPro >= fromPro)
-                return;
-            int ratio = EffectNum * BuffConf.EffectArgu[1];
-            if (ratio > 0)
-                dps.SkillCorrection_Per.Add(ratio);
-            else
-                dps.ReduceDmg_Per.Add(-ratio);
-            if (BuffConf.EffectArgu.Count == 2)
-                return;
-            var after = OwnerRole.GetAfterAtk(BuffConf.EffectArgu[2]);
-            after.SourceSkillId = 0;
-            if (after.Emit(new List<FightRole> {dps.to}))
-            {
-                after.SendExtraEffect();
-            }
-        }
-    }
-
-    internal class FightPropertyTransBuff : FightBuff
-    {
-        private PropertyType proType;
-        private PropertyType transType;
-        private float buffValue;
-        private float limit;
-
-        protected override void AddEventer()
-        {
-            Register(FightEventType.ProChange, OnRoleProChange);
-        }
-
-        private void OnRoleProChange(EventChecker checker, ISkill skill)
-        {
-            // Excluding its own changes keeps this buff's transferred value from triggering itself
-            // again in a loop.
-            if (skill != this && checker.From != null && checker.From.Data.Rid == OwnerRole.Data.Rid &&
-                checker.ProType == (int)proType)
-            {
-                Activate();
-            }
-        }
-
-        public override void OnActivate(float param)
-        {
-            var effect = BuffConf.EffectArgu;
-            if (!OwnerRole.TryGetProperty(proType, out var baseValue))
-                return;
-            var rate = effect[1];
-            // Example: base 2000, rate 100 gives 200 per stack; 3 stacks gives 600, clamped to
-            // limit.
-            var value = baseValue * rate / 1000f;
-            var addValue = value * EffectNum;
-            // buffValue is overwritten without removing the previous grant first, so each
-            // activation adds on top of the last.
-            buffValue = Math.Min(limit, addValue);
-            OwnerRole.AddProperty(transType, buffValue);
-        }
-
-        public override void OnInit()
-        {
-            var effect = BuffConf.EffectArgu;
-            proType = (PropertyType)effect[0];
-            transType = (PropertyType)effect[2];
-            PropertyType baseProType = (PropertyType)BuffConf.EffectArgu[3];
-            float baseRatio = BuffConf.EffectArgu[4] / 1000f;
-            OwnerRole.TryGetProperty(baseProType, out var baseValue);
-            limit = baseValue * baseRatio;
-        }
-
-        protected override void Restore()
-        {
-            OwnerRole.AddProperty(transType, buffValue * -1);
-            buffValue = 0;
-        }
-    }
-
-    internal class FightReplaceBuff : FightBuff
-    {
-        public override void OnBeAddBuff(BuffDps dps)
-        {
-            var effect = BuffConf.EffectArgu;
-            int replaceBuffId = effect[0];
-            for (int i = 1; i < effect.Count; i++)
-            {
-                // Only the first matching filter swaps the incoming buff's config to
-                // EffectArgu[0]. If that config is missing, the add is reported as resisted rather
-                // than applied with no config.
-                if (FightUtils.IsConformBuff(effect[i], dps.BuffCfg))
-                {
-                    var replaceCfg =OwnerRole.FightBase.GetSkillConfig(replaceBuffId, FightCfgType.Buff) as SkillBuffData;
-                    if (replaceCfg == null)
-                    {
-                        FightDebug.Error($"替换的buffID={replaceBuffId}配置不存在");
-                        dps.Result = EffectTipsType.ResistSucceed;
-                        return;
-                    }
-                    dps.BuffCfg = replaceCfg;
-                    return;
-                }
-            }
-        }
-    }
-
-    internal class FightResistBuff : FightBuff
-    {
-        public override void OnAddBuff(BuffDps dps)
-        {
-            // Immunity bypass set by FightProHighIgnoreImmunityBuff takes priority.
-            if (dps.CheckImmunity)
-                return;
-            for (int i = 0; i < BuffConf.EffectArgu.Count; i++)
-            {
-                if (FightUtils.IsConformBuff(BuffConf.EffectArgu[i], dps.BuffCfg))
-                {
-                    dps.Result = EffectTipsType.Immunity;
-                    return;
-                }
-            }
-        }
-    }
-
-    internal class FightResistProbBuff : FightBuff
-    {
-        public override void OnAddBuff(BuffDps dps)
-        {
-            if (dps.CheckImmunity)
-                return;
-            int prob = BuffConf.EffectArgu[0];
-            for (int i = 1; i < BuffConf.EffectArgu.Count; i++)
-            {
-                if (FightUtils.IsConformBuff(BuffConf.EffectArgu[i], dps.BuffCfg))
-                {
-                    // Per-mille roll: prob 300 blocks about 30% of matching adds. Only the first
-                    // matching filter rolls.
-                    int rd = OwnerRole.FightBase.Rand(1, 1000);
-                    if (rd <= prob)
-                        dps.Result = EffectTipsType.Immunity;
-                    return;
-                }
-            }
-        }
-    }
-
-    internal class FightSeriousWoundBuff : FightBuff
-    {
-        public override void OnAttackCheck(DpsData dps)
-        {
-            if (!(dps.SourceSkill is FightAfterSkill))
-                return;
-            // Both effects need exactly two arguments: [0] cuts healing received, [1] cuts
-            // outgoing damage.
-            if (BuffConf.EffectArgu.Count != 2)
-                return;
-            int val = EffectNum * BuffConf.EffectArgu[1];
-            dps.ReduceDmg_Per.Add(val);
-        }
-
-        public override void OnBeTreCheck(TreData data)
-        {
-            if (!(data.SourceSkill is FightAfterSkill))
-                return;
-            if (BuffConf.EffectArgu.Count != 2)
-                return;
-            int val = EffectNum * BuffConf.EffectArgu[0];
-            data.FinalReduceTre_Per.Add(val);
-        }
-    }
-
-    internal class FightShadeBuff : FightBuff
-    {
-        private bool detonated;
-
-        protected override void AddEventer()
-        {
-            Register(FightEventType.AfterTurnEnd, OnRoundStart);
-            Register(FightEventType.ProAfterChange, OnDamage);
-        }
-
-        private void OnDamage(EventChecker checker, ISkill logger)
-        {
-            // A hit from the follow-up skill in EffectArgu[2] stops all further per-turn ticks.
-            if (checker.Target.Data.Rid != OwnerRole.Data.Rid || checker.AfterSkillId != BuffConf.EffectArgu[2])
-                return;
-            detonated = true;
-        }
-
-        private void OnRoundStart(EventChecker checker, ISkill logger)
-        {
-            // After detonation the stacks stay and the buff ticks down no more.
-            if (detonated)
-                return;
-            if (checker.From.Data.Rid != OwnerRole.Data.Rid)
-                return;
-            // Removes one stack at the end of each of the owner's turns and then reapplies; the
-            // buff ends at zero stacks.
-            OverlapNum--;
-            OwnerRole.FightBase.Eventer.OnEnchantBossBuffChanged.Emit(OwnerRole, BuffConf.Id);
-            Activate();
-            if (OverlapNum == 0)
-            {
-                End(logger);
-            }
-            else
-            {
-                SyncData(2);
-            }
-        }
-
-        public override void OnActivate()
-        {
-            var effects = BuffConf.EffectArgu;
-            // Arguments must be (property, value) pairs; an odd count or an empty list applies
-            // nothing.
-            if (effects.Count == 0 || effects.Count % 2 != 0)
-            {
-                FightDebug.Error($"buff效果参数配置错误 ID={BuffConf.Id},参数[属性类型][ 属性值]多组");
-                return;
-            }
-
-            int i = 0;
-            while (i < effects.Count)
-            {
-                var proType = effects[i++];
-                var value = effects[i++];
-                // Example: value 100, 2 stacks, EffectAmplify 500 gives 100 * 2 * 1.5 = 300.
-                var addValue = value * EffectNum * (1 + EffectAmplify / 1000f);
-                OwnerRole.AddProperty(proType, addValue);
-            }
-        }
-
-        protected override void Restore()
-        {
-            var effects = BuffConf.EffectArgu;
-            if (effects.Count == 0 || effects.Count % 2 != 0)
-            {
-                FightDebug.Error($"buff效果参数配置错误 ID={BuffConf.Id},参数[属性类型][ 属性值]多组");
-                return;
-            }
-
-            int i = 0;
-            while (i < effects.Count)
-            {
-                var proType = effects[i++];
-                var value = effects[i++];
-                var addValue = value * EffectNum * (1 + EffectAmplify / 1000f);
-                OwnerRole.AddProperty(proType, -addValue);
-            }
-        }
-
-        public override bool NeedHpSync()
-        {
-            var effects = BuffConf.EffectArgu;
-            if (effects.Count == 0 || effects.Count % 2 != 0)
-            {
-                return false;
-            }
-
-            int i = 0;
-            while (i < effects.Count)
-            {
-                var proType = effects[i++];
-                var value = effects[i++];
-                if (HpPropertys.Contains((PropertyType)proType))
-                {
-                    return true;
-                }
-            }
-
-            return false;
-        }
-    }
-
-    internal class FightShiledCanAddBuff : FightBuff
-    {
-        protected override void OnEnd(ISkill skill)
-        {
-            //去除重复的护盾buff
-            var buffs = OwnerRole.Data.BuffStore.GetBuffListByFilter(b => b.BuffConf.Effect.Contains(BuffEffectType.BE_SeriousWound));
-            // Sorted newest first by AddRound, so the most recently added match is the one kept.
-            buffs.Sort((a, b) => -a.AddRound.CompareTo(b.AddRound));
-            long stayId = buffs.Count > 0 ? buffs[0].GId : 0;
-            foreach (var buff in buffs)
-            {
-                if (buff.GId == stayId)
-                    continue;
-                OwnerRole.Data.BuffStore.RemoveBuff(buff);
-            }
-        }
-    }
-
-    internal class FightSkyChosenBuff : FightBuff
-    {
-        protected override void AddEventer()
-        {
-            Register(FightEventType.ProAfterChange, OnDamage);
-        }
-
-        private void OnDamage(EventChecker checker, ISkill skill)
-        {
-            if (checker.From.Data.Rid != OwnerRole.Data.Rid || skill is FightAfterSkill)
-                return;
-            if (OverlapNum < BuffConf.OverlayTimes)
-            {
-                int prob = BuffConf.EffectArgu[0] * EffectNum;
-                if (prob < OwnerRole.FightBase.Rand(1, 1000))
-                    return;
-            }
-
-            FightAfterSkill after = OwnerRole.GetAfterAtk(BuffConf.EffectArgu[0]);
-            after.SourceSkillId = 0;
-            if (after.Emit(new List<FightRole> {checker.Target}))
-            {
-                after.SendExtraEffect();
-            }
-        }
-
-        public override void OnAddBuff(BuffDps dps)
-        {
-            if (dps.BuffCfg.Id != BuffConf.EffectArgu[1])
-                return;
-            dps.CheckResist = false;
-        }
-    }
-
-    internal class FightSmoothBuff : FightBuff
-    {
-        public override void OnBeHitCheck(DpsData dps)
-        {
-            // Applies to follow-up hits with a real HP change type, but never to LostHold.
-            if (!(dps.SourceSkill is FightAfterSkill && BuffConf.EffectArgu.Count != 0 && dps.ModifyHpType != ModifyHpType.None) || dps.ModifyHpType == ModifyHpType.LostHold)
-                return;
-            int per = EffectNum * BuffConf.EffectArgu[0];
-            dps.Random_Ext_Per.Add(-per);
-        }
-    }
-
-    internal class FightSpecialShieldBuff : FightBuff
-    {
-        public FixedNumeric ShieldValue = new FixedNumeric(0);
-        private FixedNumeric tmepDamage = new FixedNumeric(0);
-
-        protected override void AddEventer()
-        {
-            Register(FightEventType.SpecialShieldChange, OnAddShieldEnd);
+            // AddTrigger 0 means no client effect is sent when the buff is added.
+            if (BuffConf.AddTrigger == 0) return;
+            SendExtraEffect();
         }
 
         /// <summary>
-        /// The shield is replaced rather than stacked: the old amount is removed from
-        /// PT_ShieldValue before the new one is added.
+        /// 激活buff
         /// </summary>
-        private void OnAddShieldEnd(EventChecker checker, ISkill skill)
+        public override void Activate(float param=0)
         {
-            if (checker.From.Data.Rid != OwnerRole.Data.Rid)
-                return;
-            OwnerRole.AddProperty(PropertyType.PT_ShieldValue, -ShieldValue.Value);
-            ShieldValue.Set(checker.DpsValue);
-            OwnerRole.AddProperty(PropertyType.PT_ShieldValue, ShieldValue.Value);
+            FightDebug.Log($"{this.OwnerRole.Data.UniqueId}添加buff成功ID={BuffConf.Id}类型={BuffConf.BuffType} OverlapNum={OverlapNum} Round={Round}");
+            // Overwritten on every activation, so stack changes that reactivate also move AddRound
+            // to the current total round.
+            this.AddRound = OwnerRole.FightBase.TotalRound;
+            base.Activate(param);
         }
-
-        protected override void OnPreEnd(ISkill skill)
+        /// <summary>
+        /// 同步buff数据
+        /// </summary>
+        public override void SyncData(int operate)
         {
-            OwnerRole.AddProperty(PropertyType.PT_ShieldValue, -ShieldValue.Value);
-            ShieldValue.Set(0);
-        }
-
-        public override void OnReceiveDamage(DpsData dps)
-        {
-            if (ShieldValue.Value == 0)
-                return;
-            tmepDamage.Set(dps.FinalDmg);
-            ComShieldInfo info = new ComShieldInfo();
-            info.rid = OwnerRole.Data.Rid;
-            // A hit strictly smaller than the shield is fully absorbed. An equal or larger hit
-            // breaks the shield and passes on the excess.
-            if (tmepDamage.Fixed < ShieldValue.Fixed)
+            // The icon message is sent only for buffs with an icon. Permanent buffs report their
+            // stack count, timed buffs report remaining rounds.
+            if (!string.IsNullOrEmpty(BuffConf.BuffIcon))
             {
-                ShieldValue.Minus(tmepDamage.Value);
-                dps.FinalDmg = 0;
-                OwnerRole.AddProperty(PropertyType.PT_ShieldValue, -tmepDamage.Value);
-                info.value = (int)tmepDamage.Value;
-                // curValue reports PT_MaxHp, not the remaining shield.
-                info.curValue = (int)OwnerRole.GetProperty(PropertyType.PT_MaxHp).Scalar;
-                OwnerRole.FightBase.SendCmd(info);
-                FightDebug.Log($"{OwnerRole.Data.UniqueId}护盾抵消伤害={info.value}");
+                //增加或减少buff效果显示
+                var msg = new ComMondifyBuff();
+                msg.to = OwnerRole.Data.Rid;
+                msg.gid = this.GId;
+                msg.buffId = this.BuffConf.Id;
+                msg.overlapNum = this.AlwaysExist? OverlapNum : Duration;
+                msg.operate = operate; //1-添加 0-移除 2-效果刷新
+                OwnerRole.FightBase.SendCmd(msg);
             }
-            else
+            // The HP and shield messages do not depend on the icon check. They are driven only by
+            // the subclass overrides below.
+            if (NeedHpSync())
             {
-                dps.FinalDmg -= ShieldValue.Value;
-                OwnerRole.AddProperty(PropertyType.PT_ShieldValue, -ShieldValue.Value);
-                info.value = (int)ShieldValue.Value;
-                ShieldValue.Set(0);
-                info.curValue = (int)OwnerRole.GetProperty(PropertyType.PT_MaxHp).Scalar;
-                OwnerRole.FightBase.SendCmd(info);
-                FightDebug.Log($"{OwnerRole.Data.UniqueId}护盾抵消伤害={info.value}");
-            }
-        }
-
-        public override bool NeedShieldSync() => true;
-    }
-
-    internal class FightSpeedSetMinRoleBuff : FightBuff
-    {
-        private float buffValue;
-
-        public override void OnActivate()
-        {
-            // Sorts the shared role list in place by speed, so other users see it reordered.
-            OwnerRole.FightBase.Roles.Sort((a, b) =>
-            {
-                var aValue = a.GetProperty(PropertyType.PT_RoleSpd).Scalar;
-                return aValue.CompareTo(b.GetProperty(PropertyType.PT_RoleSpd).Scalar);
-            });
-            var minRole = OwnerRole.FightBase.Roles[0];
-            // A negative delta that lowers the owner to the slowest role's speed; it is kept so
-            // Restore can undo it exactly.
-            buffValue = (minRole.GetProperty(PropertyType.PT_RoleSpd) - OwnerRole.GetProperty(PropertyType.PT_RoleSpd)).Scalar;
-            OwnerRole.AddProperty(PropertyType.PT_RoleSpd, buffValue);
-        }
-
-        protected override void Restore()
-        {
-            OwnerRole.AddProperty(PropertyType.PT_RoleSpd, -buffValue);
-        }
-    }
-
-    internal class FightSwordWaltzBuff : FightBuff
-    {
-        protected override void AddEventer()
-        {
-            Register(FightEventType.ProAfterChange, OnDamage);
-        }
-
-        private void OnDamage(EventChecker checker, ISkill skill)
-        {
-            if (!(skill is FightAfterSkill) || checker.From.Data.Rid != OwnerRole.Data.Rid ||
-                checker.Target.Data.Side == OwnerRole.Data.Side)
-                return;
-            var rd = OwnerRole.FightBase.Rand(1, 1000);
-            if (rd <= BuffConf.EffectArgu[1])
-            {
-                // The last entry of ShowKills is the skill whose cooldown is cut; an empty list
-                // would throw.
-                var skillId = OwnerRole.ShowKills[OwnerRole.ShowKills.Count - 1];
-                if (OwnerRole.Data.Skills.TryGetValue(skillId, out var fightSkill))
-                {
-                    fightSkill.MinusCD(1);
-                }
+                //血量改变(倒竖大拇指)
+                var msg = new ComModifyHealth();
+                msg.to = OwnerRole.Data.Rid;
+                msg.nhp = OwnerRole.HP;
+                msg.mhp = OwnerRole.MaxHP;
+                msg.sealHp = OwnerRole.SealMaxHp;
+                msg.hideDmg = true; //1-直接显示最终血量和最大血量，不会有飘字
+                OwnerRole.FightBase.SendCmd(msg);
             }
 
-            // Rolls on its own, independent of the cooldown roll, so both effects can happen on
-            // one hit.
-            rd = OwnerRole.FightBase.Rand(1, 1000);
-            if (rd <= BuffConf.EffectArgu[2])
+
+            if (NeedShieldSync())
             {
-                OwnerRole.FightBase.SetNextAtkRole(OwnerRole);
+                //盾的改版
+                var msg = new ComShieldInfo();
+                msg.rid = OwnerRole.Data.Rid;
+                msg.curValue = (int)OwnerRole.GetProperty(PropertyType.Shield).Scalar;
+                OwnerRole.FightBase.SendCmd(msg);
             }
         }
+        /// <summary>
+        /// 当结束前发生 先于移除Buff 和 清理动画
+        /// </summary>
+        protected virtual void OnPreEnd(ISkill skill) { }
 
-        public override void OnAttackCheck(DpsData dps)
+        /// <summary>
+        /// Reached from End after Restore, so property contributions are already undone. OnPreEnd
+        /// runs while the buff is still in the store; the client is told last, with operate 0.
+        /// </summary>
+        protected override void OnEnd(ISkill skill)
         {
-            if (!(dps.SourceSkill is FightAfterSkill) || BuffConf.EffectArgu.Count < 1)
-                return;
-            int per = EffectNum * BuffConf.EffectArgu[0];
-            dps.SkillCorrection_Per.Add(per);
-        }
-    }
-
-    internal class FightTauntBuff : FightBuff
-    {
-        public override void OnRoundStart()
-        {
-            if (!CanTauntAttack())
-                return;
-            FightDebug.Log($"{OwnerRole.Data.UniqueId}执行挑衅目标={FromRole.Data.Rid}");
-            OwnerRole.FightBase.SetLastSeletTarget(OwnerRole.Data.Side, FromRole.Data.Rid);
-            // Casts the first listed skill at the taunter, after pointing this side's target
-            // selection at it.
-            OwnerRole.EmitSkill(OwnerRole.ShowKills[0], FromRole.Data.Rid, false);
+            OnPreEnd(skill);
+            FightDebug.Log($"{OwnerRole.Data.UniqueId} 准备移除Buff：{BuffConf.Id}类型={BuffConf.BuffType} ");
+            OwnerRole.Data.BuffStore.RemoveBuff(this);
+            SyncData(0);
         }
 
-        private bool CanTauntAttack()
+        public override void Clear()
         {
-            if (!OwnerRole.Data.ALive || HasDontAtkBuff() || OwnerRole.ShowKills.Count == 0 || !OwnerRole.HasSelectTarget())
-                return false;
-            return true;
+            // Runs after OnEnd has removed the buff and after this buff's own handlers are
+            // unregistered. Listeners therefore see it gone, and the buff does not react to its
+            // own end events.
+            base.Clear();
+            if (NeedShieldSync()) OwnerRole.FightBase.Eventer.OnShieldEnd.Emit(OwnerRole, BuffConf.Id, this);
+            OwnerRole.FightBase.Eventer.OnBuffEnd.Emit(OwnerRole, BuffConf.Id, this);
         }
 
-        private bool HasDontAtkBuff()
+        #region 客户端效果发送
+        /// <summary>
+        /// 额外效果触发抛出
+        /// </summary>
+        public void SendExtraEffect()
         {
-            var buffTypes = OwnerRole.Data.BuffStore.HasBuffTypes;
-            return buffTypes.Contains(BuffType.Stun)
-                   || buffTypes.Contains(BuffType.ChaosStun)
-                   || buffTypes.Contains(BuffType.Sleep)
-                   || buffTypes.Contains(BuffType.Chaos)
-                   || buffTypes.Contains(BuffType.Immobilize)
-                   || buffTypes.Contains(BuffType.CanNotAtk)
-                   || buffTypes.Contains(BuffType.Silence);
-        }
-    }
-
-    internal class FightTreByFriendTreBuff : FightBuff
-    {
-        protected override void AddEventer()
-        {
-            Register(FightEventType.TreAfterSettle, OnTreEnd);
-        }
-
-        private void OnTreEnd(EventChecker checker, ISkill skill)
-        {
-            // Triggers on follow-up heals to allies other than the owner; the heal is a per-mille
-            // share, scaled by stacks.
-            if (!(skill is FightAfterSkill && checker.Target.Data.Side == OwnerRole.Data.Side) ||
-                checker.Target.Data.Rid == OwnerRole.Data.Rid)
-                return;
-            float tre = checker.DpsValue * EffectNum * (BuffConf.EffectArgu[0] / 1000f);
-            var treData = new TreData();
-            treData.from = FromRole;
-            treData.to = OwnerRole;
-            treData.SourceSkill = this;
-            treData.BaseTre = tre;
-            FightDps.TreFormulas(treData);
-        }
-    }
-
-    internal class FightVikingFlagBuff : FightBuff
-    {
-        public override void OnActivate()
-        {
-            var effects = BuffConf.EffectArgu;
-            var proType = effects[0];
-            var baseProValue = effects[1];
-            float value = baseProValue * EffectNum;
-            OwnerRole.AddProperty(proType, value);
-        }
-
-        protected override void Restore()
-        {
-            var effects = BuffConf.EffectArgu;
-            var proType = effects[0];
-            var baseProValue = effects[1];
-            float value = baseProValue * EffectNum;
-            OwnerRole.AddProperty(proType, -value);
-        }
-
-        public override bool NeedHpSync()
-        {
-            var effects = BuffConf.EffectArgu;
-            var proType = effects[0];
-            if (HpPropertys.Contains((PropertyType)proType))
+            if (!string.IsNullOrEmpty(BuffConf.TriggerEffect))
             {
-                return true;
+                var msg = new ComBuffEffect();
+                msg.rid = OwnerRole.Data.Rid;
+                msg.buffId = BuffConf.Id;
+                OwnerRole.FightBase.SendCmd(msg);
             }
+            if (!string.IsNullOrEmpty(BuffConf.TriggerAnim))
+            {
+                var msg = new ComExtraEffect();
+                msg.from = OwnerRole.Data.Rid;
+                msg.aniName = BuffConf.TriggerAnim;
+                msg.id = BuffConf.Id;
+                msg.target = new int[] { OwnerRole.Data.Rid };
+                OwnerRole.FightBase.SendCmd(msg);
+            }
+        }
+        #endregion
 
+        #region 判断
+        /// <summary>
+        /// 必须满足任一buff
+        /// </summary>
+        public bool IsConformBuff(int id)
+        {
+            return FightUtils.IsConformBuff(id, BuffConf);
+        }
+
+        /// <summary>
+        /// Buff结束发生结果，同步数据
+        /// </summary>
+        public virtual bool NeedHpSync()
+        {
             return false;
         }
 
-        public override void OnAttackCheck(DpsData dps)
+        /// <summary>
+        /// Buff结束发生结果，通知客户端盾的情况
+        /// </summary>
+        /// <returns></returns>
+        public virtual bool NeedShieldSync()
         {
-            if (!(dps.SourceSkill is FightAfterSkill))
-                return;
-            // EffectArgu[3] applies against the flag's caster and EffectArgu[2] against everyone
-            // else.
-            int type = dps.to.Data.Rid == FromRole.Data.Rid ? 3 : 2;
-            int per = EffectNum * BuffConf.EffectArgu[type];
-            if (per > 0)
-                dps.SkillCorrection_Per.Add(per);
-            else
-                dps.ReduceDmg_Per.Add(-per);
+            return false;
         }
+        #endregion
 
-        public override void OnDead(ISkill skill)
-        {
-            // On death the caster gains speed of EffectArgu[4] per stack; this is never undone
-            // here.
-            FromRole.AddProperty(PropertyType.PT_RoleSpd, EffectNum * BuffConf.EffectArgu[4]);
-        }
+        #region 事件触发逻辑
+        /// <summary>
+        /// Event hooks default to no-ops. Subclasses override only the ones they react to.
+        /// </summary>
+        public virtual void OnRoundStart() { }
+
+        public virtual void OnCritDecide(DpsData dps) { }
+
+        public virtual void OnAttackCheck(DpsData dps) { }
+
+        public virtual void OnBeHitCheck(DpsData dps) { }
+
+        public virtual void OnBaseDmgCalculated(DpsData dps) { }
+
+        public virtual void OnReceiveDamage(DpsData dps) { }
+
+        public virtual void OnTreCheck(TreData data) { }
+
+        public virtual void OnBeTreCheck(TreData data) { }
+
+        public virtual void OnAddBuff(BuffDps dps) { }
+
+        public virtual void OnBeAddBuff(BuffDps dps) { }
+
+        public virtual void OnAddShield(BuffDps dps) { }
+
+        public virtual void OnDead(ISkill skill) { }
+
+        /// <summary>
+        /// 执行逻辑
+        /// </summary>
+        public virtual void ExecuteLogic(ISkill skill) { }
+        #endregion
+
+        #region Buff关联的方法
+
+
+        //当前Buff能否生效（sence v2自定义结界）
+        ///<summary>
+        ///当被加buff的buff生效时
+        ///</summary>
+        public virtual bool OnCheckDisable(FightBuff buff) { return false; }
+
+        ///<summary>
+        ///当被加buff的技能将要使用时
+        ///</summary>
+        public virtual bool OnCheckDisable(FightAfterSkill skill) { return false; }
+        #endregion
     }
 
-    internal class FightVikingIntuitionBuff : FightBuff
-    {
-        public override void OnRoundStart()
-        {
-            if (OverlapNum == BuffConf.OverlayTimes)
-                return;
-            // Gains two stacks per round, capped at OverlayTimes.
-            OverlapNum += 2;
-            OverlapNum = Math.Min(OverlapNum, (int)BuffConf.OverlayTimes);
-            Activate();
-            SyncData(2);
-        }
-
-        public override void OnBeHitCheck(DpsData dps)
-        {
-            if (!(dps.SourceSkill is FightAfterSkill))
-                return;
-            var per = EffectNum * BuffConf.EffectArgu[0];
-            if (per > 0)
-                dps.SkillCorrection_Per.Add(per);
-            else
-                dps.ReduceDmg_Per.Add(-per);
-        }
-    }
 }
