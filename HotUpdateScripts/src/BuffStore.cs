@@ -158,8 +158,9 @@ namespace HotUpdateScripts
             var buffCfg = OwnerRole.FightBase.GetSkillConfig(id, 1) as SkillBuffData;
             if (buffCfg == null) return (EffectTipsType.buff_invalid,0);
             // The checks run only when a new instance would be created. Refreshing an existing
-            // non-SameID stack skips them, so stacking always works even with a count at the cap.
-            if (buffCfg.SameID || !Buffs.ContainsKey(buffCfg.Id))
+            // non-SameID stack skips them, so stacking always works even with a count at the cap;
+            // an empty list left under the id holds no stack to refresh.
+            if (buffCfg.SameID || !TryGetBuffList(buffCfg.Id, out var held) || held.Count == 0)
             {
                 if (!CanSelectCheck(buffCfg.BuffType))
                 {

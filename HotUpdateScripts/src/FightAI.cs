@@ -151,10 +151,9 @@ namespace HotUpdateScripts
 
             FightRole target = TempRole[0];
 
-            float blood = target.GetProperty(PropertyType.CurHp).Scalar; //判断优先级最高的英雄血量
+            float blood = target.GetProperty(PropertyType.CurHp).Scalar / target.MaxHP; //判断优先级最高的英雄血量
 
-            // The threshold is compared against the raw CurHp scalar, e.g. 0.15 qualifies and 0.2
-            // does not.
+            // The threshold is a share of max hp, e.g. 0.15 qualifies and 0.2 does not.
             if (blood < 0.2) //优先该英雄
             {
                 return target;

@@ -677,7 +677,7 @@ namespace HotUpdateScripts
         protected override void OnEnd(ISkill skill)
         {
             //去除重复的护盾buff
-            var buffs = OwnerRole.Data.BuffStore.GetBuffListByFilter(b => b.BuffConf.Effect.Contains(BuffEffectType.BE_SeriousWound));
+            var buffs = OwnerRole.Data.BuffStore.GetBuffListByFilter(b => b.BuffConf.Effect.Contains(BuffEffectType.BET_SHIELD));
             // Sorted newest first by AddRound, so the most recently added match is the one kept.
             buffs.Sort((a, b) => -a.AddRound.CompareTo(b.AddRound));
             long stayId = buffs.Count > 0 ? buffs[0].GId : 0;
@@ -687,6 +687,7 @@ namespace HotUpdateScripts
                     continue;
                 OwnerRole.Data.BuffStore.RemoveBuff(buff);
             }
+            base.OnEnd(skill);
         }
     }
 
@@ -708,7 +709,7 @@ namespace HotUpdateScripts
                     return;
             }
 
-            FightAfterSkill after = OwnerRole.GetAfterAtk(BuffConf.EffectArgu[0]);
+            FightAfterSkill after = OwnerRole.GetAfterAtk(BuffConf.EffectArgu[2]);
             after.SourceSkillId = 0;
             if (after.Emit(new List<FightRole> {checker.Target}))
             {

@@ -19,11 +19,11 @@ namespace HotUpdateScripts
         }
 
         /// <summary>
-        /// Only buffs the owner applied that succeeded and match args[2..] change the count.
+        /// Only buffs put on the owner that succeeded and match args[2..] change the count.
         /// </summary>
         private void OnAddBuffEnd(EventChecker checker, ISkill skill)
         {
-            if (checker.From.Data.Rid != OwnerRole.Data.Rid)
+            if (checker.Target.Data.Rid != OwnerRole.Data.Rid)
                 return;
             if (!checker.Succeed) return;
             var buffCfg = OwnerRole.FightBase.GetSkillConfig(checker.BuffId, 1) as SkillBuffData;
@@ -36,7 +36,7 @@ namespace HotUpdateScripts
 
         private void OnBuffEnd(EventChecker checker, ISkill skill)
         {
-            if (checker.From.Data.Rid != OwnerRole.Data.Rid)
+            if (checker.Target.Data.Rid != OwnerRole.Data.Rid)
                 return;
             if (!checker.Succeed) return;
             var buffCfg = OwnerRole.FightBase.GetSkillConfig(checker.BuffId, 1) as SkillBuffData;

@@ -77,18 +77,17 @@ namespace HotUpdateScripts
 
         protected virtual void OnFightEnd(EventChecker checker, ISkill skill)
         {
-            // When no row matches, the last grade is kept, but socreCfg is still read below, so a
-            // null result throws there.
+            // When no row matches, the last grade is kept.
             var socreCfg = GetBattleScoreByDmg(TotalSocre);
             currentScoreCfg = (socreCfg == null) ? currentScoreCfg : socreCfg;
             FightBase.EndCmd.score = TotalSocre;
-            FightBase.EndCmd.grade = socreCfg.Grade;
-            FightDebug.Error($"TotalSocre = {TotalSocre} grade={socreCfg.Grade}  Passed={Passed} {socreCfg.Id}");
+            FightBase.EndCmd.grade = currentScoreCfg.Grade;
+            FightDebug.Error($"TotalSocre = {TotalSocre} grade={currentScoreCfg.Grade}  Passed={Passed} {currentScoreCfg.Id}");
         }
 
         protected void UpdateSocre()
         {
-            var socreCfg = GetBattleScoreByDmg(TotalSocre);
+            var socreCfg = GetBattleScoreByDmg(TotalSocre) ?? currentScoreCfg;
             if(socreCfg != currentScoreCfg)
             {
                 // Fires when the grade first reaches the in-battle cap; the command carries that

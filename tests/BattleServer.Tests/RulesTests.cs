@@ -160,6 +160,17 @@ namespace BattleServer.Tests
                 ("game_battlescore", Row(8, (int)BattleScoreType.Boss, "", "", 0, 0, -1, "", 1)));
 
             Assert.Equal(HitsOn(report, Blue).Sum(h => (int)System.Math.Ceiling(-h.num * 1.5f)), End(report).score);
+
+            // Rules 4: group 7 ends at 999, so the last hit takes the score past every row and
+            // the grade reached stays.
+            info = Duel("score-past", 1001, 1001);
+            info.rulesid = 4;
+            report = Fight(info,
+                ("game_battleready", Ready(4, 7)),
+                ("game_battlescore", Row(7, (int)BattleScoreType.Challenge, "", "", 0, 0, 999, "", 1)));
+
+            Assert.True(End(report).score > 999);
+            Assert.Equal(1, End(report).grade);
         }
 
         [Fact]
@@ -222,6 +233,75 @@ namespace BattleServer.Tests
                 ("game_skillafteratk", After(2701, 3, 3, 3001, 1000, 1, 2)),
                 ("game_skillafteratk", After(2702, 3, (int)SkillEffectType.BuffCD, -1, 1, -2)));
             Assert.Equal(new[] { 1, 0 }, Commands<ComMondifyBuff>(report).Where(b => b.buffId == 3001).Take(2).Select(b => b.operate));
+        }
+
+        [Fact]
+        public void AnEffectIsNewAgainAfterItsLastInstanceEnds()
+        {
+            // Red puts Weakens (no SameID) on every blue, then hits them all: blue 201 falls, which
+            // ends the Weakens of blue 200, now without allies; the next Weakens on it is refused.
+            var info = Battles.Make("weakens", new[] { "h1" }, new[] { "h1", "h1" });
+            info.redflist[0].team[0].normalSkill[0].skillID = 1801;
+            info.redflist[0].team[0].property[40] = 200;
+            info.buleflist[0].team[1].currhp = 1;
+            var report = Fight(info,
+                ("game_skillatk", Skill(1801, 2, 2801, 2802)),
+                ("game_skillafteratk", After(2801, 2, 3, 3801, 1000, 1, 99)),
+                ("game_skillafteratk", After(2802, 2, 1, 1, 4, 1500)),
+                ("game_skillbuff", Buff(3801, BuffType.Weakens, L(0), 1, false)));
+
+            Assert.Single(Commands<ComMondifyBuff>(report), b => b.buffId == 3801 && b.to == Blue && b.operate == 1);
+        }
+
+        [Fact]
+        public void TheAutoTargetIsTheEnemyBelowAFifthOfItsHpBeforeTheRestrainedOne()
+        {
+            // Blue 200 is at a tenth of its hp; blue 201 is a Beastman, whom red's race restrains.
+            var info = Battles.Make("weakest", new[] { "h1" }, new[] { "h1", "h2" });
+            info.redflist[0].team[0].property[40] = 200;
+            info.buleflist[0].team[0].currhp = 100;
+            var report = Fight(info, ("game_hero", Hero("h2", 1002, 2)));
+
+            Assert.Equal(Blue, Commands<ComModifyHealth>(report).First(h => h.dmg).to);
+        }
+
+        [Fact]
+        public void BuffsThatCountOrFollowOtherBuffsAndHitsUseTheirOwnArguments()
+        {
+            // Red starts Sky Chosen (a sure roll at its stack limit) and poisons blue: each tick
+            // casts 2902, Rally on the one hit.
+            var report = Fight(Duel("sky", 1901, 1001),
+                ("game_skillatk", Skill(1901, 2, new[] { 2908 }, L(2901))),
+                ("game_skillafteratk", After(2901, 3, 3, 3901, 1000, 1, 99)),
+                ("game_skillafteratk", After(2902, 4, 3, 3001, 1000, 1, 2)),
+                ("game_skillafteratk", After(2908, 4, 3, 3906, 1000, 1, 99)),
+                ("game_skillbuff", Buff(3901, BuffType.SkyChosen, L(1000, 0, 2902), 1, true)),
+                ("game_skillbuff", Buff(3906, BuffType.Poison, L(2, 4, 500), 0, false)));
+            Assert.Contains(Commands<ComMondifyBuff>(report), b => b.buffId == 3001 && b.to == Blue && b.operate == 1);
+
+            // Blue starts with +50% Atk for each 3903 it carries; red puts one more on it every turn.
+            report = Fight(Duel("bynum", 1902, 1903),
+                ("game_skillatk", Skill(1902, 2, 2903, 2001)),
+                ("game_skillatk", Skill(1903, 2, new[] { 2001 }, L(2904))),
+                ("game_skillafteratk", After(2903, 4, 3, 3903, 1000, 1, 99)),
+                ("game_skillafteratk", After(2904, 3, 3, 3902, 1000, 1, 99)),
+                ("game_skillbuff", Buff(3902, BuffType.ModifyProByBuffNum, L(22, 500, 3903), 1, true)),
+                ("game_skillbuff", Buff(3903, BuffType.PropertyPro, L(22, 0), 1, true)));
+            var hits = HitsOn(report, 100);
+            Assert.True(-hits[1].num > -hits[0].num);
+
+            // Red starts with Stackable Shields for one round and two shields for two: when it ends,
+            // one shield is left to run out.
+            report = Fight(Duel("shields", 1904, 1001),
+                ("game_skillatk", Skill(1904, 2, new[] { 2001 }, L(2905, 2906, 2907))),
+                ("game_skillafteratk", After(2905, 3, 3, 3904, 1000, 1, 1)),
+                ("game_skillafteratk", After(2906, 3, 3, 3905, 1000, 1, 2)),
+                ("game_skillafteratk", After(2907, 3, 3, 3905, 1000, 1, 2)),
+                ("game_skillbuff", Buff(3904, BuffType.ShiledCanAdd, L(), 1, true)),
+                ("game_skillbuff", Buff(3905, BuffType.PropertyPro, L(22, 0), 1, true, BuffEffectType.BET_SHIELD)));
+            var ends = Commands<ComMondifyBuff>(report).FindAll(b => b.operate == 0);
+            Assert.Single(ends, b => b.buffId == 3904);
+            Assert.Single(ends, b => b.buffId == 3905);
         }
     }
 }

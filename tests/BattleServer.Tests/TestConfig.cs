@@ -60,7 +60,8 @@ namespace BattleServer.Tests
         public static object[] Ready(int id, int scoreGroup) =>
             Row(id, 0, 5, "", L("scene"), "", 0, 0, 0, "", "", "", "", L(), scoreGroup, 1, 0, L(), L(), 0, L(), L(), L(), L(), 0, 0, 0, 0, 1, 0, 0);
 
-        static object[] Hero(string id, int skill) => Row(id, "", id, 5, 1, 1, 1, 1, 0, 1, 0, "", "", 0, L(), "", "", L(), "", "", "", "", "", L(),
+        /// <summary>Hero: its id, its skill and its race (1 by default).</summary>
+        public static object[] Hero(string id, int skill, int race = 1) => Row(id, "", id, 5, 1, race, 1, 1, 0, 1, 0, "", "", 0, L(), "", "", L(), "", "", "", "", "", L(),
             0, 0, 0, 0, skill, 0, 0, 0, 0, 0, 0, "", "", 1, 0, L(), 0, 0, 1, L(), 0, L(), L(), 0, "", "", 0);
 
         public static object[] Skill(int id, int target, params int[] children) => Skill(id, target, children, L());
